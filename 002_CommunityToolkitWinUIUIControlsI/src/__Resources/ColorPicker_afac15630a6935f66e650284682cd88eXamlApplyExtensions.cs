@@ -1,0 +1,108 @@
+namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
+    using global::CommunityToolkit.WinUI.UI.Controls.Input;
+    using global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources;
+    
+    /// <summary>
+    /// Extension methods that run a setup delegate on an animation object in place, so it can be
+    /// configured inside a single expression. Each overload takes its own delegate type, so the
+    /// right one is picked from the owner's type.
+    /// </summary>
+    internal static class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions {
+        
+        /// <summary>
+        /// The owner itself is returned, typed as Timeline, so the call can sit directly inside
+        /// TimelineCollection.Add. The handler runs first, so the timeline is configured before it
+        /// joins the storyboard. If the handler throws, nothing is added.
+        /// </summary>
+        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames owner,
+            XamlApplyHandler23 handler) {
+            // Runs synchronously on the same instance; no copy is made here.
+            handler(owner);
+            return owner;
+        }
+        
+        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation owner,
+            XamlApplyHandler24 handler) {
+            handler(owner);
+            return owner;
+        }
+        
+        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation owner,
+            XamlApplyHandler25 handler) {
+            handler(owner);
+            return owner;
+        }
+        
+        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation owner,
+            XamlApplyHandler31 handler) {
+            handler(owner);
+            return owner;
+        }
+        
+        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation owner,
+            XamlApplyHandler28 handler) {
+            handler(owner);
+            return owner;
+        }
+        
+        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation owner,
+            XamlApplyHandler30 handler) {
+            handler(owner);
+            return owner;
+        }
+        
+        /// <summary>
+        /// Key frames are added to a key frame collection, not a TimelineCollection, so this
+        /// overload returns nothing.
+        /// </summary>
+        internal static void ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame owner,
+            XamlApplyHandler21 handler) {
+            handler(owner);
+        }
+        
+        internal static void ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame owner,
+            XamlApplyHandler29 handler) {
+            handler(owner);
+        }
+        
+        /// <summary>
+        /// A Storyboard is not added to a TimelineCollection here, so nothing is returned. The
+        /// parameter name differs from the other overloads but plays the same role.
+        /// </summary>
+        internal static void ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+            this global::Microsoft.UI.Xaml.Media.Animation.Storyboard owner,
+            XamlApplyHandler product) {
+            product(owner);
+        }
+        
+        /// <summary>
+        /// One delegate type per owner type keeps the overloads unambiguous. Do not merge them into
+        /// a single delegate over a common base type without checking each call site.
+        /// </summary>
+        internal delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame obj);
+        
+        internal delegate void XamlApplyHandler23(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames obj);
+        
+        internal delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation obj);
+        
+        internal delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation obj);
+        
+        internal delegate void XamlApplyHandler28(global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation obj);
+        
+        internal delegate void XamlApplyHandler29(global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame obj);
+        
+        internal delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation obj);
+        
+        internal delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation obj);
+        
+        internal delegate void XamlApplyHandler(global::Microsoft.UI.Xaml.Media.Animation.Storyboard obj);
+    }
+}

@@ -1,0 +1,212 @@
+#pragma warning disable 105, 108, 114, 219, 429, 436, 618, 1685, 8073, 9113, 10371
+namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
+{
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
+	internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
+	{
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
+		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
+		public partial class __ResDicΞ6_ConTem
+		{
+			internal sealed partial class bh
+			{
+				/// <summary>
+				/// Fills in the root grid of the template, which the caller has already created. It
+				/// adds three bindings to the control that owns the template, fourteen visual state
+				/// groups and the base URI. Only after all of that does it mark the grid as
+				/// complete.
+				/// </summary>
+				internal void zr(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+				// Runs before any binding or state group is attached, so it sees the grid with
+				// none of them applied yet.
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				
+				// The control's Padding becomes the grid's Margin, so the grid is inset from the
+				// control's edge by the control's padding. For example, Padding "4,8" gives a gap
+				// of 4 on the left and right and 8 at the top and bottom.
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding
+				{
+				
+					// TemplatedParent resolves to the control this template is applied to, not to
+					// the grid's DataContext. The Binding mode is left at its default of one way,
+					// so later changes to the control's Padding, BorderBrush or BorderThickness
+					// reach the grid, and nothing flows back to the control.
+					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
+					Path = (global::Microsoft.UI.Xaml.PropertyPath)(
+		"Padding"
+	),
+				});
+				
+				// The border is drawn by this grid itself, so the colour set on the control
+				// appears on the grid's edge.
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding
+				{
+				
+					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
+					Path = (global::Microsoft.UI.Xaml.PropertyPath)(
+		"BorderBrush"
+	),
+				});
+				
+				// With BorderThickness zero no border is drawn, whatever BorderBrush holds. A
+				// thickness of 1 draws a one-pixel line on each side inside the grid's bounds and
+				// takes that space from its content. This is separate from the margin gap set
+				// above.
+				global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding
+				{
+				
+					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
+					Path = (global::Microsoft.UI.Xaml.PropertyPath)(
+		"BorderThickness"
+	),
+				});
+				
+				// Each group holds states that exclude one another: at most one state in a group
+				// is active at a time, while states from different groups can be active together.
+				// Fourteen groups are attached here: the first and fifth have four states, and the
+				// other twelve have two. Setting the groups in one call replaces any groups
+				// already attached to the grid.
+				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
+				{
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					// Each `a ?? (a = b)` reads b only while the field a is still null, then keeps
+					// the result in a, so later calls on the same bh instance reuse the stored
+					// value. If b is itself null, a stays null and b is read again on the next
+					// call. The group's trailing argument after its closing brace follows the same
+					// pattern.
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tc ?? (tc = zs))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tg ?? (tg = zt))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tk ?? (tk = zx))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), to ?? (to = aab))),
+					},
+				}, tp ?? (tp = aaf))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					// Two-state group: moving into one of its states leaves the other.
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tq ?? (tq = aag))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ts ?? (ts = aah))),
+					},
+				}, tt ?? (tt = aaj))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tu ?? (tu = aak))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tw ?? (tw = aal))),
+					},
+				}, tx ?? (tx = aan))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ty ?? (ty = aao))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ua ?? (ua = aap))),
+					},
+				}, ub ?? (ub = aar))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					// Like the first group, this one has four states, and only one of the four is
+					// active at a time.
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uc ?? (uc = aas))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ud ?? (ud = aat))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ue ?? (ue = aau))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uf ?? (uf = aav))),
+					},
+				}, ug ?? (ug = aaw))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uh ?? (uh = aax))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uj ?? (uj = aay))),
+					},
+				}, uk ?? (uk = aba))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ul ?? (ul = abb))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uq ?? (uq = abc))),
+					},
+				}, ur ?? (ur = abh))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), us ?? (us = abi))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ut ?? (ut = abj))),
+					},
+				}, uu ?? (uu = abk))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uv ?? (uv = abl))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uw ?? (uw = abm))),
+					},
+				}, ux ?? (ux = abn))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uy ?? (uy = abo))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), va ?? (va = abp))),
+					},
+				}, vb ?? (vb = abr))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vc ?? (vc = abs))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ve ?? (ve = abt))),
+					},
+				}, vf ?? (vf = abv))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vg ?? (vg = abw))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vq ?? (vq = abx))),
+					},
+				}, vr ?? (vr = ach))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vs ?? (vs = aci))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vu ?? (vu = acj))),
+					},
+				}, vv ?? (vv = acl))),
+				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+				{
+					States = 
+					{
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), wa ?? (wa = acm))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), wb ?? (wb = acr))),
+					},
+				}, wc ?? (wc = acs))),
+				});
+				
+				// Apply Uno.UI.FrameworkElementHelper.SetBaseUri
+				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
+				
+				
+				// Mark root as done
+				__p1.CreationComplete();
+				}
+			}
+		}
+	}
+}
+#pragma warning restore  105, 108, 114, 219, 429, 436, 618, 1685, 8073, 9113, 10371

@@ -1,0 +1,216 @@
+#pragma warning disable 1591
+#pragma warning disable 1998
+namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
+{
+	partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
+	{
+		public partial class __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem
+		{
+			internal sealed partial class be
+			{
+				internal void po(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("DisabledVisualElement", __p1);
+					__that.DisabledVisualElement = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				internal void pp(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("Root", __p1);
+					__that.Root = __p1;
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
+					{
+						global::Microsoft.UI.Xaml.Controls.Grid @in = __p1;
+						global::Microsoft.UI.Xaml.VisualStateGroup[] @is;
+						@is = new global::Microsoft.UI.Xaml.VisualStateGroup[] 
+						{
+							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
+								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+								{
+									States = 
+									{
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												mv  ??= (__that) => pq(__that) // parent = __Normal
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												mx  ??= (__that) => pr(__that) // parent = __Disabled
+											)
+										)
+									}
+								}, 
+								my  ??= (__that) => pt(__that) // parent = __Root
+								)
+							),
+							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
+								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+								{
+									Transitions = 
+									{
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicator", To = "NoIndicator" }, 
+												nd  ??= (__that) => pu(__that) // parent = __MouseIndicatorToNoIndicator
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicatorFull", To = "NoIndicator" }, 
+												ni  ??= (__that) => pz(__that) // parent = __MouseIndicatorFullToNoIndicator
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicatorFull", To = "MouseIndicator" }, 
+												nn  ??= (__that) => qe(__that) // parent = __MouseIndicatorFullToMouseIndicator
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualTransition { From = "TouchIndicator", To = "NoIndicator" }, 
+												ns  ??= (__that) => qj(__that) // parent = __TouchIndicatorToNoIndicator
+											)
+										)
+									},
+									States = 
+									{
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												nt  ??= (__that) => qo(__that) // parent = __NoIndicator
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												ny  ??= (__that) => qp(__that) // parent = __TouchIndicator
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												od  ??= (__that) => qu(__that) // parent = __MouseIndicator
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												oi  ??= (__that) => qz(__that) // parent = __MouseIndicatorFull
+											)
+										)
+									}
+								}, 
+								oj  ??= (__that) => re(__that) // parent = __LayoutStates
+								)
+							),
+							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
+								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
+								{
+									Transitions = 
+									{
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualTransition { From = "SeparatorExpanded", To = "SeparatorCollapsed" }, 
+												ol  ??= (__that) => rf(__that) // parent = __ExpandedToCollapsed
+											)
+										)
+									},
+									States = 
+									{
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												om  ??= (__that) => rh(__that) // parent = __SeparatorCollapsed
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												op  ??= (__that) => ri(__that) // parent = __SeparatorNormal
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												os  ??= (__that) => rk(__that) // parent = __SeparatorMouseOver
+											)
+										),
+										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
+											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
+												new global::Microsoft.UI.Xaml.VisualState(), 
+												ou  ??= (__that) => rm(__that) // parent = __SeparatorPressed
+											)
+										)
+									}
+								}, 
+								ov  ??= (__that) => ro(__that) // parent = __SeparatorStates
+								)
+							)
+						};
+						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(@in, @is);; global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+						__p1.CreationComplete();
+					}
+				}
+
+				internal void pq(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("Normal", __p1);
+					__that.Normal = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
+				}
+
+				internal void pr(global::Microsoft.UI.Xaml.VisualState __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("Disabled", __p1);
+					__that.Disabled = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
+					{
+						var __t = __p1;
+						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
+						{
+							Children = 
+							{
+								GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(
+									global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation
+									{
+										Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
+										To = 1
+									}, 
+									mw  ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(__p1 =>
+									{
+										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p1, "DisabledVisualElement");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p1, mu._DisabledVisualElementSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p1, "Opacity");
+									})
+									)
+								)
+							}
+						};__t.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(storyboard); 
+					});
+				}
+
+				internal void pt(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("CommonStates", __p1);
+					__that.CommonStates = __p1;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,455 @@
+#pragma warning disable CS0108
+#pragma warning disable CS0114
+#pragma warning disable CS0162
+#pragma warning disable CS0219
+#pragma warning disable CS0164
+#pragma warning disable CS8019
+#pragma warning disable CS1591
+#pragma warning disable CS8073
+#pragma warning disable CS0067
+#nullable disable
+using System.IO;
+using Uno;
+using Uno.Foundation.Logging;
+using Uno.UI;
+using Uno.UI.DataBinding;
+using Uno.UI.Helpers;
+using Uno.UI.Helpers.Xaml;
+using Uno.UI.Xaml;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Composition;
+using Microsoft.UI.Input;
+using Microsoft.UI.Text;
+using Microsoft.UI.Xaml.Automation;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Automation.Provider;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Data;
+using Microsoft.UI.Xaml.Documents;
+using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Interop;
+using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.Media.Animation;
+using Microsoft.UI.Xaml.Media.Imaging;
+using Microsoft.UI.Xaml.Shapes;
+using CommunityToolkit.WinUI.UI;
+using CommunityToolkit.WinUI.UI.Automation.Peers;
+using CommunityToolkit.WinUI.UI.Controls;
+using CommunityToolkit.WinUI.UI.Controls.Primitives;
+namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
+{
+	internal partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
+	{
+		public partial class __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem
+		{
+			/// <summary>
+			/// Every element this template creates is registered in this scope by name, so the
+			/// names below must stay unique within one materialized template.
+			/// </summary>
+			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
+			/// <summary>
+			/// One holder exists per resource-bound component, 0 through 15. Each is created with
+			/// isTopLevel set to true.
+			/// </summary>
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+
+			/// <summary>
+			/// All name subjects are built with isRequired set to false, so a name that is never
+			/// registered does not make the template fail.
+			/// </summary>
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomRightCornerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "BottomRightCorner");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnHeadersAndRowsSeparatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ColumnHeadersAndRowsSeparator");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnHeadersPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ColumnHeadersPresenter");
+
+			/// <summary>
+			/// Visual state groups and states are tracked by name in the same way as the visual
+			/// elements.
+			/// </summary>
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "CommonStates");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "Disabled");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledVisualElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "DisabledVisualElement");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FrozenColumnScrollBarSpacerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "FrozenColumnScrollBarSpacer");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HorizontalScrollBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "HorizontalScrollBar");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "MouseIndicator");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorFullSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "MouseIndicatorFull");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NoIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "NoIndicator");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "Normal");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "Root");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowsPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "RowsPresenter");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollBarsSeparatorStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ScrollBarsSeparatorStates");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollBarsStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ScrollBarsStates");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorCollapsed");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorCollapsedWithoutAnimationSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorCollapsedWithoutAnimation");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorExpandedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorExpanded");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorExpandedWithoutAnimationSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorExpandedWithoutAnimation");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TopLeftCornerHeaderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "TopLeftCornerHeader");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TouchIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "TouchIndicator");
+
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VerticalScrollBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "VerticalScrollBar");
+
+			public __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem()
+			{
+			}
+			/// <summary>
+			/// Refreshes resource bindings for every held component. It takes the element and
+			/// event-argument pair, so it can be attached as an element event handler.
+			/// </summary>
+			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
+			{
+				// Components 0 to 2 are refreshed on their own. They are the corner header and the
+				// two rectangles, and they receive resources in pc, pe and pg.
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
+				// From here on, each component is refreshed with _component_4 passed as the second
+				// argument. Keep that pairing if components are added or reordered.
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_3, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_5, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_6, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_7, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_8, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_9, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_10, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_11, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_12, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_13, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_14, _component_4);
+				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_15, _component_4);
+			}
+			/// <summary>
+			/// This handler has an empty body. Nothing stops when it runs.
+			/// </summary>
+			private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+			{
+			}
+			internal sealed partial class be
+			{
+				/// <summary>
+				/// This field is passed to OnTemplateMemberCreated for every element and
+				/// definition, so it must be set before any of the creation callbacks run.
+				/// </summary>
+				public global::Uno.UI.TemplateMaterializationSettings __settings;
+				/// <summary>
+				/// Named elements are stored on __that, while names are registered in mu's name
+				/// scope. Both must refer to the live template instance.
+				/// </summary>
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem __that;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem mu;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 mv;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 mw;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 mx;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 my;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 mz;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 na;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 nb;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nc;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler17 nd;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 ne;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nf;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 ng;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nh;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler17 ni;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 nj;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nk;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 nl;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nm;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler17 nn;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 no;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 np;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 nq;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nr;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler17 ns;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 nt;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 nu;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nv;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 nw;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 nx;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ny;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 nz;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 oa;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 ob;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 oc;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 od;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 oe;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 of;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 og;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 oh;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 oi;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 oj;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 ok;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler17 ol;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 om;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 oo;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 op;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 oq;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 os;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 ot;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ou;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ov;
+
+				/// <summary>
+				/// ow, ox and oy each handle one of the three rows of the layout grid. The rows are
+				/// indexed 0 to 2, and the elements below use SetRow and SetRowSpan against them.
+				/// </summary>
+				internal void ow(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				internal void ox(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				internal void oy(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				/// <summary>
+				/// oz, pa and pb each handle one of the three columns of the layout grid, indexed 0
+				/// to 2.
+				/// </summary>
+				internal void oz(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				internal void pa(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				internal void pb(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				/// <summary>
+				/// This is the top-left corner header. It keeps the default grid position of row 0,
+				/// column 0, because no row or column is set here.
+				/// </summary>
+				internal void pc(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridColumnHeader __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					// The header is stored as _component_0 before anything else, so that
+					// __UpdateBindingsAndResources can reach it.
+					__that._component_0 = __p1;
+					mu.__nameScope.RegisterName("TopLeftCornerHeader", __p1);
+					__that.TopLeftCornerHeader = __p1;
+					// The template is applied as a static resource, because
+					// isThemeResourceExtension is false. It is not looked up again when the theme
+					// changes.
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.TemplateProperty, @"TopLeftHeaderTemplate", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					// CreationComplete is called last, after the name, the grid placement and the
+					// resources have all been set.
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// The column headers sit in row 0 and, with a column span of 2, cover columns 1
+				/// and 2. That is everything to the right of the corner header.
+				/// </summary>
+				internal void pd(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridColumnHeadersPresenter __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("ColumnHeadersPresenter", __p1);
+					__that.ColumnHeadersPresenter = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
+					// A Raw accessibility view keeps this presenter out of the control and content
+					// views of the automation tree.
+					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p1, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// The separator line below the headers lies in row 0 and spans all three columns.
+				/// </summary>
+				internal void pe(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					__that._component_1 = __p1;
+					mu.__nameScope.RegisterName("ColumnHeadersAndRowsSeparator", __p1);
+					__that.ColumnHeadersAndRowsSeparator = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
+					// The fill is a theme resource, because isThemeResourceExtension is true. It
+					// is re-resolved through _component_1 when resource bindings are refreshed.
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, @"GridLinesBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// The rows area takes rows 1 and 2 across all three columns. The vertical scroll
+				/// bar, the bottom-right corner and the horizontal bar area are placed in cells
+				/// inside this region.
+				/// </summary>
+				internal void pf(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowsPresenter __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("RowsPresenter", __p1);
+					__that.RowsPresenter = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 2);
+					// Like the header presenter, the rows presenter is left out of the control and
+					// content automation views.
+					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p1, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// The bottom-right corner fills the cell at row 2, column 2, where the two scroll
+				/// bars would otherwise leave a gap.
+				/// </summary>
+				internal void pg(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					__that._component_2 = __p1;
+					mu.__nameScope.RegisterName("BottomRightCorner", __p1);
+					__that.BottomRightCorner = __p1;
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, @"ScrollBarsSeparatorBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// The vertical scroll bar sits at row 1, column 2, which is inside the rows area
+				/// at its right edge.
+				/// </summary>
+				internal void ph(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("VerticalScrollBar", __p1);
+					__that.VerticalScrollBar = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// pi and pj define two columns. Each one only goes through
+				/// OnTemplateMemberCreated.
+				/// </summary>
+				internal void pi(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				internal void pj(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+				}
+
+				/// <summary>
+				/// The spacer is registered by name but gets no grid position here, so it stays in
+				/// row 0, column 0 of whichever grid contains it.
+				/// </summary>
+				internal void pk(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("FrozenColumnScrollBarSpacer", __p1);
+					__that.FrozenColumnScrollBarSpacer = __p1;
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// The horizontal scroll bar is placed in column 1 of the grid that contains it,
+				/// with its row left at 0.
+				/// </summary>
+				internal void pl(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					mu.__nameScope.RegisterName("HorizontalScrollBar", __p1);
+					__that.HorizontalScrollBar = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				/// <summary>
+				/// This inner grid sits at row 1... row 2, column 1 of the layout grid, inside the
+				/// lower part of the rows area and to the left of the bottom-right corner.
+				/// </summary>
+				internal void pm(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+
+				internal void pn(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					// Panel.Background is bound to the templated parent's Background, so the
+					// grid's background follows the control's background for as long as the
+					// binding holds.
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+					__p1.CreationComplete();
+				}
+			}
+		}
+	}
+}

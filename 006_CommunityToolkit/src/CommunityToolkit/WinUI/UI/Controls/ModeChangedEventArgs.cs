@@ -1,0 +1,8 @@
+using System;
+
+namespace CommunityToolkit.WinUI.UI.Controls
+{
+    public partial class ModeChangedEventArgs : EventArgs
+    {
+    }
+}
