@@ -1,0 +1,35 @@
+// Stand-in for the resource registration of three helper libraries that the parts call and that no registry
+// here serves. The parts use none of those libraries' styles or dictionaries, so each registration has
+// nothing to add; each class only records that its phase ran, as a library without resources does.
+namespace CommunityToolkit.WinUI
+{
+	public sealed class GlobalStaticResources
+	{
+		public static bool Initialized { get; private set; }
+		public static void Initialize() => Initialized = true;
+		public static void RegisterDefaultStyles() { }
+		public static void RegisterResourceDictionariesBySource() { }
+	}
+}
+
+namespace CommunityToolkit.WinUI.UI
+{
+	public sealed class GlobalStaticResources
+	{
+		public static bool Initialized { get; private set; }
+		public static void Initialize() => Initialized = true;
+		public static void RegisterDefaultStyles() { }
+		public static void RegisterResourceDictionariesBySource() { }
+	}
+}
+
+namespace Microsoft.Xaml.Interactivity
+{
+	public sealed class GlobalStaticResources
+	{
+		public static bool Initialized { get; private set; }
+		public static void Initialize() => Initialized = true;
+		public static void RegisterDefaultStyles() { }
+		public static void RegisterResourceDictionariesBySource() { }
+	}
+}
