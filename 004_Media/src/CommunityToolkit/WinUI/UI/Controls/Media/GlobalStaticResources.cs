@@ -94,6 +94,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Media
 						return Generic_2765c16570b4a1d1de0603a4e151d6e0_ResourceDictionary;
 					}
 				);
+				// The five dictionaries that Generic.xaml merges belong to controls this library doesn't hold:
+				// each is registered at its source as an empty dictionary, so that Generic.xaml resolves.
+				foreach (var merged in new[] { "Eyedropper/Eyedropper.xaml", "Eyedropper/EyedropperToolButton.xaml", "ImageCropper/ImageCropper.xaml", "ImageCropper/ImageCropperThumb.xaml", "InfiniteCanvas/InfiniteCanvas.xaml" })
+				{
+					var dictionary = new global::Microsoft.UI.Xaml.ResourceDictionary();
+					global::Uno.UI.ResourceResolver.RegisterResourceDictionaryBySource(__baseUri_prefix_Generic_2765c16570b4a1d1de0603a4e151d6e0 + merged, __ParseContext_, () => dictionary);
+				}
 			}
 		}
 		/// <summary>

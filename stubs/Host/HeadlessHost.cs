@@ -1,0 +1,97 @@
+// Stand-in for Uno's desktop runtime host (not served here): a headless host. It runs Uno's dispatcher on a
+// queue of its own, pumped on the calling thread, gives windows a fixed size without a screen, and registers
+// Skia's font and geometry providers so that text and shapes measure. Nothing is rendered.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Microsoft.UI.Xaml;
+using Uno.Foundation.Extensibility;
+using Uno.UI.Composition.Drawing;
+using Uno.UI.Composition.Skia;
+using Uno.UI.Dispatching;
+using Uno.UI.Xaml.Controls;
+
+namespace Uno.UI.Runtime.Headless
+{
+	public static class HeadlessHost
+	{
+		private static readonly Queue<Action> _queue = new();
+		private static bool _started;
+
+		/// <summary>The one window, created by <see cref="App"/> when the host starts.</summary>
+		public static Window Window { get; internal set; }
+
+		/// <summary>Starts the host once: dispatcher, window factory, Skia providers, then the App.</summary>
+		public static void Start()
+		{
+			if (_started)
+			{
+				return;
+			}
+			_started = true;
+
+			// The reference assembly used at compile time lacks these fields; the runtime one has them.
+			var dispatcher = typeof(NativeDispatcher);
+			dispatcher.GetField("HasThreadAccessOverride", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!
+				.SetValue(null, new Func<bool>(() => true));
+			dispatcher.GetField("DispatchOverride", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!
+				.SetValue(null, new Action<Action, NativeDispatcherPriority>((action, _) => _queue.Enqueue(action)));
+
+			ApiExtensibility.Register(typeof(INativeWindowFactoryExtension), _ => new WindowFactory());
+			FontProvider.RegisterDefault(SkiaBackend.CreateFontProvider());
+			GeometryFactory.RegisterDefault(SkiaBackend.CreateGeometryFactory());
+
+			Application.Start(_ => new App());
+			Pump();
+		}
+
+		/// <summary>Runs queued dispatcher work (layout and loading included) until nothing is left.</summary>
+		public static void Pump()
+		{
+			Start();
+			for (var round = 0; round < 100; round++)
+			{
+				while (_queue.Count > 0)
+				{
+					_queue.Dequeue()();
+				}
+				Window?.Content?.UpdateLayout();
+				if (_queue.Count == 0)
+				{
+					return;
+				}
+			}
+		}
+
+		/// <summary>Sets <paramref name="content"/> as the window's content and pumps until it is laid out.</summary>
+		public static void Show(UIElement content)
+		{
+			Start();
+			Window.Content = content;
+			Pump();
+		}
+
+		private sealed class WindowFactory : INativeWindowFactoryExtension
+		{
+			public bool SupportsMultipleWindows => false;
+
+			public bool SupportsClosingCancellation => false;
+
+			public INativeWindowWrapper CreateWindow(Window window, XamlRoot xamlRoot) => new HeadlessWindow(window, xamlRoot);
+		}
+
+		private sealed class HeadlessWindow : NativeWindowWrapperBase
+		{
+			private readonly object _native = new();
+
+			public HeadlessWindow(Window window, XamlRoot xamlRoot) : base(window, xamlRoot)
+			{
+				var bounds = new Windows.Foundation.Rect(0, 0, 1024, 768);
+				SetBoundsAndVisibleBounds(bounds, bounds);
+				SetSizes(new Windows.Graphics.SizeInt32 { Width = 1024, Height = 768 }, new Windows.Graphics.SizeInt32 { Width = 1024, Height = 768 });
+			}
+
+			public override object NativeWindow => _native;
+		}
+	}
+}

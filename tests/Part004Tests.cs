@@ -1,0 +1,25 @@
+using System;
+using Uno.UI.Runtime.Headless;
+using Xunit;
+
+[Collection("UI")]
+public class Part004Tests
+{
+	[Fact]
+	public void Media_generic_dictionary_is_retrieved_by_source_with_its_merged_dictionaries()
+	{
+		HeadlessHost.Start();
+		var generic = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Media/Themes/Generic.xaml"));
+		Assert.Equal(5, generic.MergedDictionaries.Count);
+		Assert.Same(generic, Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Media/Themes/Generic.xaml")));
+	}
+
+	[Fact]
+	public void Primitives_and_media_initialize_chains_run_their_dependencies()
+	{
+		HeadlessHost.Start();
+		Assert.True(global::CommunityToolkit.WinUI.GlobalStaticResources.Initialized);
+		Assert.True(global::CommunityToolkit.WinUI.UI.GlobalStaticResources.Initialized);
+		Assert.True(global::Microsoft.Xaml.Interactivity.GlobalStaticResources.Initialized);
+	}
+}
