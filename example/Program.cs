@@ -43,9 +43,11 @@ static partial class Controls
 
 		foreach (var element in list)
 		{
-			var templated = element is Control control && control.Template != null && VisualTreeHelper.GetChildrenCount(control) > 0;
+			var template = element is not Control control ? "none (not a control)"
+				: control.Template != null && VisualTreeHelper.GetChildrenCount(control) > 0 ? $"applied from {HeadlessHost.TemplateBuilderAssembly(control)}"
+				: "NOT applied";
 			var parts = string.Join(", ", Named(element).Distinct());
-			Console.WriteLine($"{element.GetType().FullName}: template {(element is Control ? (templated ? "applied" : "NOT applied") : "none (panel)")}, size {element.ActualWidth:0.#}x{element.ActualHeight:0.#}, parts [{parts}]");
+			Console.WriteLine($"{element.GetType().FullName}: template {template}, size {element.ActualWidth:0.#}x{element.ActualHeight:0.#}, parts [{parts}]");
 		}
 	}
 

@@ -71,6 +71,17 @@ namespace Uno.UI.Runtime.Headless
 			Pump();
 		}
 
+		/// <summary>
+		/// The assembly whose code builds the control's template (the method behind the template's factory), so a
+		/// caller can tell which library's builder made the template that was applied.
+		/// </summary>
+		public static string TemplateBuilderAssembly(Microsoft.UI.Xaml.Controls.Control control)
+		{
+			var factory = typeof(FrameworkTemplate).GetProperty("ViewFactory", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.GetValue(control.Template);
+			var method = factory?.GetType().GetProperty("Method")?.GetValue(factory) as MethodInfo;
+			return method?.DeclaringType?.Assembly.GetName().Name;
+		}
+
 		private sealed class WindowFactory : INativeWindowFactoryExtension
 		{
 			public bool SupportsMultipleWindows => false;
