@@ -9,7 +9,7 @@ using Microsoft.UI.Input;
 using Windows.Foundation;
 using Windows.System;
 
-namespace CommunityToolkit.WinUI.Controls.Primitives
+namespace CommunityToolkit.WinUI.UI.Controls
 {
     [StyleTypedProperty(Property = nameof(TileItemStyle), StyleTargetType = typeof(FrameworkElement))]
     [StyleTypedProperty(Property = nameof(FadeInItemStyle), StyleTargetType = typeof(FrameworkElement))]

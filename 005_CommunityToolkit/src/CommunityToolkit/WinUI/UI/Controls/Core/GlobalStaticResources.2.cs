@@ -14,7 +14,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				// dictionary, so each setter's value is shared by every Menu that takes this
 				// style.
 				var elem = new Microsoft.UI.Xaml.Style { TargetType = typeof(global::CommunityToolkit.WinUI.UI.Controls.Menu) };
-				_  = elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(new Microsoft.UI.Xaml.Setter { 
 					Property = global::CommunityToolkit.WinUI.UI.Controls.Menu.MenuFlyoutStyleProperty}, __p1 =>
 				{
 					// The flyout style is looked up once, when the setter is applied, and is not
@@ -24,18 +24,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				})));
 				// Menu has to be a tab stop so keyboard focus can land on the bar itself before
 				// moving between its items.
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.UIElement.IsTabStopProperty, 
 					Value = true}));
 				// The items panel template is passed to a builder together with the resource owner
 				// rather than built here. A new panel is then made for each Menu instance instead
 				// of one panel being shared.
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty, 
 					Value = __PreserveProperties(Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ2_StyΞ2_Set_ValΞ0_ItePanTem))}));
 				// The template is created lazily through the builder. Its visual tree is built
 				// each time the template is applied, not when the style is created.
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, 
 					Value = __PreserveProperties(Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ2_StyΞ3_Set_ValΞ0_ConTem))}));
 				return __PreserveProperties(elem);
@@ -49,55 +49,55 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				// Builds the default Style for MenuItem. Brushes are bound through theme resources
 				// so that a theme or high-contrast switch repaints items already on screen.
 				var elem = new Microsoft.UI.Xaml.Style { TargetType = typeof(global::CommunityToolkit.WinUI.UI.Controls.MenuItem) };
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.UIElement.IsTabStopProperty, 
 					Value = true}));
 				// ApplyThemeResourceUpdateValues registers the setter for refresh on theme change.
 				// The resolve inside the callback supplies the value for the current theme. Both
 				// are needed: without the registration the brush stays frozen at the first theme,
 				// and without the resolve the setter has no value at first.
-				_  = elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Microsoft.UI.Xaml.Setter { 
-					Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "SystemControlBackgroundBrush", __ParseContext_, isTemplateNestedResource: true), __p1 =>
+				elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Microsoft.UI.Xaml.Setter { 
+					Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "SystemControlBackgroundBrush", __ParseContext_, isTheme: true, isHotReload: false), __p1 =>
 				{
 					__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundBrush", typeof(object), __ParseContext_);
 				})));
-				_  = elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Microsoft.UI.Xaml.Setter { 
-					Property = Microsoft.UI.Xaml.Controls.Control.ForegroundProperty}, "SystemControlForegroundBaseHighBrush", __ParseContext_, isTemplateNestedResource: true), __p1 =>
+				elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Microsoft.UI.Xaml.Setter { 
+					Property = Microsoft.UI.Xaml.Controls.Control.ForegroundProperty}, "SystemControlForegroundBaseHighBrush", __ParseContext_, isTheme: true, isHotReload: false), __p1 =>
 				{
 					__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundBaseHighBrush", typeof(object), __ParseContext_);
 				})));
 				// The border brush is transparent and the thickness below is zero. Keep both if a
 				// border should stay hidden, because a nonzero thickness alone would still draw
 				// nothing while this brush is transparent.
-				_  = elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Microsoft.UI.Xaml.Setter { 
-					Property = Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty}, "SystemControlForegroundTransparentBrush", __ParseContext_, isTemplateNestedResource: true), __p1 =>
+				elem.Setters.Add(__PreserveProperties(Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Microsoft.UI.Xaml.Setter { 
+					Property = Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty}, "SystemControlForegroundTransparentBrush", __ParseContext_, isTheme: true, isHotReload: false), __p1 =>
 				{
 					__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlForegroundTransparentBrush", typeof(object), __ParseContext_);
 				})));
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, 
 					Value = new Microsoft.UI.Xaml.Thickness(0)}));
 				// System focus visuals draw the keyboard focus rectangle, because the template is
 				// not expected to supply its own.
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty, 
 					Value = true}));
 				// Thickness(12, 0) gives 12 on the left and right and 0 on the top and bottom. The
 				// item's height therefore comes from the fixed Height of 40, not from the padding.
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.Controls.Control.PaddingProperty, 
 					Value = new Microsoft.UI.Xaml.Thickness(12, 0)}));
 				// A fixed 40-pixel height keeps every top-level item the same height whatever its
 				// content. Content taller than 40 minus the template's own chrome is clipped or
 				// overflows, depending on the template.
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.FrameworkElement.HeightProperty, 
 					Value = 40d}));
 				// Centres the header vertically within the fixed 40-pixel height.
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty, 
 					Value = Microsoft.UI.Xaml.VerticalAlignment.Center}));
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, 
 					Value = __PreserveProperties(Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ3_StyΞ9_Set_ValΞ0_ConTem))}));
 				return __PreserveProperties(elem);
@@ -111,7 +111,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				// This Button style only replaces the template. Every other Button property keeps
 				// its default or inherited value.
 				var elem = new Microsoft.UI.Xaml.Style { TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Button) };
-				_  = elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
+				elem.Setters.Add(__PreserveProperties(new Microsoft.UI.Xaml.Setter { 
 					Property = Microsoft.UI.Xaml.Controls.Control.TemplateProperty, 
 					Value = __PreserveProperties(Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(__ResourceOwner_1, Build_ResDicΞ4_StyΞ0_Set_ValΞ0_ConTem))}));
 				return __PreserveProperties(elem);

@@ -75,7 +75,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				// high-contrast switches instead of keeping the colour resolved at creation.
 				return __PreserveProperties(TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(new Microsoft.UI.Xaml.Media.SolidColorBrush(), delegate(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
 				{
-					((global::Uno.UI.IXamlResourceResolver)Uno.UI.ResourceResolverSingleton.Instance).ApplyResource(__p1, Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, __ParseContext_);
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, __ParseContext_);
 				}));
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 			{
 				return __PreserveProperties(TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(new Microsoft.UI.Xaml.Media.SolidColorBrush(), delegate(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
 				{
-					((global::Uno.UI.IXamlResourceResolver)Uno.UI.ResourceResolverSingleton.Instance).ApplyResource(__p1, Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemControlChromeLowAcrylicWindowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, __ParseContext_);
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemControlChromeLowAcrylicWindowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, __ParseContext_);
 				}));
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -130,7 +130,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 						Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
-						},"NormalTabBackground", __ParseContext_, isHotReloadSupported: true, enableDelegateApplication: false)
+						},"NormalTabBackground", __ParseContext_, isTheme: true, isHotReload: false)
 					, delegate(global::Microsoft.UI.Xaml.Setter __p1)
 					{
 						// Resolved as object, not Brush, so whatever value the
@@ -168,7 +168,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 						Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
-						},"NormalTabAcrylicBackground", __ParseContext_, isHotReloadSupported: true, enableDelegateApplication: false)
+						},"NormalTabAcrylicBackground", __ParseContext_, isTheme: true, isHotReload: false)
 					, delegate(global::Microsoft.UI.Xaml.Setter __p1)
 					{
 						__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(

@@ -1,7 +1,6 @@
 #pragma warning disable 108
 #pragma warning disable 114 // new keyword hiding
 #pragma warning disable CS8981 // lower cased names
-#if __ANDROID__ || __IOS__ || __TVOS__ || __WASM__ || __SKIA__ || __NETSTD_REFERENCE__
 using Uno;
 using Uno.Foundation;
 using Uno.UI;
@@ -34,7 +33,6 @@ using Windows.UI;
 
 #if XAMARIN_IOS && !__MACCATALYST__
 using UIKit;
-#endif
 #endif
 using System.Runtime.CompilerServices;
 
@@ -76,10 +74,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 		
 		internal sealed partial class ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1 : IXamlResourceDictionaryProvider
 		{
-			internal Microsoft.UI.Xaml.ResourceDictionary TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_ResourceDictionary
-			{
-				get;
-			}
 			private void RegisterDefaultStyles_TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_Core() 
 			{
 				if (__LinkerHints.Is_CommunityToolkit_WinUI_UI_Controls_TabbedCommandBarItem_Available)

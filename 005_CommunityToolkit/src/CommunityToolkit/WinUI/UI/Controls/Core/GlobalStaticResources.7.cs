@@ -16,7 +16,6 @@ using Windows.Foundation;
 using Uno;
 using Uno.UI;
 using Uno.UI.Converters;
-using Uno.UI.Data;
 using Uno.UI.Helpers;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
@@ -29,7 +28,6 @@ using Uno.Extensions;
 using Uno.UI.Extensions;
 using Uno.Diagnostics.Eventing;
 using Uno.Helpers.Theming;
-using Uno.Web.Query;
 
 #pragma warning disable 105
 
@@ -89,14 +87,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 			{
 				// Style for the InAppNotification bar itself. Its brushes, size and template all
 				// come from keys defined alongside it in this dictionary.
-				var style = new global::Microsoft.UI.Xaml.Style{TargetType = typeof(global::CommunityToolkit.WinUI.UI.Controls.Core.InAppNotification)};
+				var style = new global::Microsoft.UI.Xaml.Style{TargetType = typeof(global::CommunityToolkit.WinUI.UI.Controls.InAppNotification)};
 				var setters = (global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.SetterBase>)style.Setters;
 				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(VSCodeNotificationStyle_f65a8e98976d1dfc9fd38450635c4233XamlApplyExtensions.VSCodeNotificationStyle_f65a8e98976d1dfc9fd38450635c4233_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "SystemControlVSNotificationBackgroundBrush", (object)__ParseContext_, true, false), new global::CommunityToolkit.WinUI.UI.Controls.Core.VSCodeNotificationStyle_f65a8e98976d1dfc9fd38450635c4233XamlApplyExtensions.XamlApplyHandler0((__p1) => {__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlVSNotificationBackgroundBrush", typeof(object), __ParseContext_);}))));
 				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(VSCodeNotificationStyle_f65a8e98976d1dfc9fd38450635c4233XamlApplyExtensions.VSCodeNotificationStyle_f65a8e98976d1dfc9fd38450635c4233_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{Property = Microsoft.UI.Xaml.Controls.Control.ForegroundProperty}, "SystemControlVSNotificationForegroundBrush", (object)__ParseContext_, true, false), new global::CommunityToolkit.WinUI.UI.Controls.Core.VSCodeNotificationStyle_f65a8e98976d1dfc9fd38450635c4233XamlApplyExtensions.XamlApplyHandler0((__p1) => {__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"SystemControlVSNotificationForegroundBrush", typeof(object), __ParseContext_);}))));
 				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0)}));
 				// Hides the toolkit's built-in dismiss button. Buttons styled by the action-button
 				// style stand in for dismissal instead.
-				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = global::CommunityToolkit.WinUI.UI.Controls.Core.InAppNotification.ShowDismissButtonProperty, Value = false}));
+				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.ShowDismissButtonProperty, Value = false}));
 				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, Value = Microsoft.UI.Xaml.HorizontalAlignment.Stretch}));
 				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, Value = Microsoft.UI.Xaml.VerticalAlignment.Top}));
 				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = Microsoft.UI.Xaml.Controls.Control.FontSizeProperty, Value = 14d}));
@@ -113,7 +111,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				// Sets the notification's vertical offset to -100 while it is hidden. Any content
 				// taller than 100px would stay partly visible when hidden, so raise this if the
 				// bar grows.
-				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = global::CommunityToolkit.WinUI.UI.Controls.Core.InAppNotification.VerticalOffsetProperty, Value = -100.0}));
+				setters.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(new global::Microsoft.UI.Xaml.Setter{Property = global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.VerticalOffsetProperty, Value = -100.0}));
 				// Uses a static lookup of "VSCodeNotificationTemplate" with no theme-update
 				// wrapper. The template is resolved once and does not change on theme switch, and
 				// the key must already be defined in this dictionary.

@@ -13,14 +13,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
             /// Name scope shared by everything built from this class.
             /// </summary>
             private static NameScope __nameScope = new NameScope();
-
-            /// <summary>
-            /// Builds the progress-ring template for the given owner, one instance per call.
-            /// </summary>
-            private static UIElement Build_ResDicΞ0_StyΞ4_Set_ValΞ0_ConTem(object owner, Uno.UI.TemplateMaterializationSettings settings)
-            {
-                return new global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.__RadialProgressBar_a62be65bfa0c98d81a5072c47da51e5c.__ResDicΞ0_StyΞ4_Set_ValΞ0_ConTem().Build(owner, settings);
-            }
         }
 
         /// <summary>

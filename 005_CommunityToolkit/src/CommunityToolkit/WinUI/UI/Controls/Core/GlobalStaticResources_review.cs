@@ -40,8 +40,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 	[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-	[global::System.CodeDom.Compiler.GeneratedCode("Uno.UI.SourceGenerators.XamlGenerator.XamlCodeGeneration", "7.0")]
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 	public sealed partial class GlobalStaticResources
 	{
 		internal sealed partial class ResourceDictionarySingleton__Menu_038f8027b4890b28a99a23c1f164fbd5 : global::Uno.UI.IXamlResourceDictionaryProvider
@@ -52,7 +50,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				{
 					// Applied as a theme resource, so the colour is resolved again when the theme
 					// changes instead of being fixed at creation.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(___256afb8e11a84160ad38f3112ecdd530, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHighlightTextColor", isThemeResourceExtension: true, context: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(___256afb8e11a84160ad38f3112ecdd530, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHighlightTextColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				)));}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
@@ -61,14 +59,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				{
 					// Background and flyout background share the window colour in high contrast,
 					// which keeps menu surfaces matching the window.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(___d7d2af85d70a46408e659a4b8a9fab11, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, context: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(___d7d2af85d70a46408e659a4b8a9fab11, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				)));}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]			object Get_20(object __ResourceOwner_1)
 			{return global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.SolidColorBrush>(global::CommunityToolkit.WinUI.UI.Controls.Core.Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(new global::Microsoft.UI.Xaml.Media.SolidColorBrush(), new global::CommunityToolkit.WinUI.UI.Controls.Core.Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.XamlApplyHandler2(___b875b9429d5344b5a68b403fc694b98f => 
 				{
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(___b875b9429d5344b5a68b403fc694b98f, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, context: __ParseContext_);
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(___b875b9429d5344b5a68b403fc694b98f, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 				}
 				)));}
 			internal global::Microsoft.UI.Xaml.ResourceDictionary Menu_038f8027b4890b28a99a23c1f164fbd5_ResourceDictionary

@@ -20,6 +20,12 @@ internal sealed partial class TabbedCommandBarItemRootGridStates
     /// </summary>
     /// <param name="nameScope">The name scope of the template.</param>
     /// <param name="contentPresenter">The content presenter targeted by the pointer over state.</param>
+    partial void OnThirdStateCreated(VisualState state);
+
+    partial void OnFourthStateCreated(VisualState state);
+
+    partial void OnCommonStatesCreated(VisualStateGroup commonStates);
+
     public TabbedCommandBarItemRootGridStates(INameScope nameScope, object contentPresenter)
     {
         _nameScope = nameScope;

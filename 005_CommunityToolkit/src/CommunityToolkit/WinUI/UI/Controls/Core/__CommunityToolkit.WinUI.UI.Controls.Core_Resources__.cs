@@ -283,6 +283,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 		// Kept separate from _initialized so that dependency setup and this library's style
 		// registration can happen at different times, each at most once.
 		private static bool _stylesRegistered;
+		static partial void RegisterDefaultStyles_CameraPreview_73a6e308def05339aa9990940947c416();
+		static partial void RegisterDefaultStyles_DropShadowPanel_40e2064c2f8bfa07442fba61cd26507f();
+		static partial void RegisterDefaultStyles_ImageEx_5848c4a43574833c31a731d9ade02f4a();
+		static partial void RegisterDefaultStyles_InAppNotification_2321340b7cc7ebd57aeccdfa28ef1d32();
+		static partial void RegisterDefaultStyles_Loading_80d60442b8c9a8683e3495ea9c9d7334();
+		static partial void RegisterDefaultStyles_Menu_038f8027b4890b28a99a23c1f164fbd5();
 		// Registers the default style of each control in this library. It is public and may be
 		// called more than once; only the first call has effect. Dependency styles are expected to
 		// be registered already through Initialize, which the static constructor guarantees runs

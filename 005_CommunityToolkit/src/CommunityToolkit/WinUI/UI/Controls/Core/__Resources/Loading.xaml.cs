@@ -23,7 +23,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		/// and LoadingOut states that show and hide it. The resource owner argument is not read in
 		/// this method.
 		/// </summary>
-		public global::Android.Views.View Build(
+		public global::Microsoft.UI.Xaml.UIElement Build(
 			global::System.Object __ResourceOwner_1
 		)
 		{
@@ -116,7 +116,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 					// Background and border come from the templated parent, so the overlay takes
 					// on the look of the control that uses it.
 					__that.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding
 						{
 							Path = "Background",
@@ -146,16 +146,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						Loading_80d60442b8c9a8683e3495ea9c9d7334XamlApplyExtensions.Loading_80d60442b8c9a8683e3495ea9c9d7334_XamlApply(
 							new global::Microsoft.UI.Xaml.VisualStateGroup()
 							{
-								Name = @"CommonStates",
 								States = 
 								{
 									Loading_80d60442b8c9a8683e3495ea9c9d7334XamlApplyExtensions.Loading_80d60442b8c9a8683e3495ea9c9d7334_XamlApply(
 										new global::Microsoft.UI.Xaml.VisualState()
 										{
-											Name = @"LoadingIn",
 										}
 										, __that => {
-											__nameScope.RegisterName(@"LoadingIn", __that);
+											__nameScope.RegisterName(@"LoadingIn", __that); global::Uno.UI.Helpers.MarkupHelper.SetXName(__that, "LoadingIn");
 											LoadingIn = __that;
 											
 											// The storyboard is built lazily, on first use of the
@@ -167,7 +165,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 												// The state name is set again inside the lazy
 												// builder. This keeps the state named "LoadingIn"
 												// once the storyboard exists.
-												__that.Name = "LoadingIn";
+												global::Uno.UI.Helpers.MarkupHelper.SetXName(__that, "LoadingIn");
 												{
 													__that.Storyboard = 
 														new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
@@ -287,15 +285,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 									Loading_80d60442b8c9a8683e3495ea9c9d7334XamlApplyExtensions.Loading_80d60442b8c9a8683e3495ea9c9d7334_XamlApply(
 										new global::Microsoft.UI.Xaml.VisualState()
 										{
-											Name = @"LoadingOut",
 										}
 										, __that => {
-											__nameScope.RegisterName(@"LoadingOut", __that);
+											__nameScope.RegisterName(@"LoadingOut", __that); global::Uno.UI.Helpers.MarkupHelper.SetXName(__that, "LoadingOut");
 											LoadingOut = __that;
 											
 											global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__that, () =>
 											{
-												__that.Name = "LoadingOut";
+												global::Uno.UI.Helpers.MarkupHelper.SetXName(__that, "LoadingOut");
 												{
 													__that.Storyboard = 
 														new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
@@ -408,7 +405,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 								}
 							}
 							, __that => {
-								__nameScope.RegisterName(@"CommonStates", __that);
+								__nameScope.RegisterName(@"CommonStates", __that); global::Uno.UI.Helpers.MarkupHelper.SetXName(__that, "CommonStates");
 								CommonStates = __that;
 							}
 						),

@@ -1,4 +1,3 @@
-using Android.Views;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Automation.Peers;
@@ -37,7 +36,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		/// Each call creates a new element tree, so every owner gets its own copy; the returned
 		/// root is the grid.
 		/// </summary>
-		public global::Android.Views.View Build(object __ResourceOwner_1)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1)
 		{
 			var __that = this;
 			var _rootGrid_Microsoft_UI_Xaml_Controls_Grid_2 = Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid() { IsParsing = true, Children =
@@ -107,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			{
 				// The background sits on the grid, under both children, so it fills the area the
 				// border surrounds.
-				c18.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+				c18.SetBinding(Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c18, __baseUri_Menu_038f8027b4890b28a99a23c1f164fbd5);
 				c18.CreationComplete();
 			}
@@ -135,7 +134,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		private const string __baseUri_prefix_Menu_038f8027b4890b28a99a23c1f164fbd5 = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/";
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private const string __baseUri_Menu_038f8027b4890b28a99a23c1f164fbd5 = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/Menu/Menu.xaml";
-		public global::Android.Views.View Build(object __ResourceOwner_1)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1)
 		{
 			var _rootWrapPanel_WrapPanel_22 = Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(new WrapPanel { IsParsing = true }, c19 =>
 			{
@@ -165,7 +164,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		private const string __baseUri_prefix_Menu_038f8027b4890b28a99a23c1f164fbd5 = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/";
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private const string __baseUri_Menu_038f8027b4890b28a99a23c1f164fbd5 = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/Menu/Menu.xaml";
-		public global::Android.Views.View Build(object __ResourceOwner_1)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1)
 		{
 			var _rootMenuSplitViewBorder_Microsoft_UI_Xaml_Controls_Border_9 = Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border { IsParsing = true, Child =
 				/*_rootMenuSplitViewBorder_Microsoft_UI_Xaml_Controls_Border_9*/Menu_038f8027b4890b28a99a23c1f164fbd5XamlApplyExtensions.Menu_038f8027b4890b28a99a23c1f164fbd5_XamlApply(new Microsoft.UI.Xaml.Controls.ItemsPresenter { IsParsing = true }, c20 =>
@@ -178,7 +177,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			{
 				// Background, brush and thickness all follow the owner, so styling the owner
 				// restyles this border without a template change.
-				c21.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
+				c21.SetBinding(Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				c21.SetBinding(Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				c21.SetBinding(Microsoft.UI.Xaml.Controls.Border.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) });
 				Uno.UI.FrameworkElementHelper.SetBaseUri(c21, __baseUri_Menu_038f8027b4890b28a99a23c1f164fbd5);

@@ -1,3 +1,5 @@
+namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
+{
 /// <summary>
 /// Static helpers that run a configuration callback on a freshly created template element and hand
 /// the same instance back, so element creation and setup stay one expression.
@@ -6,7 +8,6 @@
 [System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 internal class MenuItem_0b6a1d588f5252754d1e19af43911109XamlApplyExtensions
 {
-	[System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	public delegate void XamlApplyHandler2(Microsoft.UI.Xaml.Controls.ContentPresenter instance);
 
 	/// <summary>
@@ -19,7 +20,6 @@ internal class MenuItem_0b6a1d588f5252754d1e19af43911109XamlApplyExtensions
 		return instance;
 	}
 
-	[System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	public delegate void XamlApplyHandler3(Microsoft.UI.Xaml.Controls.ItemsPresenter instance);
 
 	public static Microsoft.UI.Xaml.Controls.ItemsPresenter MenuItem_0b6a1d588f5252754d1e19af43911109_XamlApply(Microsoft.UI.Xaml.Controls.ItemsPresenter instance, XamlApplyHandler3 handler)
@@ -28,7 +28,6 @@ internal class MenuItem_0b6a1d588f5252754d1e19af43911109XamlApplyExtensions
 		return instance;
 	}
 
-	[System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	public delegate void XamlApplyHandler4(Microsoft.UI.Xaml.Controls.StackPanel instance);
 
 	public static Microsoft.UI.Xaml.Controls.StackPanel MenuItem_0b6a1d588f5252754d1e19af43911109_XamlApply(Microsoft.UI.Xaml.Controls.StackPanel instance, XamlApplyHandler4 handler)
@@ -66,6 +65,7 @@ internal class MenuItem_0b6a1d588f5252754d1e19af43911109XamlApplyExtensions
 	}
 }
 
+}
 namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 {
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

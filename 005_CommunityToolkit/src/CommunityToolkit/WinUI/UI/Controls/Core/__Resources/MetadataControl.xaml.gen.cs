@@ -1,8 +1,9 @@
+namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
+{
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 [System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 internal class MetadataControl_b140a6d466d40fad148ead3cb76dfb44XamlApplyExtensions
 {
-	[System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	public delegate void XamlApplyHandler2(Microsoft.UI.Xaml.Controls.TextBlock instance);
 
 	public static Microsoft.UI.Xaml.Controls.TextBlock MetadataControl_b140a6d466d40fad148ead3cb76dfb44_XamlApply(Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler2 handler)
@@ -20,6 +21,7 @@ internal class MetadataControl_b140a6d466d40fad148ead3cb76dfb44XamlApplyExtensio
 	}
 }
 
+}
 namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 {
 	/// <summary>

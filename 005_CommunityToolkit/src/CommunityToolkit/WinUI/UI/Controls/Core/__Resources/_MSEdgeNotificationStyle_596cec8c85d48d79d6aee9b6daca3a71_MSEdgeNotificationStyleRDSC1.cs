@@ -22,7 +22,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		private const string __baseUri_MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71 = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/InAppNotification/Styles/MSEdgeNotificationStyle.xaml";
 
-		public global::Android.Views.View Build(global::System.Object __ResourceOwner_1)
+		public global::Microsoft.UI.Xaml.UIElement Build(global::System.Object __ResourceOwner_1)
 		{
 			var __that = this;
 			var __rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid{ IsParsing=true };
@@ -58,42 +58,42 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			;
 			// Horizontal placement follows the templated parent's HorizontalAlignment, not its
 			// HorizontalContentAlignment. Vertical placement follows VerticalContentAlignment.
-			c28.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+			global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c28, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 				ElementName=default(global::System.String),
 				Path="HorizontalAlignment",
 				RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 			}
 			);
 			
-			c28.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+			global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c28, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 				ElementName=default(global::System.String),
 				Path="VerticalContentAlignment",
 				RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 			}
 			);
 
-	c28.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+	global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c28, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="ContentTransitions",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c28.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c28, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="Content",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c28.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c28, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="ContentTemplate",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c28.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateSelectorProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c28, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateSelectorProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="ContentTemplateSelector",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
@@ -145,7 +145,7 @@ c28.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTempla
 			global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(c30, "Dismiss");
 			// The style is resolved by key as a static resource. The key must exist in reachable
 			// resources when this runs.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "DismissTextBlockButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71.Instance.__ParseContext_);
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "DismissTextBlockButtonStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71.GetParseContext());
 		Uno.UI.FrameworkElementHelper.SetBaseUri(c30, __baseUri_MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71);
 		
 	c30.CreationComplete();
@@ -159,42 +159,42 @@ c28.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTempla
 			
 			__that.RootGrid = c31;
 		
-			c31.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+			global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="MaxWidth",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c31.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="Margin",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="Padding",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c31.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="Background",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="BorderBrush",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
 	}
 	);
 	
-c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="BorderThickness",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
@@ -203,7 +203,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 
 		// The transform origin comes from the templated parent. It matters only for scale or
 		// rotation on the CompositeTransform, not for the translations animated here.
-		c31.SetBinding(global::Microsoft.UI.Xaml.UIElement.RenderTransformOriginProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+		global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.UIElement.RenderTransformOriginProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="RenderTransformOrigin",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
@@ -213,7 +213,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 		// The grid's Visibility is bound to the templated parent, while the Collapsed storyboard
 		// also animates it. While the storyboard runs, the animated value takes precedence over
 		// the binding.
-		c31.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+		global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 		ElementName=default(global::System.String),
 		Path="Visibility",
 		RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent),
@@ -236,16 +236,14 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 					{
 						new global::Microsoft.UI.Xaml.VisualStateGroup
 						{
-							Name="State", 
 							States = 
 							{
 								new global::Microsoft.UI.Xaml.VisualState
 								{
-									Name="Collapsed"
 								}
 								.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler4)(c33 => {
 			
-			__nameScope.RegisterName("Collapsed", c33);
+			__nameScope.RegisterName("Collapsed", c33); global::Uno.UI.Helpers.MarkupHelper.SetXName(c33, "Collapsed");
 			
 				__that.Collapsed = c33;
 				// Each storyboard is built only when its state is first needed, so all bindings
@@ -254,7 +252,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c33, () =>
 				{
 					// Storyboard
-					c33.Name = "Collapsed";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c33, "Collapsed");
 					c33.Storyboard =
 					new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
 					{
@@ -279,8 +277,8 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 										// The second key frame takes its time from
 										// AnimationDuration. With a duration of 200 ms the banner
 										// moves from 0 to HorizontalOffset over 200 ms.
-										c35.SetBinding(global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
-										c35.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="HorizontalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c35, global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c35, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="HorizontalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
 									}))
 								}
 							}
@@ -308,8 +306,8 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 									new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame()
 									.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler11)(c38 =>
 									{
-										c38.SetBinding(global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
-										c38.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="VerticalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c38, global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c38, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="VerticalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
 									}))
 								}
 							}
@@ -344,7 +342,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 										// The Collapsed key frame uses the same AnimationDuration
 										// as the slide, so the banner disappears exactly when the
 										// slide ends and never partway through.
-										c41.SetBinding(global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c41, global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
 									}))
 								}
 							}
@@ -360,17 +358,16 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 							,
 								new global::Microsoft.UI.Xaml.VisualState
 								{
-									Name="Visible"
 								}
 								.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler4)(c43 => {
 			
-			__nameScope.RegisterName("Visible", c43);
+			__nameScope.RegisterName("Visible", c43); global::Uno.UI.Helpers.MarkupHelper.SetXName(c43, "Visible");
 			
 				__that.Visible = c43;
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c43, () =>
 				{
 					// Storyboard
-					c43.Name = "Visible";
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(c43, "Visible");
 					c43.Storyboard =
 					new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
 					{
@@ -389,7 +386,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 									}
 									.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler11)(c44 =>
 									{
-										c44.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="HorizontalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c44, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="HorizontalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
 									})),
 									new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
 									{
@@ -401,7 +398,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 									}
 									.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler11)(c45 =>
 									{
-										c45.SetBinding(global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c45, global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
 									}))
 								}
 							}
@@ -422,7 +419,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 									}
 									.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler11)(c47 =>
 									{
-										c47.SetBinding(global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="VerticalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c47, global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="VerticalOffset", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
 									})),
 									new global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame
 									{
@@ -430,7 +427,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 									}
 									.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler11)(c48 =>
 									{
-										c48.SetBinding(global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
+										global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c48, global::CommunityToolkit.WinUI.UI.Controls.InAppNotification.KeyFrameDurationProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="AnimationDuration", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent) });
 									}))
 								}
 							}
@@ -448,7 +445,7 @@ c31.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, 
 		.MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_XamlApply((MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71XamlApplyExtensions.XamlApplyHandler7)(c50 =>
 		{
 			
-			__nameScope.RegisterName("State", c50);
+			__nameScope.RegisterName("State", c50); global::Uno.UI.Helpers.MarkupHelper.SetXName(c50, "State");
 			
 			__that.State = c50;
 		}))

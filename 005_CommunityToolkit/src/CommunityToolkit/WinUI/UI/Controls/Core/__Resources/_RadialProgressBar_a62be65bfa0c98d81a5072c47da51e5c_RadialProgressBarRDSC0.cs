@@ -25,7 +25,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			;
 		#pragma warning restore 114
 
-		public global::Android.Views.View Build(object __ResourceOwner_1)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1)
 		{
 			_RadialProgressBar_a62be65bfa0c98d81a5072c47da51e5c_RadialProgressBarRDSC0 __that = this;
 			Grid global_Microsoft_UI_Xaml_Controls_Grid;

@@ -16,7 +16,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
     using global::Microsoft.UI.Xaml.Media;
     using global::Microsoft.UI.Xaml.Navigation;
     using global::Uno.UI;
-    using global::Uno.UI.Data;
     using global::Uno.UI.Helpers.Xaml;
     using global::Uno.UI.Xaml;
 
@@ -32,7 +31,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private const string __baseUri_TileControl_9859da37ce93de2bcb4cfa137304a4e8 = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/TileControl/TileControl.xaml";
 
-        public global::Android.Views.View Build(
+        public global::Microsoft.UI.Xaml.UIElement Build(
             object __ResourceOwner_1
             )
         {
@@ -90,7 +89,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
                         // parent, so changes on the control show up on this border.
                         __owner_Border_1.SetBinding(
                     
-                            global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+                            global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
                     
                         new global::Microsoft.UI.Xaml.Data.Binding() {
                         Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background",

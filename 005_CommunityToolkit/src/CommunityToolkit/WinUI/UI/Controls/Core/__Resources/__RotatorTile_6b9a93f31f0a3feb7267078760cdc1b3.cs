@@ -40,11 +40,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			/// The five named parts are held through element-name subjects created with isRequired:
 			/// false, so a lookup by name before Build has run yields null rather than failing.
 			/// </summary>
-			private NameScope __nameScope=new NameScope();			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentSubject=new ElementNameSubject(isRequired: false, elementName: "Current");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NextSubject=new ElementNameSubject(isRequired: false, elementName: "Next");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollerSubject=new ElementNameSubject(isRequired: false, elementName: "Scroller");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _StackSubject=new ElementNameSubject(isRequired: false, elementName: "Stack");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TranslateSubject=new ElementNameSubject(isRequired: false, elementName: "Translate");
+			private NameScope __nameScope=new NameScope();			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentSubject=new ElementNameSubject(false, "Current");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NextSubject=new ElementNameSubject(false, "Next");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollerSubject=new ElementNameSubject(false, "Scroller");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _StackSubject=new ElementNameSubject(false, "Stack");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TranslateSubject=new ElementNameSubject(false, "Translate");
 			private object __ResourceOwner_1;
 			private UIElement __rootInstance;
 			/// <summary>
@@ -81,7 +81,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				Microsoft.UI.Xaml.Controls.StackPanel stack = new global::Microsoft.UI.Xaml.Controls.StackPanel(){
 					IsParsing = true,
 					Name = "Stack",
-					RenderTransform = global::Uno.UI.Helpers.Xaml.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(){Y = 0.0, }, (__p1) => 
+					RenderTransform = global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Media.TranslateTransform(){Y = 0.0, }, (__p1) => 
 					{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						// Registered under "Translate" so the tile can find the transform by name;
@@ -94,7 +94,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				;
 				// The order of these two Add calls sets stacking order: the first slot sits on top
 				// and the second directly below it.
-				stack.Children.Add(global::Uno.UI.Helpers.Xaml.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl(){
+				stack.Children.Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl(){
 					IsParsing = true,
 					Name = "Current",
 					DataContext = null,
@@ -127,7 +127,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 					__p1.CreationComplete();
 				}
 				))));
-				stack.Children.Add(global::Uno.UI.Helpers.Xaml.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl(){
+				stack.Children.Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentControl(){
 					IsParsing = true,
 					Name = "Next",
 					DataContext = null,
@@ -159,7 +159,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				))));
 				// The stack goes into the canvas, and the canvas does not stretch its children, so
 				// the slots keep their own height.
-				collection_1.Add(global::Uno.UI.Helpers.Xaml.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(stack
+				collection_1.Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(stack
 				, (__p1) => 
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				))));
 				// The canvas is added to the Grid before the Border, so the Border is drawn over
 				// the sliding content.
-				collection.Add(global::Uno.UI.Helpers.Xaml.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(scroller
+				collection.Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(scroller
 				, (__p1) => 
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
@@ -183,7 +183,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				))));
 				// The Border has no child and only draws the tile's edge on top of everything,
 				// using the tile's border brush and thickness.
-				rootBorder.Children.Add(global::Uno.UI.Helpers.Xaml.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){
+				rootBorder.Children.Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border(){
 				IsParsing = true,
 					
 				}
@@ -214,7 +214,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				))));
 				// The root is assigned to __rootInstance only after its whole subtree is in place,
 				// so the return value is never a partly built tree.
-				__resourceOwner.__rootInstance = rootBorder = global::Uno.UI.Helpers.Xaml.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(rootBorder
+				__resourceOwner.__rootInstance = rootBorder = global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties((global::RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3XamlApplyExtensions.RotatorTile_6b9a93f31f0a3feb7267078760cdc1b3_XamlApply(rootBorder
 				, (__p1) => 
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);

@@ -260,13 +260,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			/// Named elements are held strongly through these subjects, so storyboard targets stay
 			/// resolvable for as long as this builder lives.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentHolderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ContentHolder");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Disabled");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Normal");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PointerOver");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Pressed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "RootGrid");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "CommonStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentHolderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ContentHolder");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Disabled");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Normal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PointerOver");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Pressed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "RootGrid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CommonStates");
 						/// <summary>
 						/// Keyframes are held weakly, so the builder does not keep them alive.
 						/// Their getters can return null once the state storyboard has been
@@ -377,11 +377,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Collapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_PresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PART_Presenter");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "RootGrid");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _StateSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "State");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Visible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Collapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_PresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PART_Presenter");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "RootGrid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _StateSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "State");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Visible");
 						/// <summary>
 						/// Builds the visual tree for the resource defined in the 
 						/// Xaml content.

@@ -1,0 +1,16 @@
+namespace CommunityToolkit.WinUI.UI.Controls.TextToolbarButtons
+{
+	/// <summary>The default buttons a Formatter offers.</summary>
+	public enum ButtonType
+	{
+		Bold,
+		Italics,
+		Strikethrough,
+		Code,
+		Quote,
+		Link,
+		List,
+		OrderedList,
+		Headers
+	}
+}
