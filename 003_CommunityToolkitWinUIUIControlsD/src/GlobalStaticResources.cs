@@ -1,4 +1,5 @@
 using System;
+using CommunityToolkit.WinUI.UI.Controls.DG.__Resources;
 
 namespace CommunityToolkit.WinUI.UI.Controls.DG
 {

@@ -27,24 +27,24 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
 		/// keyed by the exact string that is later passed to RegisterName, so a renamed part must
 		/// change in both places or lookups by name find nothing.
 		/// </summary>
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomGridLineSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "BottomGridLine");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "CommonStates");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrencyVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "CurrencyVisual");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Current");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "CurrentStates");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentWithFocusSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "CurrentWithFocus");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ExpanderButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ExpanderButton");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "FocusVisual");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _IndentSpacerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "IndentSpacer");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ItemCountElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ItemCountElement");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Normal");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PointerOver");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Pressed");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PropertyNameElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PropertyNameElement");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PropertyValueElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PropertyValueElement");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RegularSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Regular");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowGroupHeaderRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "RowGroupHeaderRoot");
-		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowHeaderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "RowHeader");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomGridLineSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "BottomGridLine");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CommonStates");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrencyVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CurrencyVisual");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Current");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CurrentStates");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CurrentWithFocusSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CurrentWithFocus");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ExpanderButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ExpanderButton");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "FocusVisual");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _IndentSpacerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "IndentSpacer");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ItemCountElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ItemCountElement");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Normal");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOver");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Pressed");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PropertyNameElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PropertyNameElement");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PropertyValueElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PropertyValueElement");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RegularSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Regular");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowGroupHeaderRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RowGroupHeaderRoot");
+		private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowHeaderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RowHeader");
 			public __ResDicΞ43_StyΞ4_Set_ValΞ0_ConTem()
 			{
 			}

@@ -23,10 +23,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 
 					// The root is registered under the name RowGroupHeaderRoot; the state setters
 					// and the host control look it up by that name, so it must not change.
-					afo.__nameScope.RegisterName(@"RowGroupHeaderRoot", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"RowGroupHeaderRoot", __p1);
 					__that.RowGroupHeaderRoot = __p1;
 					// The background is applied as a theme resource, so it follows theme changes.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "DataGridRowGroupHeaderBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "DataGridRowGroupHeaderBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 					// MinHeight follows the templated parent's MinHeight, so the header never
 					// renders shorter than the host control allows.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="MinHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
@@ -41,81 +41,81 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Microsoft.UI.Xaml.VisualStateGroup by = new global::Microsoft.UI.Xaml.VisualStateGroup();
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @do = by.States;
 					global::Microsoft.UI.Xaml.VisualState @if = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 on = afp;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 on = __applyHandler0;
 					// Each apply handler is created once and cached in a field, so building this
 					// template again reuses the same delegate and does not allocate a new one.
 					if(on == null)
 					{
-						afp = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(agx);
-						on = afp;
+						__applyHandler0 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(agx);
+						on = __applyHandler0;
 					}
-					@do.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@if, on)));
+					@do.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@if, on)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @or = by.States;
 					global::Microsoft.UI.Xaml.VisualState @add = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajd = afr;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajd = __applyHandler2;
 					if(ajd == null)
 					{
-						afr = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(agy);
-						ajd = afr;
+						__applyHandler2 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(agy);
+						ajd = __applyHandler2;
 					}
-					@or.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@add, ajd)));
+					@or.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@add, ajd)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aje = by.States;
 					global::Microsoft.UI.Xaml.VisualState ajf = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aji = aft;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aji = __applyHandler4;
 					if(aji == null)
 					{
-						aft = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(aha);
-						aji = aft;
+						__applyHandler4 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(aha);
+						aji = __applyHandler4;
 					}
-					aje.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajf, aji)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ajl = afu;
+					aje.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajf, aji)));
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ajl = __applyHandler5;
 					if(ajl == null)
 					{
-						afu = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(ahc);
-						ajl = afu;
+						__applyHandler5 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(ahc);
+						ajl = __applyHandler5;
 					}
 					// The pointer state group holds Normal, PointerOver and Pressed, in that
 					// order, and goes in slot 0.
-					y[@as] = global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, ajl));
+					y[@as] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, ajl));
 					global::Microsoft.UI.Xaml.VisualStateGroup[] ajm = x;
 					var ajn = 1;
 					global::Microsoft.UI.Xaml.VisualStateGroup ajo = new global::Microsoft.UI.Xaml.VisualStateGroup();
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajp = ajo.States;
 					global::Microsoft.UI.Xaml.VisualState ajq = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajt = afv;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajt = __applyHandler6;
 					if(ajt == null)
 					{
-						afv = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahd);
-						ajt = afv;
+						__applyHandler6 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahd);
+						ajt = __applyHandler6;
 					}
-					ajp.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajq, ajt)));
+					ajp.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajq, ajt)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aju = ajo.States;
 					global::Microsoft.UI.Xaml.VisualState ajv = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajy = afy;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajy = __applyHandler9;
 					if(ajy == null)
 					{
-						afy = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahe);
-						ajy = afy;
+						__applyHandler9 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahe);
+						ajy = __applyHandler9;
 					}
-					aju.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajv, ajy)));
+					aju.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajv, ajy)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajz = ajo.States;
 					global::Microsoft.UI.Xaml.VisualState aka = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 akd = agb;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 akd = __applyHandler12;
 					if(akd == null)
 					{
-						agb = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahh);
-						akd = agb;
+						__applyHandler12 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahh);
+						akd = __applyHandler12;
 					}
-					ajz.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(aka, akd)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 akg = agc;
+					ajz.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(aka, akd)));
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 akg = __applyHandler13;
 					if(akg == null)
 					{
-						agc = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(ahk);
-						akg = agc;
+						__applyHandler13 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(ahk);
+						akg = __applyHandler13;
 					}
 					// The currency state group holds Regular, Current and CurrentWithFocus, and
 					// goes in slot 1.
-					ajm[ajn] = global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajo, akg));
+					ajm[ajn] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajo, akg));
 					// The groups are attached only after both array slots are filled, so the state
 					// manager never sees a null entry.
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, x);
@@ -135,7 +135,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 
 					// State names are registered in the template's name scope so that state
 					// transitions can find them by name.
-					this.afo.__nameScope.RegisterName(@"Normal", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName(@"Normal", __p1);
 					__that.Normal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Normal");
 				}
@@ -144,7 +144,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
-					afo.__nameScope.RegisterName(@"PointerOver", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"PointerOver", __p1);
 					__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"PointerOver");
 					// The setters are built only when the state is first needed, so the resource
@@ -155,18 +155,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// The hover background is applied as a theme resource, so a theme change
 						// updates it; the setter targets the root through a subject and not
 						// through a direct reference.
-						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(afo._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderHoveredBackgroundBrush", global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = afq;
+						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderHoveredBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = __applyHandler1;
 						if(x == null)
 						{
-							x = afq = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							x = __applyHandler1 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_8 = e;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, afo.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 							// This value is resolved statically once, when the setter is created;
 							// the theme update on the setter handles later theme changes.
-							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderHoveredBackgroundBrush", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
+							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderHoveredBackgroundBrush", typeof(global::System.Object), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
 						}
-						d.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
+						d.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
 					}
 					);
 				}
@@ -175,7 +175,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
-					afo.__nameScope.RegisterName(@"Pressed", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"Pressed", __p1);
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -183,16 +183,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Microsoft.UI.Xaml.SetterBaseCollection d = __p1.Setters;
 						// The pressed background is applied as a theme resource, targeting the
 						// same root element as the hover state.
-						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(afo._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderPressedBackgroundBrush", global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = afs;
+						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderPressedBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = __applyHandler3;
 						if(x == null)
 						{
-							x = afs = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							x = __applyHandler3 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_9 = e;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, afo.__nameScope);
-							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderPressedBackgroundBrush", typeof(global::System.Object), global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScopeOwner.__nameScope);
+							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderPressedBackgroundBrush", typeof(global::System.Object), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
 						}
-						d.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
+						d.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
 					}
 					);
 				}
@@ -205,7 +205,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
-					afo.__nameScope.RegisterName(@"CommonStates", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"CommonStates", __p1);
 					__that.CommonStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"CommonStates");
 				}
@@ -218,7 +218,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
-					afo.__nameScope.RegisterName(@"Regular", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"Regular", __p1);
 					__that.Regular = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Regular");
 				}
@@ -227,7 +227,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
-					afo.__nameScope.RegisterName(@"Current", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"Current", __p1);
 					__that.Current = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Current");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -242,35 +242,35 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// A zero-tick duration makes the animation jump straight to its target
 						// value instead of fading, so the state acts like a plain property setter.
 						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = afw;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = __applyHandler7;
 						if(y == null)
 						{
-							y = afw = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							y = __applyHandler7 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							// The target is set both by name and by subject, so the animation can
 							// find the currency visual whether it is resolved by name or by
 							// reference.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, @"CurrencyVisual");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.afo._CurrencyVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.__nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");});
 						}
-						n.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
+						n.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @as = e.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0.0D };
 						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = afx;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = __applyHandler8;
 						if(@in == null)
 						{
-							@in = afx = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							@in = __applyHandler8 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							// This targets the focus visual, resolved by name and by subject in
 							// the same way as the currency visual.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.afo._FocusVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.__nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "Opacity");});
 						}
-						@as.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
+						@as.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
 						// The storyboard is assigned only after both animations have been added to
 						// it.
-						d.Storyboard = global::GlobalStaticResources.__PreserveProperties(e);
+						d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(e);
 					}
 					);
 				}
@@ -279,7 +279,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
-					afo.__nameScope.RegisterName(@"CurrentWithFocus", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"CurrentWithFocus", __p1);
 					__that.CurrentWithFocus = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"CurrentWithFocus");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -289,31 +289,31 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection n = e.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation o = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
 						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = afz;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = __applyHandler10;
 						if(y == null)
 						{
-							y = afz = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							y = __applyHandler10 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, @"CurrencyVisual");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.afo._CurrencyVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.__nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");});
 						}
-						n.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
+						n.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @as = e.Children;
 						// Unlike Current, CurrentWithFocus sets both the currency visual and the
 						// focus visual to full opacity, and that difference is the only thing
 						// separating the two states.
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
 						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = aga;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = __applyHandler11;
 						if(@in == null)
 						{
-							@in = aga = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							@in = __applyHandler11 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.afo._FocusVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.__nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "Opacity");});
 						}
-						@as.Add(global::GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
-						d.Storyboard = global::GlobalStaticResources.__PreserveProperties(e);
+						@as.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
+						d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(e);
 					}
 					);
 				}
@@ -322,7 +322,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
-					afo.__nameScope.RegisterName(@"CurrentStates", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"CurrentStates", __p1);
 					__that.CurrentStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"CurrentStates");
 				}

@@ -37,11 +37,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// A zero key time makes the indicator switch take effect at once when
 							// the state is entered; there is no in-between value for an enum.
 							@__owner_KeyFrames.KeyTime = ((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00"));
-							@__owner_KeyFrames.Value = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode>(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
+							@__owner_KeyFrames.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode>(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
 							// The configuring delegate is cached in oe on first use, so later
 							// template instances reuse one delegate instead of allocating a new
 							// one each time.
-							var @__processed_KeyFrames = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames, this.oe ?? (this.oe = 
+							var @__processed_KeyFrames = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames, this.oe ?? (this.oe = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -49,7 +49,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection1.Add(@__processed_KeyFrames);
-							var @__processed_Children = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.of ?? (this.of = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.of ?? (this.of = 
 								(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -72,8 +72,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var @__owner_KeyFrames1 = (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)null;
 							@__owner_KeyFrames1 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							@__owner_KeyFrames1.KeyTime = ((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00"));
-							@__owner_KeyFrames1.Value = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode>(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
-							var @__processed_KeyFrames1 = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames1, this.og ?? (this.og = 
+							@__owner_KeyFrames1.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode>(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
+							var @__processed_KeyFrames1 = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames1, this.og ?? (this.og = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -81,7 +81,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection2.Add(@__processed_KeyFrames1);
-							var @__processed_1 = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_1, this.oh ?? (this.oh = 
+							var @__processed_1 = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_1, this.oh ?? (this.oh = 
 								(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -92,7 +92,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection.Add(@__processed_1);
-							__root.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
+							__root.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
 							return;
 						}
 					);
@@ -131,7 +131,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// Only To is set, so the fade always ends fully transparent whatever
 							// opacity the corner has when it starts.
 							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)0d));
-							var @__processed_Children = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ok ?? (this.ok = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ok ?? (this.ok = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -144,8 +144,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// changing the timing means editing those resources and not
 									// this code. If a key is absent, these properties keep their
 									// defaults.
-									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollBarsSeparatorContractDuration", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
-									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorContractBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollBarsSeparatorContractDuration", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorContractBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
@@ -153,7 +153,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection.Add(@__processed_Children);
-							__root.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
+							__root.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
 							return;
 						}
 					);
@@ -191,7 +191,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)1d));
-							var @__processed_Children = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oo ?? (this.oo = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oo ?? (this.oo = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -200,8 +200,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// able to resolve again.
 									__that._component_13 = instance;
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, mu.__nameScope);
-									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollBarsSeparatorExpandDuration", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
-									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorExpandBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollBarsSeparatorExpandDuration", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorExpandBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
@@ -209,7 +209,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection.Add(@__processed_Children);
-							__root.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
+							__root.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
 							return;
 						}
 					);
@@ -241,7 +241,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// this immediate change.
 							@__owner_Children.Duration = new global::Microsoft.UI.Xaml.Duration(((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00")));
 							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)1d));
-							var @__processed_Children = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oq ?? (this.oq = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oq ?? (this.oq = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -250,7 +250,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// Only the begin time is bound to the theme here. The duration
 									// is fixed above, and binding it to the theme would bring the
 									// fade back.
-									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorExpandBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorExpandBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
@@ -258,7 +258,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection.Add(@__processed_Children);
-							__root.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
+							__root.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
 							return;
 						}
 					);
@@ -289,13 +289,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// this must not be replaced by the theme's contract duration.
 							@__owner_Children.Duration = new global::Microsoft.UI.Xaml.Duration(((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00")));
 							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)0d));
-							var @__processed_Children = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ot ?? (this.ot = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ot ?? (this.ot = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
 									__that._component_15 = instance;
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, mu.__nameScope);
-									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorContractBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorContractBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
@@ -303,7 +303,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection.Add(@__processed_Children);
-							__root.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
+							__root.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(@__storyboard);
 							return;
 						}
 					);

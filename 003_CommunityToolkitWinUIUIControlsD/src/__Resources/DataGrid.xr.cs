@@ -11,6 +11,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 		{
 			internal sealed partial class br
 			{
+				public global::Uno.UI.TemplateMaterializationSettings __settings;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ38_StyΞ6_Set_ValΞ0_ConTem __that;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ38_StyΞ6_Set_ValΞ0_ConTem sn;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 so, sr, su, sw, sy;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 sp, sq, ss, st, sx;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 sv, sz;
 				internal void ApplyInvalidVisualElement(global::Microsoft.UI.Xaml.Shapes.Rectangle invalidVisualElement)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(invalidVisualElement, __settings);

@@ -78,7 +78,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "TouchIndicator", To = "NoIndicator" }, 
-												ns  ??= (__that) => qj(__that) // parent = __TouchIndicatorToNoIndicator
+												ns  ??= (__that) => BuildNoIndicatorTransition(__that) // parent = __TouchIndicatorToNoIndicator
 											)
 										)
 									},
@@ -87,19 +87,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												nt  ??= (__that) => qo(__that) // parent = __NoIndicator
+												nt  ??= (__that) => RegisterNoIndicatorState(__that) // parent = __NoIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												ny  ??= (__that) => qp(__that) // parent = __TouchIndicator
+												ny  ??= (__that) => BuildTouchIndicatorState(__that) // parent = __TouchIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												od  ??= (__that) => qu(__that) // parent = __MouseIndicator
+												od  ??= (__that) => BuildMouseIndicatorState(__that) // parent = __MouseIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(

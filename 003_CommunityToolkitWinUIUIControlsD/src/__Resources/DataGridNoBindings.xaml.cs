@@ -15,55 +15,55 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 		/// visual states. Each property reads and writes through its holder, and the holder is
 		/// created with the instance, so it already exists before Build assigns it.
 		/// </summary>
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Shapes.Rectangle _component_1 { get => (global::Microsoft.UI.Xaml.Shapes.Rectangle)_component_1_Holder.Instance; set => _component_1_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_10 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_10_Holder.Instance; set => _component_10_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation _component_11 { get => (global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation)_component_11_Holder.Instance; set => _component_11_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_12 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_12_Holder.Instance; set => _component_12_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter _component_2 { get => (global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter)_component_2_Holder.Instance; set => _component_2_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation _component_3 { get => (global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation)_component_3_Holder.Instance; set => _component_3_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid _component_4 { get => (global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid)_component_4_Holder.Instance; set => _component_4_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation _component_5 { get => (global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation)_component_5_Holder.Instance; set => _component_5_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_6 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_6_Holder.Instance; set => _component_6_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation _component_7 { get => (global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation)_component_7_Holder.Instance; set => _component_7_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation _component_8 { get => (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)_component_8_Holder.Instance; set => _component_8_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation _component_9 { get => (global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation)_component_9_Holder.Instance; set => _component_9_Holder.Instance = value; }
 				
-		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isForVisualState: true);
+		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 		global::Microsoft.UI.Xaml.Shapes.Rectangle BackgroundRectangle { get => (global::Microsoft.UI.Xaml.Shapes.Rectangle)_BackgroundRectangleSubject.ElementInstance; set => _BackgroundRectangleSubject.ElementInstance = value; }
 
@@ -139,6 +139,7 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 
 			// This local copy of the instance is captured by the apply handlers.
 			__ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem __that = this;
+			var __cd = new cd { __settings = __settings, __that = this, wm = this };
 			#pragma warning disable 219
 			var rootDataGridFrozenGrid = new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid()
 			{
@@ -154,13 +155,13 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						// two auto rows below it leave over. For example, with 60 available and 20
 						// used by the auto rows, row 0 gets 40.
 						Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__that.xk))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__cd.xk))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 					{
 						Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__that.xl))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__cd.xl))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 					{
 						Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__that.xm))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__cd.xm))),
 				},
 				ColumnDefinitions = 
 				{
@@ -169,10 +170,10 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						// Column 0 is auto-sized to its content, the row header. Column 1 is
 						// star-sized and takes the rest of the width for the cells.
 						Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(__that.xn))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ColumnDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(__cd.xn))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ColumnDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 					{
 						Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(__that.xo))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(__cd.xo))),
 				},
 				Children = 
 				{
@@ -182,7 +183,7 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						// beneath every later child.
 						IsParsing = true,
 						Name = @"BackgroundRectangle",
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__that.xp))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__cd.xp))),
 					GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 					{
 						// The validation highlight starts fully transparent. It becomes visible
@@ -190,12 +191,12 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						IsParsing = true,
 						Name = @"InvalidVisualElement",
 						Opacity = 0,
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__that.xq))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__cd.xq))),
 					GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowHeader>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowHeader()
 					{
 						IsParsing = true,
 						Name = @"RowHeader",
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(__that.xr))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(__cd.xr))),
 					GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridCellsPresenter>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridCellsPresenter()
 					{
 						// With a MinHeight of 32, a row never collapses below 32 even when its
@@ -203,14 +204,14 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						IsParsing = true,
 						Name = @"CellsPresenter",
 						MinHeight = 32,
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler22(__that.xs))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler22(__cd.xs))),
 					GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter()
 					{
 						// The details presenter is always created. Whether it shows anything
 						// depends on the presenter and its apply handler.
 						IsParsing = true,
 						Name = @"DetailsPresenter",
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler23(__that.xt))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler23(__cd.xt))),
 					GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 					{
 						// The grid line is a 1-unit-high rectangle stretched across its column
@@ -219,12 +220,12 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						Name = @"BottomGridLine",
 						HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 						Height = 1,
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__that.xu))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__cd.xu))),
 				},
 			}; // RowRoot
 			// __rootInstance is set only after the root's own apply handler has run. The event
 			// hookup and name scope below work on that finished instance.
-			__that.__rootInstance = GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(rootDataGridFrozenGrid, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(__that.xv))); // RowRoot
+			__that.__rootInstance = GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(rootDataGridFrozenGrid, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(__cd.xv))); // RowRoot
  			#pragma warning restore 219
 			// The pattern check makes the subscriptions conditional on the root type. A root that
 			// is not a FrameworkElement skips both handlers and is still returned.

@@ -29,7 +29,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "DataGridColumnHeaderBackgroundBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 					// Spanning two columns puts the background under both the content column and
 					// the sort icon column.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, (int)(global::System.Int32)global::Uno.UI.Converters.IntTypeConverter.ConvertFrom(@"2", System.Globalization.CultureInfo.InvariantCulture));
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					// CreationComplete is called last, after names, resources and attached
 					// properties are set, so the element is treated as finished only once it is
@@ -60,7 +60,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					this.@__that.@SortIcon = __p1;
 					// The sort icon sits in the second column, next to the content placed in the
 					// first.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, (int)(global::System.Int32)global::Uno.UI.Converters.IntTypeConverter.ConvertFrom(@"1", System.Globalization.CultureInfo.InvariantCulture));
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 					// The glyph starts as the ascending icon; a different sort direction needs the
 					// glyph swapped elsewhere.
@@ -88,7 +88,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					this.@__that.@VerticalSeparator = __p1;
 					// The separator shares the sort icon's column index, so the two overlap in the
 					// same column.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, (int)(global::System.Int32)global::Uno.UI.Converters.IntTypeConverter.ConvertFrom(@"1", System.Globalization.CultureInfo.InvariantCulture));
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					// Fill and Visibility follow the header's SeparatorBrush and
 					// SeparatorVisibility, which lets the grid hide or recolour separators per
 					// header.

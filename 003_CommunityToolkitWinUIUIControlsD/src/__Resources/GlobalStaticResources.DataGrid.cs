@@ -26,11 +26,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// A discrete key frame swaps the enum value at once when the key time is
 						// reached. An enum can't be interpolated, so no easing or in-between value
 						// is possible.
-						horizontalKeyFrame.Value = global::GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
+						horizontalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
 						// The apply delegate is cached in mz with ??=, so every later run reuses
 						// the first delegate. Because of the cache, the delegate must capture only
 						// fields such as __that and mu, never the locals of one run.
-						horizontalKeyFrames.Add(global::GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mz ??= (keyFrame) =>
+						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mz ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							// Storing the key frame in a template field keeps it reachable, so its
@@ -42,9 +42,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// KeyTime comes from a theme resource, so the switch happens after the
 							// shared delay. Changing the delay in the theme retimes all three
 							// transitions together.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(na ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(na ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							// Both the target name and the resolved subject are set. The name
@@ -63,8 +63,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var verticalAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var verticalKeyFrames = verticalAnimation.KeyFrames;
 						var verticalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						verticalKeyFrame.Value = global::GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
-						verticalKeyFrames.Add(global::GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nb ??= (keyFrame) =>
+						verticalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
+						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nb ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							// This uses its own field, separate from the horizontal key frame's.
@@ -72,9 +72,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// updates.
 							__that._component_5 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, mu.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nc ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nc ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
@@ -83,7 +83,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						})));
 						// The storyboard is attached last, after both children are fully set up,
 						// so the transition never shows a half-built storyboard.
-						transition.Storyboard = global::GlobalStaticResources.__PreserveProperties(storyboard);
+						transition.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 				/// <summary>
@@ -102,15 +102,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var horizontalAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var horizontalKeyFrames = horizontalAnimation.KeyFrames;
 						var horizontalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						horizontalKeyFrame.Value = global::GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
-						horizontalKeyFrames.Add(global::GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ne ??= (keyFrame) =>
+						horizontalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
+						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ne ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_6 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, mu.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nf ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nf ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar");
@@ -120,22 +120,22 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var verticalAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var verticalKeyFrames = verticalAnimation.KeyFrames;
 						var verticalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						verticalKeyFrame.Value = global::GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
-						verticalKeyFrames.Add(global::GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ng ??= (keyFrame) =>
+						verticalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
+						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ng ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_7 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, mu.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nh ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nh ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._VerticalScrollBarSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IndicatorMode");
 						})));
-						transition.Storyboard = global::GlobalStaticResources.__PreserveProperties(storyboard);
+						transition.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 				/// <summary>
@@ -153,18 +153,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var horizontalAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var horizontalKeyFrames = horizontalAnimation.KeyFrames;
 						var horizontalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						horizontalKeyFrame.Value = global::GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
+						horizontalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
 						// Every cached delegate (nj to nm) belongs to just one call site. Reusing
 						// one delegate at two sites would store both key frames in the same
 						// template field.
-						horizontalKeyFrames.Add(global::GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nj ??= (keyFrame) =>
+						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nj ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_8 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, mu.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nk ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nk ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar");
@@ -176,22 +176,22 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var verticalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						// The two bars must both get MouseIndicator. If only one is changed, the
 						// bars end up in different indicator modes until the next state change.
-						verticalKeyFrame.Value = global::GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
-						verticalKeyFrames.Add(global::GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nl ??= (keyFrame) =>
+						verticalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
+						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nl ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_9 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, mu.__nameScope);
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nm ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nm ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._VerticalScrollBarSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IndicatorMode");
 						})));
-						transition.Storyboard = global::GlobalStaticResources.__PreserveProperties(storyboard);
+						transition.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 			}

@@ -8,6 +8,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
         {
             internal sealed partial class ba
             {
+                public global::Uno.UI.TemplateMaterializationSettings __settings;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem __that;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem lu;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 lv, lx, ma;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 lw, lz;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 mb;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 ly;
                 internal void OnSortIconCreated(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
@@ -81,12 +88,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                     // States are added in the order Unsorted, ascending, descending. Each handler
                     // delegate is cached in its field (lv, lx, ma) on first use, so later template
                     // builds reuse it.
-                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), lv ?? (lv = new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnsortedStateCreated)))));
-                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), lx ?? (lx = new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortAscendingStateCreated)))));
-                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ma ?? (ma = new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortDescendingStateCreated)))));
+                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), lv ?? (lv = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnsortedStateCreated)))));
+                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), lx ?? (lx = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortAscendingStateCreated)))));
+                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ma ?? (ma = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortDescendingStateCreated)))));
                     // The group is passed through its own handler so that it is named SortStates
                     // after its three states have been added.
-                    __visualStateGroupsArray[0] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__sortStatesGroup, mb ?? (mb = new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnSortStatesGroupCreated))));
+                    __visualStateGroupsArray[0] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__sortStatesGroup, mb ?? (mb = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnSortStatesGroupCreated))));
                     // Visual states are attached to the sort-states grid, so state changes are
                     // driven against this element.
                     global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(element, __visualStateGroupsArray);
@@ -113,13 +120,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
     				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => 
     				{
     					__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() {
-                            Children = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() {
+                            Children = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() {
                                 // A duration of zero ticks makes the opacity change instant, with
                                 // no visible fade. To = 1 makes the icon fully opaque while this
                                 // state is active.
                                 Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
                                 To = (double?)1d,
-                            }, lw ?? (lw = new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
+                            }, lw ?? (lw = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                                 // Both a target name and a direct target are set. The name
@@ -141,13 +148,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
     					// The descending state is the only state that swaps the glyph. The Setter
     					// points Glyph at the SortIconDescending theme resource, which overrides
     					// the SortIconAscending glyph that was set when the icon was created.
-    					__p1.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {
+    					__p1.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {
                         // The setter targets the icon through _SortIconSubject, the same subject
                         // the storyboards use. Because of that, it reaches the FontIcon registered
                         // as SortIcon without a name lookup.
                         Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(lu._SortIconSubject, @"Glyph"),
-                    }, @"SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false), ly 
-                    ?? (ly = new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1((__p2) =>
+                    }, @"SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false), ly 
+                    ?? (ly = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1((__p2) =>
                     {
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                         // The setter receives the template's name scope so that its target
@@ -162,10 +169,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                     // lazy block. Like the ascending one, it sets the SortIcon's Opacity to 1 in
                     // zero ticks, so the icon appears at once when the state is entered.
                     __p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() {
-                            Children = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() {
+                            Children = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() {
                                 Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
                                 To = (double?)1d,
-                            }, lz ?? (lz = new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
+                            }, lz ?? (lz = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, @"SortIcon");
@@ -214,9 +221,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                 this.__ResourceOwner_1 = __ResourceOwner_1;
                 // IsParsing stays true while the rectangle is being built, and the handler below
                 // finishes it with CreationComplete.
-                __rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle(){
+                __rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle(){
 				IsParsing = true,
-			}, new global::CommunityToolkit.WinUI.UI.Controls.DG.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__p1 =>
+			}, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__p1 =>
                                 {
                                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                                     // The fill follows the host's Background, so the rectangle
@@ -273,8 +280,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
         }
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
         [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
         public partial class __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -34,7 +34,6 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Media.Imaging;
 using Microsoft.UI.Xaml.Shapes;
 using CommunityToolkit.WinUI.UI;
-using CommunityToolkit.WinUI.UI.Automation.Peers;
 using CommunityToolkit.WinUI.UI.Controls;
 using CommunityToolkit.WinUI.UI.Controls.Primitives;
 namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
@@ -52,91 +51,91 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			/// One holder exists per resource-bound component, 0 through 15. Each is created with
 			/// isTopLevel set to true.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isTopLevel: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			/// <summary>
 			/// All name subjects are built with isRequired set to false, so a name that is never
 			/// registered does not make the template fail.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomRightCornerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "BottomRightCorner");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomRightCornerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "BottomRightCorner");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnHeadersAndRowsSeparatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ColumnHeadersAndRowsSeparator");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnHeadersAndRowsSeparatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ColumnHeadersAndRowsSeparator");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnHeadersPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ColumnHeadersPresenter");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnHeadersPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ColumnHeadersPresenter");
 
 			/// <summary>
 			/// Visual state groups and states are tracked by name in the same way as the visual
 			/// elements.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "CommonStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "CommonStates");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "Disabled");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "Disabled");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledVisualElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "DisabledVisualElement");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledVisualElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "DisabledVisualElement");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FrozenColumnScrollBarSpacerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "FrozenColumnScrollBarSpacer");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FrozenColumnScrollBarSpacerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "FrozenColumnScrollBarSpacer");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HorizontalScrollBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "HorizontalScrollBar");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HorizontalScrollBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "HorizontalScrollBar");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "MouseIndicator");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "MouseIndicator");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorFullSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "MouseIndicatorFull");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MouseIndicatorFullSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "MouseIndicatorFull");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NoIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "NoIndicator");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NoIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "NoIndicator");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "Normal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "Normal");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "Root");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "Root");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowsPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "RowsPresenter");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowsPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "RowsPresenter");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollBarsSeparatorStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ScrollBarsSeparatorStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollBarsSeparatorStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ScrollBarsSeparatorStates");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollBarsStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "ScrollBarsStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollBarsStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ScrollBarsStates");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "SeparatorCollapsed");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorCollapsedWithoutAnimationSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorCollapsedWithoutAnimation");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorCollapsedWithoutAnimationSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "SeparatorCollapsedWithoutAnimation");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorExpandedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorExpanded");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorExpandedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "SeparatorExpanded");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorExpandedWithoutAnimationSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "SeparatorExpandedWithoutAnimation");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SeparatorExpandedWithoutAnimationSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "SeparatorExpandedWithoutAnimation");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TopLeftCornerHeaderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "TopLeftCornerHeader");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TopLeftCornerHeaderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "TopLeftCornerHeader");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TouchIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "TouchIndicator");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TouchIndicatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "TouchIndicator");
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VerticalScrollBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, name: "VerticalScrollBar");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VerticalScrollBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "VerticalScrollBar");
 
 			public __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem()
 			{

@@ -28,10 +28,8 @@ using Uno.Extensions;
 using Uno.Extensions.Specialized;
 using Uno.UI.Xaml;
 using Uno.UI.Xaml.Controls;
-using Uno.UI.Xaml.Documents;
 using Uno.Foundation;
 using Uno.Foundation.Logging;
-using Uno.UI.Xaml.Wrapping;
 using Uno.Client;
 using Uno.Diagnostics.Eventing;
 
@@ -262,57 +260,57 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			/// Each subject is created with isRequired set to false, so a name that never gets an
 			/// element stays null instead of failing.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundRectangleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "BackgroundRectangle");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "CommonStates");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HorizontalSeparatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "HorizontalSeparator");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "Normal");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalCurrentRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "NormalCurrentRow");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "NormalCurrentRowSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "NormalEditingRow");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "NormalSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOver");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverCurrentRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOverCurrentRow");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOverCurrentRowSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOverEditingRow");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOverSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverUnfocusedCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOverUnfocusedCurrentRowSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverUnfocusedEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOverUnfocusedEditingRow");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverUnfocusedSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PointerOverUnfocusedSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowHeaderRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "RowHeaderRoot");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowInvalidSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "RowInvalid");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowInvalidVisualElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "RowInvalidVisualElement");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowValidSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "RowValid");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "UnfocusedCurrentRowSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "UnfocusedEditingRow");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "UnfocusedSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ValidationStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "ValidationStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundRectangleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "BackgroundRectangle");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CommonStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HorizontalSeparatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HorizontalSeparator");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Normal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalCurrentRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "NormalCurrentRow");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "NormalCurrentRowSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "NormalEditingRow");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "NormalSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOver");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverCurrentRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOverCurrentRow");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOverCurrentRowSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOverEditingRow");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOverSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverUnfocusedCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOverUnfocusedCurrentRowSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverUnfocusedEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOverUnfocusedEditingRow");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverUnfocusedSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOverUnfocusedSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowHeaderRootSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RowHeaderRoot");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowInvalidSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RowInvalid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowInvalidVisualElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RowInvalidVisualElement");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowValidSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RowValid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedCurrentRowSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "UnfocusedCurrentRowSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedEditingRowSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "UnfocusedEditingRow");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "UnfocusedSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ValidationStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ValidationStates");
 			/// <summary>
 			/// Each holder is created with prepareComponents set to true, so the elements it holds
 			/// are prepared when they are stored.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_22_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(prepareComponents: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_16_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_17_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_18_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_19_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_20_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_21_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_22_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			public __ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem()
 			{

@@ -29,10 +29,8 @@ using Uno.UI.Helpers.Xaml;
 using Uno.Disposables;
 using Uno.Extensions;
 using Uno.Diagnostics.Eventing;
-using Uno.Diagnostics.Eventing.Extensions;
 using Uno.Threading;
 using Uno.Foundation.Extensibility;
-using Uno.Foundation.Interop;
 using Uno.Foundation.Logging;
 using CommunityToolkit.WinUI.UI.Controls.DG.__Resources;
 
@@ -98,7 +96,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			// Because this is bound as a theme resource, the To colour is looked up again when the
 			// theme changes. It is not fixed at the moment the storyboard is built.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedHoveredUnfocusedBackgroundColor", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedHoveredUnfocusedBackgroundColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
@@ -113,7 +111,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
 			// The opacity comes from its own theme key, separate from the colour key above. Both
 			// keys have to exist in the theme for this state to look complete.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredUnfocusedBackgroundOpacity", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredUnfocusedBackgroundOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 							},
 						};
 						// The storyboard is attached only after both child animations have been
@@ -153,7 +151,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			// This uses the same colour key as PointerOverSelected. The two states look the same
 			// unless the theme keys are changed.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundColor", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
@@ -165,7 +163,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, zf._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
 			// This opacity key is also shared with PointerOverSelected.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundOpacity", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 							},
 						};
 						__local.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
@@ -201,7 +199,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "BackgroundRectangle");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, zf._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundColor", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
@@ -212,7 +210,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(y, "BackgroundRectangle");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, zf._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundOpacity", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 							},
 						};
 						__local.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
@@ -251,7 +249,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			// This reuses the plain selected colour, so an unfocused row being edited is tinted
 			// the same as a selected row.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedBackgroundColor", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedBackgroundColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 							},
 						};
 						__local.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
@@ -289,7 +287,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			// The unfocused selection colour is a separate key from
 			// DataGridRowSelectedBackgroundColor. That lets the theme show a selection whose focus
 			// has moved away in a different colour.
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedUnfocusedBackgroundColor", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedUnfocusedBackgroundColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
@@ -300,7 +298,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(y, "BackgroundRectangle");
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, zf._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
-			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedUnfocusedBackgroundOpacity", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
+			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedUnfocusedBackgroundOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 							},
 						};
 						__local.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);

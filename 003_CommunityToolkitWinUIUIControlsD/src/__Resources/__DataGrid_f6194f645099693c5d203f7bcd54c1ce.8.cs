@@ -308,7 +308,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				// and its references to this object set before any element is created.
 				var c = new de();
 				c.__settings = __settings;
-				c.afo = this;
+				c.__nameScopeOwner = this;
 				c.__that = this;
 				// This is stored before the tree is built because the apply handlers run during
 				// construction and may read it.
@@ -335,7 +335,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// the Star column gets 196.
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.agd)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition0)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -343,7 +343,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.age)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition1)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -351,7 +351,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.agf)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition2)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -359,7 +359,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.agg)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition3)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -367,7 +367,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.agh)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition4)
 							)),
 						},
 						RowDefinitions = 
@@ -381,7 +381,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// it.
 									Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(c.agi)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(c.ApplyRowDefinition0)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -389,7 +389,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(c.agj)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(c.ApplyRowDefinition1)
 							)),
 						},
 						Children = 
@@ -398,12 +398,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							(
 								new global::Microsoft.UI.Xaml.Shapes.Rectangle
 								{
-									// IndentSpacer has no size set here. Its apply handler, agk,
+									// IndentSpacer has no size set here. Its apply handler, ApplyIndentSpacer,
 									// finishes its setup.
 									IsParsing = true,
 									Name = "IndentSpacer",
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.agk)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyIndentSpacer)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -419,7 +419,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									IsTabStop = false,
 									Margin = new global::Microsoft.UI.Xaml.Thickness(12,0,0,0),
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler25(c.agl)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler25(c.ApplyExpanderButton)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -443,7 +443,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												Name = "PropertyNameElement",
 												Margin = new global::Microsoft.UI.Xaml.Thickness(4,0,0,0),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.agm)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.ApplyPropertyNameElement)
 										))
 										,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 										(
@@ -453,7 +453,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												Name = "PropertyValueElement",
 												Margin = new global::Microsoft.UI.Xaml.Thickness(4,0,0,0),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.agn)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.ApplyPropertyValueElement)
 										))
 										,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 										(
@@ -463,12 +463,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												Name = "ItemCountElement",
 												Margin = new global::Microsoft.UI.Xaml.Thickness(4,0,0,0),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.ago)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.ApplyItemCountElement)
 										))
 										,
 									},
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler27(c.agp)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler27(c.ApplyHeaderStackPanel)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -488,7 +488,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									IsHitTestVisible = false,
 									Opacity = 0,
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.agq)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyCurrencyVisual)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -516,7 +516,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 												IsHitTestVisible = false,
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.agr)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyFocusVisualPrimaryRectangle)
 										))
 										,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 										(
@@ -533,23 +533,23 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												IsHitTestVisible = false,
 												Margin = new global::Microsoft.UI.Xaml.Thickness(2),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ags)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyFocusVisualSecondaryRectangle)
 										))
 										,
 									},
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(c.agt)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(c.ApplyFocusVisual)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
 								new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowHeader
 								{
 									// RowHeader is configured entirely through its apply handler,
-									// agu.
+									// ApplyRowHeader.
 									IsParsing = true,
 									Name = "RowHeader",
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(c.agu)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(c.ApplyRowHeader)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -561,7 +561,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									Name = "BottomGridLine",
 									Height = 1,
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.agv)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyBottomGridLine)
 							)),
 						},
 					}

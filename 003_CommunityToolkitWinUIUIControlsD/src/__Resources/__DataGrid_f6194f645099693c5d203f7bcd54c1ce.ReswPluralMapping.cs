@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.Versioning;
-using CommunityToolkit.WinUI.Helpers;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Data;
@@ -14,15 +13,12 @@ using Uno.UI;
 using Uno.UI.Xaml;
 using Uno.UI.Xaml.Controls;
 using CommunityToolkit.WinUI.UI.Controls;
-using CommunityToolkit.WinUI.UI.Controls.DataGridInternals;
 namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 {
 	partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public partial class __ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem
 		{
 			/// <summary>
@@ -270,7 +266,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var setter= Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(uc._SortIconSubject, "Glyph"),
-						}, "SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false);
+						}, "SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
 						var setterHandler = ur;
 						if(setterHandler is null)
 						{

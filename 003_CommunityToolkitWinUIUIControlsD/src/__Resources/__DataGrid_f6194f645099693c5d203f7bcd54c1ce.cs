@@ -10,8 +10,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	using Microsoft.UI.Xaml.Media.Animation;
 	using Microsoft.UI.Xaml.Shapes;
 
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 	internal partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 	{
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -119,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					Name = @"TopLeftHeaderRoot",
 					RowDefinitions = 
 					{
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.RowDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
+						global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.RowDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 						{
 							// The first two rows share the leftover height equally (1* each). The
 							// third row is Auto, and with no child placed in it here it stays at
@@ -129,14 +127,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						})
 )),
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.RowDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
+						global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.RowDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 						{
 							Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
 						}, (global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)=>{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						})
 )),
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.RowDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
+						global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.RowDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 						{
 							Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
 						}, (global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)=>{
@@ -146,7 +144,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					},
 					Children = 
 					{
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Border)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
+						global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Border)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border()
 						{
 							IsParsing = true,
 							BorderThickness = new global::Microsoft.UI.Xaml.Thickness(0,0,1,0),
@@ -157,7 +155,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// again on Loading through the holder, so a theme change picks up a new
 						// GridLinesBrush. The stored reference in line 134 must be set before this
 						// for that refresh to find it.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, @"GridLinesBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, @"GridLinesBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						// Spans rows 0 and 1 only, so the right-edge line stops above the
 						// Auto-height third row instead of running the full height of the cell.
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 2);
@@ -165,7 +163,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						__p1.CreationComplete();
 						})
 )),
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Shapes.Rectangle)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
+						global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Shapes.Rectangle)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 						{
 							IsParsing = true,
 							VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Bottom,
@@ -177,7 +175,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						_component_1 = __p1;
 						// Fill, not Stroke, takes GridLinesBrush, so the line color comes from the
 						// fill. Setting only the stroke brush would leave the divider unpainted.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, @"GridLinesBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, @"GridLinesBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						// The divider spans the same two star rows as the border and is
 						// bottom-aligned, so it draws at the bottom of row 1, just above the Auto
 						// row, rather than at the bottom of the whole cell.
@@ -191,7 +189,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				// The root is registered under "TopLeftHeaderRoot" in this template's own name
 				// scope, so lookups by that name made from inside the template resolve to this
 				// grid.
-				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
+				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						__nameScope.RegisterName(@"TopLeftHeaderRoot", __p1);
 						TopLeftHeaderRoot = __p1;
@@ -299,7 +297,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					IsParsing = true,
 					Name = @"RootElement",
 				};
-				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
+				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						__nameScope.RegisterName(@"RootElement", __p1);
 						this.RootElement = __p1;
@@ -505,12 +503,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					IsParsing = true,
 					Children = 
 					{
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
+						global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
 						{
 							IsParsing = true,
 							ColumnDefinitions = 
 							{
-								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.ColumnDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
+								global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.ColumnDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 								{
 									// The content column takes all the remaining width. The icon
 									// column sizes to the icon but never narrower than 32, so the
@@ -521,7 +519,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 							})
 )),
-								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.ColumnDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
+								global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.ColumnDefinition)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 								{
 									// The minimum of 32 keeps the header text from moving sideways
 									// when the icon becomes visible. Lowering it changes where the
@@ -535,7 +533,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							},
 							Children = 
 							{
-								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.ContentPresenter)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
+								global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.ContentPresenter)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 								{
 									IsParsing = true,
 								}, (global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)=>{
@@ -552,7 +550,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							__p1.CreationComplete();
 							})
 )),
-								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.FontIcon)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIcon()
+								global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.FontIcon)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.FontIcon()
 								{
 									IsParsing = true,
 									Name = @"SortIcon",
@@ -566,7 +564,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// Foreground comes from DataGridSortIndicatorBrush. The holder set in
 							// line 494 lets the Loading handler look up this brush again after a
 							// theme change.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.ForegroundProperty, @"DataGridSortIndicatorBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.ForegroundProperty, @"DataGridSortIndicatorBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 							// Column 1 is the Auto/min-32 column. In column 0 the icon would
 							// overlap the header content.
 							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -583,7 +581,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 )),
 					},
 				};
-				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
+				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 						__p1.CreationComplete();

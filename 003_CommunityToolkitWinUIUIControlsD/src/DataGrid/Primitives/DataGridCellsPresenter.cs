@@ -1,0 +1,8 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace CommunityToolkit.WinUI.UI.Controls.Primitives
+{
+	public partial class DataGridCellsPresenter : Panel
+	{
+	}
+}
