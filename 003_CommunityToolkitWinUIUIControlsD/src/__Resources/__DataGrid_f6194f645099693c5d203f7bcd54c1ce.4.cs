@@ -25,6 +25,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				// field assignment and one for name registration.
 				var __that = this;
 				var sn = this;
+				var __br = new br { __settings = __settings, __that = this, sn = this };
 				Microsoft.UI.Xaml.UIElement __rootInstance = default(Microsoft.UI.Xaml.UIElement);
 				var __declaration0 = new Grid()
 				{
@@ -174,14 +175,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						HorizontalAlignment = Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 						VerticalAlignment = Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 						Opacity = 0
-					}, _XamlApplyHandler => {
-						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_XamlApplyHandler, __settings);
-						__that._component_3 = _XamlApplyHandler;
-						sn.__nameScope.RegisterName("InvalidVisualElement", _XamlApplyHandler);
-						__that.InvalidVisualElement = _XamlApplyHandler;
-						Uno.UI.FrameworkElementHelper.SetBaseUri(_XamlApplyHandler, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
-						_XamlApplyHandler.CreationComplete();
-					})));
+					}, __br.ApplyInvalidVisualElement)));
 					// Divider on the right edge, fixed at 1 px wide and stretched to the cell's
 					// height. No fill is set here.
 					__declaration0.Children.Add((Microsoft.UI.Xaml.UIElement)GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new Rectangle()
@@ -190,19 +184,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						Name = "RightGridLine",
 						VerticalAlignment = Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 						Width = 1
-					}, _XamlApplyHandler => {
-						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_XamlApplyHandler, __settings);
-						__that._component_4 = _XamlApplyHandler;
-						sn.__nameScope.RegisterName("RightGridLine", _XamlApplyHandler);
-						__that.RightGridLine = _XamlApplyHandler;
-						Uno.UI.FrameworkElementHelper.SetBaseUri(_XamlApplyHandler, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
-						_XamlApplyHandler.CreationComplete();
-					})));
+					}, __br.ApplyRightGridLine)));
 				// The root goes through the same apply step as the children, and the result is
 				// stored on the instance as well as returned.
-				__that.__rootInstance = __rootInstance = GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__declaration0, _XamlApplyHandler => {
-					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_XamlApplyHandler, __settings);
-				}));
+				__that.__rootInstance = __rootInstance = GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__declaration0, __br.ApplyCellRoot));
 				Microsoft.UI.Xaml.FrameworkElement element = __rootInstance as Microsoft.UI.Xaml.FrameworkElement;
 				// The cast can only fail if the root is not a FrameworkElement. In that case no
 				// Loading refresh is hooked up.

@@ -494,6 +494,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
+				var __ba = new ba { __settings = __settings, __that = this, lu = this };
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
 				// Column header template. An outer grid wraps an inner two-column grid that holds
@@ -558,34 +559,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 									VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 									Opacity = 0,
-								}, (global::Microsoft.UI.Xaml.Controls.FontIcon __p1)=>{
-							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-							_component_0 = __p1;
-							// Foreground comes from DataGridSortIndicatorBrush. The holder set in
-							// line 494 lets the Loading handler look up this brush again after a
-							// theme change.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.FontIcon.ForegroundProperty, @"DataGridSortIndicatorBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
-							// Column 1 is the Auto/min-32 column. In column 0 the icon would
-							// overlap the header content.
-							global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
-							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
-							__p1.CreationComplete();
-							})
+								}, __ba.OnSortIconCreated)
 )),
 							},
-						}, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
-						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
-						__p1.CreationComplete();
-						})
+						}, __ba.OnContentGridCreated)
 )),
 					},
 				};
-				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, (global::Microsoft.UI.Xaml.Controls.Grid __p1)=>{
-						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-						global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
-						__p1.CreationComplete();
-						})
+				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, __ba.OnSortStatesGridCreated)
 ));
 				if((__rootInstance as global::Microsoft.UI.Xaml.FrameworkElement) is global::Microsoft.UI.Xaml.FrameworkElement fe)
 				{
