@@ -7,9 +7,15 @@ namespace Example;
 
 static partial class Controls
 {
+	record Planet(string Name, double Radius, string Moon);
+
 	static partial void Part003(List<FrameworkElement> list)
 	{
-		list.Add(new DataGrid { Height = 200 });
+		list.Add(new DataGrid
+		{
+			Height = 140,
+			ItemsSource = new List<Planet> { new("Mercury", 2439.7, null), new("Earth", 6371, "Moon"), new("Mars", 3389.5, "Phobos") },
+		});
 		list.Add(new DataGridRow());
 		list.Add(new DataGridCell { Content = "cell" });
 		list.Add(new DataGridColumnHeader { Content = "header" });

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using CommunityToolkit.WinUI.UI.Controls;
 using CommunityToolkit.WinUI.UI.Controls.Primitives;
@@ -7,6 +8,7 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Runtime.Headless;
+using Windows.UI.Input.Preview.Injection;
 using Xunit;
 
 [Collection("UI")]
@@ -25,21 +27,88 @@ public class Part003Tests
 		var control = (Control)Activator.CreateInstance(type);
 		HeadlessHost.Show(control);
 		Assert.Equal("CommunityToolkit.WinUI.UI.Controls.DataGrid", HeadlessHost.TemplateBuilderAssembly(control));
-		Assert.Empty(parts.Split(' ').Except(Names(control)));
+		Assert.Empty(parts.Split(' ').Except(Find<FrameworkElement>(control).Select(e => e.Name)));
 	}
 
-	static IEnumerable<string> Names(DependencyObject element)
+	public record Person(string Name, int Age, string City);
+
+	[Fact]
+	public void Grid_shows_a_header_per_property_and_a_row_of_cells_per_item_in_aligned_columns()
+	{
+		var grid = Show(new List<Person> { new("Ada", 36, "London"), new("Grace", 85, "Arlington") });
+		var headers = Find<DataGridColumnHeader>(grid).Where(h => h.Name != "TopLeftCornerHeader").ToList();
+		Assert.Equal(new object[] { "Name", "Age", "City" }, headers.Select(h => h.Content));
+		var rows = Find<DataGridRow>(grid).Select(r => Find<DataGridCell>(r).ToList()).ToList();
+		Assert.Equal(new object[] { "Ada", 36, "London" }, rows[0].Select(c => c.Content));
+		Assert.Equal(new object[] { "Grace", 85, "Arlington" }, rows[1].Select(c => c.Content));
+		Assert.Equal(headers.Select(X), rows[1].Select(X));
+		Assert.Equal(headers.Select(h => h.ActualWidth), rows[0].Select(c => c.ActualWidth));
+	}
+
+	[Fact]
+	public void Clicking_a_row_selects_its_item_and_shows_the_row_selected()
+	{
+		var items = new List<Person> { new("Ada", 36, "London"), new("Grace", 85, "Arlington") };
+		var grid = Show(items);
+		var row = Find<DataGridRow>(grid).Last();
+		var at = row.TransformToVisual(null).TransformPoint(new Windows.Foundation.Point(20, 10));
+		var injector = InputInjector.TryCreate();
+		injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { DeltaX = (int)at.X, DeltaY = (int)at.Y, MouseOptions = InjectedInputMouseOptions.Move | InjectedInputMouseOptions.Absolute } });
+		injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { MouseOptions = InjectedInputMouseOptions.LeftDown } });
+		injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { MouseOptions = InjectedInputMouseOptions.LeftUp } });
+		HeadlessHost.Pump();
+		Assert.Same(items[1], grid.SelectedItem);
+		Assert.Equal("NormalSelected", CommonState(row));
+		Assert.Equal("Normal", CommonState(Find<DataGridRow>(grid).First()));
+	}
+
+	[Fact]
+	public void Items_added_to_and_removed_from_an_observable_source_update_the_rows()
+	{
+		var items = new ObservableCollection<Person>();
+		var grid = Show(items);
+		Assert.Empty(Find<DataGridRow>(grid));
+		Assert.Equal(3, Find<DataGridColumnHeader>(grid).Count(h => h.Content != null));
+		items.Add(new("Ada", 36, "London"));
+		items.Add(new("Grace", 85, "Arlington"));
+		items.RemoveAt(0);
+		HeadlessHost.Pump();
+		var row = Assert.Single(Find<DataGridRow>(grid));
+		Assert.Equal("Grace", Find<DataGridCell>(row).First().Content);
+	}
+
+	[Fact]
+	public void A_null_property_value_leaves_its_cell_empty_and_the_other_cells_in_place()
+	{
+		var grid = Show(new List<Person> { new(null, 1, "Oslo") });
+		Assert.Equal(new object[] { null, 1, "Oslo" }, Find<DataGridCell>(grid).Select(c => c.Content));
+	}
+
+	static DataGrid Show(System.Collections.IEnumerable items)
+	{
+		HeadlessHost.Start();
+		var grid = new DataGrid { ItemsSource = items, Height = 300, VerticalAlignment = VerticalAlignment.Top };
+		HeadlessHost.Show(grid);
+		return grid;
+	}
+
+	static double X(FrameworkElement element) => element.TransformToVisual(null).TransformPoint(default).X;
+
+	static string CommonState(DataGridRow row)
+		=> VisualStateManager.GetVisualStateGroups(Find<FrameworkElement>(row).First(e => e.Name == "RowRoot")).First(g => g.Name == "CommonStates").CurrentState?.Name;
+
+	static IEnumerable<T> Find<T>(DependencyObject element) where T : DependencyObject
 	{
 		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
 		{
 			var child = VisualTreeHelper.GetChild(element, i);
-			if (child is FrameworkElement { Name.Length: > 0 } named)
+			if (child is T found)
 			{
-				yield return named.Name;
+				yield return found;
 			}
-			foreach (var name in Names(child))
+			foreach (var inner in Find<T>(child))
 			{
-				yield return name;
+				yield return inner;
 			}
 		}
 	}
