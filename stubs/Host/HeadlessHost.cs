@@ -37,6 +37,9 @@ namespace Uno.UI.Runtime.Headless
 			dispatcher.GetField("DispatchOverride", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!
 				.SetValue(null, new Action<Action, NativeDispatcherPriority>((action, _) => _queue.Enqueue(action)));
 
+			// Uno's text library (ICU) is loaded by the desktop host at start; without it glyphs can't be measured.
+			typeof(UIElement).Assembly.GetType("Microsoft.UI.Xaml.Documents.UnicodeText+ICU")!
+				.GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)!.Invoke(null, null);
 			ApiExtensibility.Register(typeof(INativeWindowFactoryExtension), _ => new WindowFactory());
 			FontProvider.RegisterDefault(SkiaBackend.CreateFontProvider());
 			GeometryFactory.RegisterDefault(SkiaBackend.CreateGeometryFactory());
