@@ -2,7 +2,7 @@
 // same time and does not compile its GlobalStaticResources yet. Core's Initialize() calls these three members.
 namespace CommunityToolkit.WinUI.UI.Controls.Layout
 {
-	public sealed class GlobalStaticResources
+	internal sealed class GlobalStaticResources
 	{
 		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
