@@ -1,6 +1,5 @@
 using Windows.Foundation;
 using Windows.UI;
-using CommunityToolkit.WinUI.Helpers;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
 using MColorPicker = Microsoft.UI.Xaml.Controls.ColorPicker;
@@ -11,7 +10,7 @@ using Grid = Microsoft.UI.Xaml.Controls.Grid;
 using TextBox = Microsoft.UI.Xaml.Controls.TextBox;
 using UserControl = Microsoft.UI.Xaml.Controls.UserControl;
 
-namespace CommunityToolkit.WinUI.UI.Controls.Input;
+namespace CommunityToolkit.WinUI.UI.Controls;
 
 public partial class ColorPicker : MColorPicker { }
 

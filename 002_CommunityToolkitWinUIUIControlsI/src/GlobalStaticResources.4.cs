@@ -18,7 +18,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						{
 							// Bound as a theme resource, so the brush colour is looked up again
 							// when the theme changes rather than fixed at creation.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowTextColor", isThemeResourceExtension: true, isHotReloadSupported: false, ctx: __ParseContext_);
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowTextColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 						}
 						));
 				}
@@ -319,7 +319,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
-						}, "SliderThumbBackground", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false)
+						}, "SliderThumbBackground", __ParseContext_, isTheme: true, isHotReload: false)
 						,__p1 => {
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SliderThumbBackground", typeof(object), __ParseContext_);
 						}
@@ -370,7 +370,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
-						}, "SliderTrackFill", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false)
+						}, "SliderTrackFill", __ParseContext_, isTheme: true, isHotReload: false)
 						,__p1 => {
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SliderTrackFill", typeof(object), __ParseContext_);
 						}
@@ -379,7 +379,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.Control.BorderThicknessProperty,
-						}, "SliderBorderThemeThickness", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false)
+						}, "SliderBorderThemeThickness", __ParseContext_, isTheme: true, isHotReload: false)
 						,__p1 => {
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SliderBorderThemeThickness", typeof(object), __ParseContext_);
 						}
@@ -388,7 +388,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty,
-						}, "SliderTrackValueFill", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false)
+						}, "SliderTrackValueFill", __ParseContext_, isTheme: true, isHotReload: false)
 						,__p1 => {
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SliderTrackValueFill", typeof(object), __ParseContext_);
 						}
@@ -397,7 +397,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.Control.FontFamilyProperty,
-						}, "ContentControlThemeFontFamily", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false)
+						}, "ContentControlThemeFontFamily", __ParseContext_, isTheme: true, isHotReload: false)
 						,__p1 => {
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ContentControlThemeFontFamily", typeof(object), __ParseContext_);
 						}
@@ -408,7 +408,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 						{
 							Property = (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Controls.Control.FontSizeProperty,
-						}, "ControlContentThemeFontSize", __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false)
+						}, "ControlContentThemeFontSize", __ParseContext_, isTheme: true, isHotReload: false)
 						,__p1 => {
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ControlContentThemeFontSize", typeof(object), __ParseContext_);
 						}

@@ -51,7 +51,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 					__PreserveProperties(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 					{
 						Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty,
-					}, @"IsApplicationFocusVisualKindReveal", __ParseContext_, allowThemeResourceExtension: true), __parent =>
+					}, @"IsApplicationFocusVisualKindReveal", __ParseContext_, isTheme: true, isHotReload: false), __parent =>
 					{
 						__parent.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("IsApplicationFocusVisualKindReveal", typeof(object), __ParseContext_);
 					}))
@@ -212,7 +212,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 					__PreserveProperties(TokenizingTextBoxItem_Token_d4c2e8cb96d6a28cca2fefeddffe0acaXamlApplyExtensions.TokenizingTextBoxItem_Token_d4c2e8cb96d6a28cca2fefeddffe0aca_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 					{
 						Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
-					}, @"SystemControlBackgroundChromeMediumLowBrush", __ParseContext_, allowThemeResourceExtension: true), __parent =>
+					}, @"SystemControlBackgroundChromeMediumLowBrush", __ParseContext_, isTheme: true, isHotReload: false), __parent =>
 					{
 						__parent.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlBackgroundChromeMediumLowBrush", typeof(object), __ParseContext_);
 					}))
@@ -221,7 +221,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 					__PreserveProperties(TokenizingTextBoxItem_Token_d4c2e8cb96d6a28cca2fefeddffe0acaXamlApplyExtensions.TokenizingTextBoxItem_Token_d4c2e8cb96d6a28cca2fefeddffe0aca_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 					{
 						Property = global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty,
-					}, @"SystemControlTransparentBrush", __ParseContext_, allowThemeResourceExtension: true), __parent =>
+					}, @"SystemControlTransparentBrush", __ParseContext_, isTheme: true, isHotReload: false), __parent =>
 					{
 						__parent.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlTransparentBrush", typeof(object), __ParseContext_);
 					}))

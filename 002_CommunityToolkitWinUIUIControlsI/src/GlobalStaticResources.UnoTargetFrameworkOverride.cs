@@ -198,7 +198,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 				global::Microsoft.UI.Xaml.Setter __Setter_14;
 				// This style targets TokenizingTextBoxItem directly and has no BasedOn, so every
 				// property it does not set falls back to the control's defaults.
-				__Style_13 = new global::Microsoft.UI.Xaml.Style{TargetType = typeof(global::CommunityToolkit.WinUI.UI.Controls.Input.TokenizingTextBoxItem)};
+				__Style_13 = new global::Microsoft.UI.Xaml.Style{TargetType = typeof(global::CommunityToolkit.WinUI.UI.Controls.TokenizingTextBoxItem)};
 				__Style_13.Setters.Add(
 					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(
 						TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(

@@ -18,7 +18,6 @@ using Microsoft.Xaml.Interactivity;
 using Uno.UI;
 using Uno.UI.Extras;
 using CommunityToolkit.WinUI.UI.Controls.Input;
-using CommunityToolkit.WinUI.Helpers;
 using CommunityToolkit.WinUI.UI.Controls.Primitives;
 namespace CommunityToolkit.WinUI.UI.Controls.Input
 {

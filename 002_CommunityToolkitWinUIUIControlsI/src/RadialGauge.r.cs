@@ -43,7 +43,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 						// colour would stay at whatever the theme gave on first load. The key is a
 						// plain string, so a misspelt name still compiles and only shows up at
 						// runtime.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -62,7 +62,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 				.RadialGauge_9bb2c2276b91a764cefd07027b38d79c_XamlApply(
 					__p1 => 
 					{
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -80,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 						// SystemBaseMediumLowColor is a translucent variant of the base colour.
 						// Anything drawn with it lets the background show through, unlike the
 						// opaque SystemBaseHighColor getters.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -97,7 +97,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses the same key as Get_4. Each call still creates its own brush, so
 						// the two results are never the same object.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -115,7 +115,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 						// SystemBaseHighColor flips between a dark and a light value with the
 						// theme, so parts drawn with it keep contrast against the page background
 						// in both modes.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -132,7 +132,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses the same key as Get_6. The brush is distinct from the one Get_6
 						// returns.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -150,7 +150,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 						// Uses SystemChromeHighColor like Get_2 and Get_3. This method builds its
 						// own brush, so a change to this key affects only the part this getter
 						// serves.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -166,7 +166,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					__p1 => 
 					{
 						// Uses the same key as Get_8 but yields a separate brush.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -183,7 +183,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses SystemBaseMediumLowColor like Get_4 and Get_5, so this part follows
 						// the same translucent theme colour.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -199,7 +199,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					__p1 => 
 					{
 						// Uses the same key as Get_10, with a separate brush instance.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -216,7 +216,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses SystemBaseHighColor like Get_6 and Get_7, so this part switches
 						// with the theme.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -232,7 +232,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					__p1 => 
 					{
 						// Uses the same key as Get_12 and returns its own brush.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -249,7 +249,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses SystemChromeHighColor again. Every getter with this key must be
 						// edited if the chrome parts should move to another colour together.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -265,7 +265,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					__p1 => 
 					{
 						// Uses the same key as Get_14, with a distinct brush.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemChromeHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -282,7 +282,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses SystemBaseMediumLowColor again. Keep it in step with Get_4, Get_5,
 						// Get_10 and Get_11 if those parts are meant to match.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -298,7 +298,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					__p1 => 
 					{
 						// Uses the same key as Get_16 and builds a separate brush.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseMediumLowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -315,7 +315,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses SystemBaseHighColor again. Keep it in step with the other getters
 						// using this key if the parts are meant to match.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -331,7 +331,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					__p1 => 
 					{
 						// Uses the same key as Get_18, with a distinct brush.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemBaseHighColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -349,7 +349,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 						// SystemColorHotlightColor is one of the high-contrast system colours.
 						// Under a high-contrast theme it follows the hyperlink colour the user
 						// picked, not a fixed palette value.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHotlightColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHotlightColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -366,7 +366,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses the same key as Get_20 and builds a separate brush. Both track the
 						// user's high-contrast hyperlink colour.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHotlightColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorHotlightColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -384,7 +384,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 						// SystemColorWindowColor is the high-contrast window background. Parts
 						// painted with it blend into the surface behind the gauge when high
 						// contrast is on.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -401,7 +401,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 					{
 						// Uses the same key as Get_22 and builds its own brush, so both parts
 						// follow the high-contrast window background.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}
@@ -419,7 +419,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input {
 						// SystemColorWindowTextColor is the high-contrast text colour, chosen to
 						// stand out against SystemColorWindowColor. It is the only getter here
 						// using this key, so it has no duplicate.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowTextColor", isThemeResourceExtension: true, isHotReloadSupported: false, _context: __ParseContext_);
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, "SystemColorWindowTextColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: __ParseContext_);
 					}
 				));
 			}

@@ -53,7 +53,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// delegate on the new animation and return it. Every timeline goes
 							// through the same pair so its target is set before it joins the
 							// storyboard.
-							checkTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(checkOpacity, checkOpacityHandler)));
+							checkTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(checkOpacity, checkOpacityHandler)));
 							var borderTimelines = storyboard.Children;
 							var borderOpacity = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 1.0 };
 							borderOpacity.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
@@ -68,7 +68,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								};
 							}
-							borderTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(borderOpacity, borderOpacityHandler)));
+							borderTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(borderOpacity, borderOpacityHandler)));
 							var borderStrokeTimelines = storyboard.Children;
 							// Stroke takes a brush, not a number, so it needs an object animation
 							// with a discrete key frame instead of a DoubleAnimation.
@@ -89,10 +89,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// light and dark swatches. The binding has no path, so it
 									// converts the frame's inherited data context, which here is
 									// the swatch itself.
-									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ContrastBrushConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()), ConverterParameter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextControlForeground", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()) });
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ContrastBrushConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()), ConverterParameter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextControlForeground", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()) });
 								};
 							}
-							borderStrokeFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(borderStrokeFrame, borderStrokeFrameHandler)));
+							borderStrokeFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(borderStrokeFrame, borderStrokeFrameHandler)));
 							var borderStrokeHandler = aff;
 							if (borderStrokeHandler == null)
 							{
@@ -104,7 +104,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Stroke");
 								};
 							}
-							borderStrokeTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(borderStroke, borderStrokeHandler)));
+							borderStrokeTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(borderStroke, borderStrokeHandler)));
 							var foregroundTimelines = storyboard.Children;
 							var foreground = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 							var foregroundFrames = foreground.KeyFrames;
@@ -126,10 +126,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// ApplyResource ties the foreground to
 									// SystemControlForegroundBaseHighBrush as a theme resource, so
 									// it follows theme changes instead of being copied once.
-									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, "SystemControlForegroundBaseHighBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, "SystemControlForegroundBaseHighBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 								};
 							}
-							foregroundFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, foregroundFrameHandler)));
+							foregroundFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, foregroundFrameHandler)));
 							var foregroundHandler = afh;
 							if (foregroundHandler == null)
 							{
@@ -141,7 +141,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 								};
 							}
-							foregroundTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foreground, foregroundHandler)));
+							foregroundTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foreground, foregroundHandler)));
 							var focusBrushTimelines = storyboard.Children;
 							var focusBrush = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 							var focusBrushFrames = focusBrush.KeyFrames;
@@ -156,10 +156,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// Same contrast binding as the border stroke, so the secondary
 									// focus outline stays readable against the swatch color when a
 									// selected swatch has keyboard focus.
-									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ContrastBrushConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()), ConverterParameter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextControlForeground", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()) });
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ContrastBrushConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()), ConverterParameter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextControlForeground", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()) });
 								};
 							}
-							focusBrushFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrushFrame, focusBrushFrameHandler)));
+							focusBrushFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrushFrame, focusBrushFrameHandler)));
 							var focusBrushHandler = afj;
 							if (focusBrushHandler == null)
 							{
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryBrush");
 								};
 							}
-							focusBrushTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrush, focusBrushHandler)));
+							focusBrushTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrush, focusBrushHandler)));
 							var focusThicknessTimelines = storyboard.Children;
 							var focusThickness = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 							var focusThicknessFrames = focusThickness.KeyFrames;
@@ -190,7 +190,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 								};
 							}
-							focusThicknessFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThicknessFrame, focusThicknessFrameHandler)));
+							focusThicknessFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThicknessFrame, focusThicknessFrameHandler)));
 							var focusThicknessHandler = afl;
 							if (focusThicknessHandler == null)
 							{
@@ -202,7 +202,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryThickness");
 								};
 							}
-							focusThicknessTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThickness, focusThicknessHandler)));
+							focusThicknessTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThickness, focusThicknessHandler)));
 							var squareTimelines = storyboard.Children;
 							var squareBackground = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 							var squareBackgroundFrames = squareBackground.KeyFrames;
@@ -217,10 +217,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// The multi-select square background uses the same contrast
 									// binding, so the check mark drawn over it contrasts with the
 									// swatch.
-									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ContrastBrushConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()), ConverterParameter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextControlForeground", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()) });
+									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(frame, global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"ContrastBrushConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()), ConverterParameter = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextControlForeground", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()) });
 								};
 							}
-							squareBackgroundFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(squareBackgroundFrame, squareBackgroundFrameHandler)));
+							squareBackgroundFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(squareBackgroundFrame, squareBackgroundFrameHandler)));
 							var squareBackgroundHandler = afn;
 							if (squareBackgroundHandler == null)
 							{
@@ -232,7 +232,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 								};
 							}
-							squareTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(squareBackground, squareBackgroundHandler)));
+							squareTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(squareBackground, squareBackgroundHandler)));
 							var pointerUpTimelines = storyboard.Children;
 							// PointerUpThemeAnimation plays the release half of the press effect
 							// on the content, so the swatch springs back once a selection
@@ -249,12 +249,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._ContentPresenterSubject);
 								};
 							}
-							pointerUpTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUp, pointerUpHandler)));
+							pointerUpTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUp, pointerUpHandler)));
 							// The storyboard is assigned only after all seven timelines have been
 							// added, so the state never exposes a partly built storyboard. Every
 							// timeline starts at time zero, so their order in Children does not
 							// change the result.
-							visualState.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties(storyboard);
+							visualState.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}

@@ -257,11 +257,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// This SwitchPresenter property keeps the same rule: its holder must only ever receive
 			/// a SwitchPresenter or null, because the getter trusts the type without verifying it.
 			/// </summary>
-			global::CommunityToolkit.WinUI.UI.Controls.Input.SwitchPresenter _component_26
+			global::CommunityToolkit.WinUI.UI.Controls.SwitchPresenter _component_26
 			{
 				get
 				{
-					return global::System.Runtime.CompilerServices.Unsafe.As<global::CommunityToolkit.WinUI.UI.Controls.Input.SwitchPresenter>(_component_26_Holder.Instance);
+					return global::System.Runtime.CompilerServices.Unsafe.As<global::CommunityToolkit.WinUI.UI.Controls.SwitchPresenter>(_component_26_Holder.Instance);
 				}
 				set
 				{
@@ -1025,11 +1025,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// This named SwitchPresenter is backed by a subject that is separate from the numbered
 			/// SwitchPresenter holder, and each is written only through its own setter.
 			/// </summary>
-			global::CommunityToolkit.WinUI.UI.Controls.Input.SwitchPresenter ContentContainer
+			global::CommunityToolkit.WinUI.UI.Controls.SwitchPresenter ContentContainer
 			{
 				get
 				{
-					return global::System.Runtime.CompilerServices.Unsafe.As<global::CommunityToolkit.WinUI.UI.Controls.Input.SwitchPresenter>(_ContentContainerSubject.ElementInstance);
+					return global::System.Runtime.CompilerServices.Unsafe.As<global::CommunityToolkit.WinUI.UI.Controls.SwitchPresenter>(_ContentContainerSubject.ElementInstance);
 				}
 				set
 				{

@@ -45,7 +45,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// The handler is cached in a field on first build and reused on any
 							// later build of this storyboard, so repeated builds do not allocate a
 							// new delegate.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 v = this.agu;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 v = this.agu;
 							if (v == null)
 							{
 								this.agu = v = (p) =>
@@ -63,12 +63,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// "ListViewItemDisabledThemeOpacity" rather than a fixed
 									// number, so the disabled opacity follows the theme's
 									// resources.
-									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemDisabledThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemDisabledThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 								}
 							;
 							}
-							i.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(o, v)));
-							d.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(e);
+							i.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(o, v)));
+							d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(e);
 						}
 						);
 					}
@@ -107,11 +107,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// to fade, even when the square was already collapsed.
 							@as.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							@as.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.agx;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.agx;
 							// The local a is shared by both keyframe handlers and reassigned for
 							// each one. It must be copied into dp or kb straight after assignment,
 							// before the next branch overwrites it.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
 							if (dp == null)
 							{
 								this.agx = a = (by) =>
@@ -121,7 +121,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								;
 								dp = a;
 							}
-							v.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@as, dp)));
+							v.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@as, dp)));
 							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection bz = s.KeyFrames;
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame k = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							// 3,330,000 ticks at 100 ns each is 333 ms. The square stays Visible
@@ -130,7 +130,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// layout.
 							k.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(3330000);
 							k.Value = (object)"Collapsed";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 kb = this.agy;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 kb = this.agy;
 							if (kb == null)
 							{
 								this.agy = a = (@do) =>
@@ -140,10 +140,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								;
 								kb = a;
 							}
-							bz.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(k, kb)));
+							bz.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(k, kb)));
 							// The keyframe animation is aimed at the square's Visibility both by
 							// name and by direct reference.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 box = this.agz;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 box = this.agz;
 							if (box == null)
 							{
 								this.agz = box = (is1) =>
@@ -155,7 +155,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 							;
 							}
-							p.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(s, box)));
+							p.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(s, box)));
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection on = o.Children;
 							// This fade runs in the same storyboard as the Visibility keyframes.
 							// Both start at time zero, so removing either changes what the user
@@ -163,7 +163,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// without the keyframes it fades but keeps its layout slot.
 							global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation bql = new global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 							bql.TargetName = "MultiSelectSquare";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler29 bqp = this.aha;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler29 bqp = this.aha;
 							if (bqp == null)
 							{
 								this.aha = bqp = (bqo) =>
@@ -176,8 +176,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 							;
 							}
-							on.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(bql, bqp)));
-							i.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(o);
+							on.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(bql, bqp)));
+							i.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(o);
 						}
 						);
 					}
@@ -205,7 +205,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// would run on an element that takes no space and draws nothing.
 							@as.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							@as.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.ahc;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.ahc;
 							if (dp == null)
 							{
 								this.ahc = dp = (by) =>
@@ -214,8 +214,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 							;
 							}
-							v.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@as, dp)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @is = this.ahd;
+							v.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@as, dp)));
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @is = this.ahd;
 							if (@is == null)
 							{
 								this.ahd = @is = (@do) =>
@@ -227,13 +227,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 							;
 							}
-							p.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(s, @is)));
+							p.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(s, @is)));
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection on = o.Children;
 							// Like the fade-out, this targets only by name and gets the template
 							// name scope in its handler.
 							global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation @or = new global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation();
 							@or.TargetName = "MultiSelectSquare";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler30 box = this.ahe;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler30 box = this.ahe;
 							if (box == null)
 							{
 								this.ahe = box = (@if) =>
@@ -243,8 +243,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 							;
 							}
-							on.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@or, box)));
-							i.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(o);
+							on.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@or, box)));
+							i.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(o);
 						}
 						);
 					}
@@ -295,11 +295,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame v = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							v.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							v.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 @do = this.ahi;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 @do = this.ahi;
 							// The locals a and d are reused across the two keyframe handlers and
 							// the two target handlers. Each is copied into its own local right
 							// after assignment, before the next branch reassigns it.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
 							if (@do == null)
 							{
 								this.ahi = a = (@as) =>
@@ -309,9 +309,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								;
 								@do = a;
 							}
-							s.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(v, @do)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @in = this.ahj;
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 d;
+							s.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(v, @do)));
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @in = this.ahj;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 d;
 							if (@in == null)
 							{
 								this.ahj = d = (by) =>
@@ -324,7 +324,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							;
 								@in = d;
 							}
-							o.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(p, @in)));
+							o.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(p, @in)));
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @is = i.Children;
 							// This is a second, independent keyframe animation, so the rectangle
 							// and the text block can be retargeted separately. Both share the same
@@ -334,7 +334,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame @add = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							@add.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							@add.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 bql = this.ahk;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 bql = this.ahk;
 							if (bql == null)
 							{
 								this.ahk = a = (dp) =>
@@ -344,8 +344,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							;
 								bql = a;
 							}
-							@or.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@add, bql)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 bqo = this.ahl;
+							@or.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@add, bql)));
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 bqo = this.ahl;
 							if (bqo == null)
 							{
 								this.ahl = d = (@if) =>
@@ -358,8 +358,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							;
 								bqo = d;
 							}
-							@is.Add(global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(on, bqo)));
-							e.Storyboard = global::GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(i);
+							@is.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(on, bqo)));
+							e.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(i);
 						}
 						);
 					}

@@ -3,7 +3,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
     using CommunityToolkit.WinUI.UI.Controls.Input;
 
     [global::System.CodeDom.Compiler.GeneratedCode("Uno.UI.SourceGenerators.XamlCodeGenerator", "1.0.0.0")]
-    internal static class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions
+    internal static partial class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions
     {
         /// <summary>
         /// Lets an object initializer be followed by setup code that needs the constructed

@@ -6,8 +6,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public partial class __ResDicΞ6_ConTemΞ0_GriΞ2_SwiPreΞ1_CasΞ0_GriVie_ItePanΞ0_ItePanTem
 		{
 			/// <summary>
@@ -28,13 +26,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				// The grid is created with IsParsing set so property assignments during
 				// construction are treated as template parsing; CreationComplete below ends that
 				// phase.
-				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.UniformGrid>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Controls.UniformGrid  { IsParsing = true, }, (__p1) =>
+				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.UniformGrid>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.UniformGrid  { IsParsing = true, }, (__p1) =>
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1,__settings);
 					// The ancestor type must be set before the binding below, because the binding
 					// path reads the Ancestor attached property that this type selects.
-					global::CommunityToolkit.WinUI.UI.FrameworkElementExtensions.SetAncestorType(__p1, typeof(global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPicker));
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.UniformGrid.ColumnsProperty, new global::Microsoft.UI.Xaml.Data.Binding
+					global::CommunityToolkit.WinUI.UI.FrameworkElementExtensions.SetAncestorType(__p1, typeof(global::CommunityToolkit.WinUI.UI.Controls.ColorPicker));
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::CommunityToolkit.WinUI.UI.Controls.UniformGrid.ColumnsProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
 						// The binding source is the grid itself (Self), and the path walks to the
 						// ColorPicker found as ancestor; if no ColorPicker is found above the

@@ -86,7 +86,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// as long as this dictionary instance exists.
 			/// </summary>
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "CommonStates");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CommonStates");
 			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates
 			{
 				get
@@ -103,7 +103,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ContentPresenter");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ContentPresenter");
 			private global::Microsoft.UI.Xaml.Controls.ContentPresenter ContentPresenter
 			{
 				get
@@ -117,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Disabled");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Disabled");
 			private global::Microsoft.UI.Xaml.VisualState Disabled
 			{
 				get
@@ -131,7 +131,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _LayoutRootSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "LayoutRoot");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "LayoutRoot");
 			private global::Microsoft.UI.Xaml.Controls.Grid LayoutRoot
 			{
 				get
@@ -145,7 +145,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Normal");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Normal");
 			private global::Microsoft.UI.Xaml.VisualState Normal
 			{
 				get
@@ -159,7 +159,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PointerOver");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOver");
 			private global::Microsoft.UI.Xaml.VisualState PointerOver
 			{
 				get
@@ -173,7 +173,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Pressed");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Pressed");
 			private global::Microsoft.UI.Xaml.VisualState Pressed
 			{
 				get
@@ -191,7 +191,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// treat it as a template part, not as a state.
 			/// </summary>
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedBackgroundSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PressedBackground");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PressedBackground");
 			private global::Microsoft.UI.Xaml.Shapes.Rectangle PressedBackground
 			{
 				get
@@ -209,7 +209,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// common states. A visual state change must use these exact names.
 			/// </summary>
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SelectedSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Selected");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Selected");
 			private global::Microsoft.UI.Xaml.VisualState Selected
 			{
 				get
@@ -223,7 +223,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SelectedPointerOverSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "SelectedPointerOver");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "SelectedPointerOver");
 			private global::Microsoft.UI.Xaml.VisualState SelectedPointerOver
 			{
 				get
@@ -237,7 +237,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SelectedPressedSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "SelectedPressed");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "SelectedPressed");
 			private global::Microsoft.UI.Xaml.VisualState SelectedPressed
 			{
 				get
@@ -251,7 +251,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SelectedUnfocusedSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "SelectedUnfocused");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "SelectedUnfocused");
 			private global::Microsoft.UI.Xaml.VisualState SelectedUnfocused
 			{
 				get
@@ -382,24 +382,24 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// and is then wrapped so its properties are preserved. The handler is created
 					// on first use and cached in its field, so repeated calls on the same cw reuse
 					// a single delegate instead of allocating a new one.
-					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
+					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
 						// The font family is given by the name string shown, not by a resource
 						// lookup, so theme changes do not alter it.
 						Property = global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontFamilyProperty,
 						Value = new global::Microsoft.UI.Xaml.Media.FontFamily("XamlAutoFontFamily"),
 					}, fontFamilySetterHandler ?? (fontFamilySetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2(OnFontFamilySetterCreated)))));
-					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
+					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
 						Property = global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontWeightProperty,
 						Value = global::Microsoft.UI.Text.FontWeights.SemiBold,
 					}, fontWeightSetterHandler ?? (fontWeightSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2(OnFontWeightSetterCreated)))));
-					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
+					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
 						Property = global::Microsoft.UI.Xaml.Controls.ContentPresenter.TextWrappingProperty,
 						Value = global::Microsoft.UI.Xaml.TextWrapping.Wrap,
 					}, textWrappingSetterHandler ?? (textWrappingSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2(OnTextWrappingSetterCreated)))));
-					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
+					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
 						// MaxHeight stacking, together with Full line bounds below, sizes each
 						// line from its tallest content. Wrapped multi-line labels therefore get
@@ -407,19 +407,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						Property = global::Microsoft.UI.Xaml.Controls.ContentPresenter.LineStackingStrategyProperty,
 						Value = global::Microsoft.UI.Xaml.LineStackingStrategy.MaxHeight,
 					}, lineStackingSetterHandler ?? (lineStackingSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2(OnLineStackingSetterCreated)))));
-					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
+					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
 						Property = global::Microsoft.UI.Xaml.Controls.ContentPresenter.TextLineBoundsProperty,
 						Value = global::Microsoft.UI.Xaml.TextLineBounds.Full,
 					}, textLineBoundsSetterHandler ?? (textLineBoundsSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2(OnTextLineBoundsSetterCreated)))));
-					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
+					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
 						Property = global::Microsoft.UI.Xaml.Controls.ContentPresenter.OpticalMarginAlignmentProperty,
 						Value = global::Microsoft.UI.Xaml.OpticalMarginAlignment.TrimSideBearings,
 					}, opticalMarginSetterHandler ?? (opticalMarginSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2(OnOpticalMarginSetterCreated)))));
 					// The style as a whole also passes through the apply hook. Its callback only
 					// reports creation and, unlike the Normal style's callback, stores nothing.
-					return global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Style>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(instance0, bodyStyleHandler ?? (bodyStyleHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler1(OnBodyStyleCreated))));
+					return global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Style>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(instance0, bodyStyleHandler ?? (bodyStyleHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler1(OnBodyStyleCreated))));
 				}
 				/// <summary>
 				/// Every creation callback passes __settings, which must be assigned before asp or
@@ -463,7 +463,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// This style sets FontWeight alone. Every other text property comes from the
 					// base style it is later based on, so this setter must stay compatible with
 					// that base.
-					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
+					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{
 						Property = global::Microsoft.UI.Xaml.Controls.ContentPresenter.FontWeightProperty,
 						Value = global::Microsoft.UI.Text.FontWeights.Normal,
@@ -471,7 +471,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// Only this style's creation callback stores the style and links it to the
 					// base style. The style built by asp gets no such step, so it is neither
 					// tracked nor based on another style.
-					return global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Style>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(instance0, normalStyleHandler ?? (normalStyleHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler1(OnNormalStyleCreated))));
+					return global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Style>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(instance0, normalStyleHandler ?? (normalStyleHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler1(OnNormalStyleCreated))));
 				}
 				internal void OnNormalWeightSetterCreated(global::Microsoft.UI.Xaml.Setter __p1)
 				{
@@ -495,7 +495,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.BasedOn =
 					(global::Microsoft.UI.Xaml.Style)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BaseContentPresenterStyle"
 						, typeof(global::Microsoft.UI.Xaml.Style)
-						, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()
+						, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()
 					);
 				}
 			}

@@ -7,21 +7,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
     /// configured inside a single expression. Each overload takes its own delegate type, so the
     /// right one is picked from the owner's type.
     /// </summary>
-    internal static class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions {
+    internal static partial class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions {
         
         /// <summary>
         /// The owner itself is returned, typed as Timeline, so the call can sit directly inside
         /// TimelineCollection.Add. The handler runs first, so the timeline is configured before it
         /// joins the storyboard. If the handler throws, nothing is added.
         /// </summary>
-        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
-            this global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames owner,
-            XamlApplyHandler23 handler) {
-            // Runs synchronously on the same instance; no copy is made here.
-            handler(owner);
-            return owner;
-        }
-        
         internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation owner,
             XamlApplyHandler24 handler) {
@@ -62,12 +54,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
         /// overload returns nothing.
         /// </summary>
         internal static void ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
-            this global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame owner,
-            XamlApplyHandler21 handler) {
-            handler(owner);
-        }
-        
-        internal static void ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame owner,
             XamlApplyHandler29 handler) {
             handler(owner);
@@ -87,10 +73,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
         /// One delegate type per owner type keeps the overloads unambiguous. Do not merge them into
         /// a single delegate over a common base type without checking each call site.
         /// </summary>
-        internal delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame obj);
-        
-        internal delegate void XamlApplyHandler23(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames obj);
-        
         internal delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation obj);
         
         internal delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation obj);

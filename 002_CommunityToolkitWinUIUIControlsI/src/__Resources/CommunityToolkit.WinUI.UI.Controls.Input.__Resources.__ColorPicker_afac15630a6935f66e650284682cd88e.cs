@@ -1,8 +1,6 @@
 #pragma warning disable 105, 108, 114, 219, 429, 436, 618, 1685, 8073, 9113, 10371
 namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]

@@ -18,8 +18,6 @@ using global::Uno;
 using global::Uno.Disposables;
 using global::Uno.Extensions.Specialized;
 using global::Uno.Foundation.Logging;
-using global::Uno.Runtime.Profiler;
-using global::Uno.RuntimeBindings;
 using global::Uno.UI.Xaml.Core;
 using global::Uno.UI.DataBinding;
 using global::Uno.UI;

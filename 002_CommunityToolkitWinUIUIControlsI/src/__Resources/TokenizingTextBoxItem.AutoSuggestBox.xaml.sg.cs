@@ -194,7 +194,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// This subject is strong, unlike _component_0_Holder. As long as this instance lives,
 			/// the named element stays alive.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_AutoSuggestBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeakRef: false, "PART_AutoSuggestBox");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_AutoSuggestBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PART_AutoSuggestBox");
 
 			/// <summary>
 			/// Updates the resource bindings of the template root.

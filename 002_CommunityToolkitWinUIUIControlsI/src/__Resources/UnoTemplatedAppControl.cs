@@ -138,15 +138,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 				get{ return (global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame)_component_7_Holder.Instance;}
 				set{_component_7_Holder.Instance = value;}
 			}
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(shouldWarnOnMultipleWeakReferences: true);
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ButtonLayoutGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(shouldHoldTargetWeakly: false, "ButtonLayoutGrid");
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ButtonLayoutGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ButtonLayoutGrid");
 			private global::Microsoft.UI.Xaml.Controls.Grid ButtonLayoutGrid {
 				get {
 					return (global::Microsoft.UI.Xaml.Controls.Grid)_ButtonLayoutGridSubject.ElementInstance;
@@ -155,7 +155,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 					_ButtonLayoutGridSubject.ElementInstance = value;
 				}
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(shouldHoldTargetWeakly: false, "CommonStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CommonStates");
 			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates {
 				get {
 					return (global::Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance;
@@ -164,7 +164,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 					_CommonStatesSubject.ElementInstance = value;
 				}
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(shouldHoldTargetWeakly: false, "Disabled");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Disabled");
 			private global::Microsoft.UI.Xaml.VisualState Disabled {
 				get {
 					return (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance;
@@ -173,7 +173,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 					_DisabledSubject.ElementInstance = value;
 				}
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GlyphElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(shouldHoldTargetWeakly: false, "GlyphElement");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GlyphElementSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "GlyphElement");
 			private global::Microsoft.UI.Xaml.Controls.TextBlock GlyphElement {
 				get {
 					return (global::Microsoft.UI.Xaml.Controls.TextBlock)_GlyphElementSubject.ElementInstance;
@@ -182,7 +182,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 					_GlyphElementSubject.ElementInstance = value;
 				}
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(shouldHoldTargetWeakly: false, "Normal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Normal");
 			private global::Microsoft.UI.Xaml.VisualState Normal {
 				get {
 					return (global::Microsoft.UI.Xaml.VisualState)_NormalSubject.ElementInstance;
@@ -191,7 +191,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 					_NormalSubject.ElementInstance = value;
 				}
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(shouldHoldTargetWeakly: false, "PointerOver");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOver");
 			private global::Microsoft.UI.Xaml.VisualState PointerOver {
 				get {
 					return (global::Microsoft.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance;
@@ -200,7 +200,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 					_PointerOverSubject.ElementInstance = value;
 				}
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(shouldHoldTargetWeakly: false, "Pressed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Pressed");
 			private global::Microsoft.UI.Xaml.VisualState Pressed {
 				get {
 					return (global::Microsoft.UI.Xaml.VisualState)_PressedSubject.ElementInstance;
@@ -230,70 +230,54 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 }namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	file static partial class TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions {
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+	static partial class TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions {
 		public delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public delegate void XamlApplyHandler3(global::Microsoft.UI.Xaml.Controls.Grid instance);
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.VisualState instance);
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.VisualTransition instance);
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.VisualStateGroup instance);
 	}
 }
 namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	file static partial class TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions {
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+	static partial class TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions {
 		public static global::Microsoft.UI.Xaml.Controls.TextBlock TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler2 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 		
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public static global::Microsoft.UI.Xaml.Controls.Grid TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.Controls.Grid instance, XamlApplyHandler3 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 		
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public static global::Microsoft.UI.Xaml.VisualState TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler4 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 		
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public static global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance, XamlApplyHandler5 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 		
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public static global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance, XamlApplyHandler6 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 		
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public static global::Microsoft.UI.Xaml.VisualTransition TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.VisualTransition instance, XamlApplyHandler7 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 		
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public static Microsoft.UI.Xaml.VisualStateGroup TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler8 handler)
 		{
 			handler(instance);

@@ -65,35 +65,35 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			private const string __baseUri_RangeSelector_d9e8d58a94688643b60f3f3db32f2e43 = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Input/RangeSelector/RangeSelector.xaml";
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ActiveRectangleSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ActiveRectangle");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ActiveRectangle");
 			private global::Microsoft.UI.Xaml.Shapes.Rectangle? ActiveRectangle
 			{
 				get => (global::Microsoft.UI.Xaml.Shapes.Rectangle?)_ActiveRectangleSubject.ElementInstance;
 				set => _ActiveRectangleSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundElementSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "BackgroundElement");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "BackgroundElement");
 			private global::Microsoft.UI.Xaml.Shapes.Rectangle? BackgroundElement
 			{
 				get => (global::Microsoft.UI.Xaml.Shapes.Rectangle?)_BackgroundElementSubject.ElementInstance;
 				set => _BackgroundElementSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "CommonStates");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CommonStates");
 			private global::Microsoft.UI.Xaml.VisualStateGroup? CommonStates
 			{
 				get => (global::Microsoft.UI.Xaml.VisualStateGroup?)_CommonStatesSubject.ElementInstance;
 				set => _CommonStatesSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContainerCanvasSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ContainerCanvas");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ContainerCanvas");
 			private global::Microsoft.UI.Xaml.Controls.Canvas? ContainerCanvas
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Canvas?)_ContainerCanvasSubject.ElementInstance;
 				set => _ContainerCanvasSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ControlGridSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ControlGrid");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ControlGrid");
 			private global::Microsoft.UI.Xaml.Controls.Grid? ControlGrid
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Grid?)_ControlGridSubject.ElementInstance;
@@ -190,65 +190,65 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				set => _component_9_Holder.Instance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Disabled");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Disabled");
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MaxPressedSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "MaxPressed");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "MaxPressed");
 			private global::Microsoft.UI.Xaml.VisualState? MaxPressed
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState?)_MaxPressedSubject.ElementInstance;
 				set => _MaxPressedSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MaxThumbSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "MaxThumb");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "MaxThumb");
 			private global::Microsoft.UI.Xaml.Controls.Primitives.Thumb? MaxThumb
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Primitives.Thumb?)_MaxThumbSubject.ElementInstance;
 				set => _MaxThumbSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MinPressedSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "MinPressed");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "MinPressed");
 			private global::Microsoft.UI.Xaml.VisualState? MinPressed
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState?)_MinPressedSubject.ElementInstance;
 				set => _MinPressedSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MinThumbSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "MinThumb");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "MinThumb");
 			private global::Microsoft.UI.Xaml.Controls.Primitives.Thumb? MinThumb
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Primitives.Thumb?)_MinThumbSubject.ElementInstance;
 				set => _MinThumbSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "Normal");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Normal");
 			private global::Microsoft.UI.Xaml.VisualState? Normal
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState?)_NormalSubject.ElementInstance;
 				set => _NormalSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _OutOfRangeContentContainerSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "OutOfRangeContentContainer");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "OutOfRangeContentContainer");
 			private global::Microsoft.UI.Xaml.Controls.Border? OutOfRangeContentContainer
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Border?)_OutOfRangeContentContainerSubject.ElementInstance;
 				set => _OutOfRangeContentContainerSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "PointerOver");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOver");
 			private global::Microsoft.UI.Xaml.VisualState? PointerOver
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState?)_PointerOverSubject.ElementInstance;
 				set => _PointerOverSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ToolTipSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ToolTip");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ToolTip");
 			private global::Microsoft.UI.Xaml.Controls.Grid? ToolTip
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Grid?)_ToolTipSubject.ElementInstance;
 				set => _ToolTipSubject.ElementInstance = value;
 			}
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ToolTipTextSubject =
-				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isWeak: false, "ToolTipText");
+				new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ToolTipText");
 			private global::Microsoft.UI.Xaml.Controls.TextBlock? ToolTipText
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.TextBlock?)_ToolTipTextSubject.ElementInstance;
@@ -295,7 +295,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							__nameScope.RegisterName("ToolTipText", __rootInstance);
 								this.ToolTipText = __rootInstance;
 
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlForegroundBaseHighBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "SystemControlForegroundBaseHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__rootInstance, __baseUri_RangeSelector_d9e8d58a94688643b60f3f3db32f2e43);
 							__rootInstance.CreationComplete();
 						}))}}, __rootInstance =>
@@ -305,8 +305,8 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							__nameScope.RegisterName("ToolTip", __rootInstance);
 								this.ToolTip = __rootInstance;
 
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SystemControlBackgroundChromeMediumLowBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "SystemControlForegroundChromeHighBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "SystemControlBackgroundChromeMediumLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "SystemControlForegroundChromeHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__rootInstance, __baseUri_RangeSelector_d9e8d58a94688643b60f3f3db32f2e43);
 							__rootInstance.CreationComplete();
 						})),
@@ -317,7 +317,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							__nameScope.RegisterName("MinThumb", __rootInstance);
 								this.MinThumb = __rootInstance;
 							global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__rootInstance, "Min thumb");
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "SliderThumbStyle", isThemeResourceExtension: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "SliderThumbStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__rootInstance, __baseUri_RangeSelector_d9e8d58a94688643b60f3f3db32f2e43);
 							__rootInstance.CreationComplete();
 						})),
@@ -328,7 +328,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							__nameScope.RegisterName("MaxThumb", __rootInstance);
 								this.MaxThumb = __rootInstance;
 							global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__rootInstance, "Max thumb");
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "SliderThumbStyle", isThemeResourceExtension: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "SliderThumbStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__rootInstance, __baseUri_RangeSelector_d9e8d58a94688643b60f3f3db32f2e43);
 							__rootInstance.CreationComplete();
 						}))}}, __rootInstance =>
@@ -374,7 +374,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_4 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_4, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeHighBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -411,7 +411,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_6 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_6, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeHighBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -448,7 +448,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_7 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_7, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -466,7 +466,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_8 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_8, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -484,7 +484,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_9 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_9, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledChromeDisabledHighBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledChromeDisabledHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -502,7 +502,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_10 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_10, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledChromeDisabledHighBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledChromeDisabledHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -539,7 +539,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_11 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_11, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlForegroundBaseMediumBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlForegroundBaseMediumBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -557,7 +557,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_12 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_12, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeAltLowBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeAltLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>
@@ -575,7 +575,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
 													this._component_13 = __rootInstance;
 													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_13, __nameScope);
-													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeAltLowBrush", isThemeResourceExtension: true, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
+													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightChromeAltLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__RangeSelector_d9e8d58a94688643b60f3f3db32f2e43.GetParseContext());
 												})),
 											},
 										}, __rootInstance =>

@@ -22,8 +22,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// only because the TextBox is registered as "Channel3TextBox" in the same name
 					// scope; renaming it on either side breaks the link without any error.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="Channel3TextBox", ElementNameSubject=sz._Channel3TextBoxSubject, Path="ActualHeight"});
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					// CreationComplete is the last call, made after layout, bindings and resources
 					// are all in place.
@@ -46,7 +46,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Blue Channel");
 					// The Style is applied with isThemeResourceExtension false, which makes it a
 					// static lookup; the brushes in this method are theme resources instead.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "InputTextBoxStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "InputTextBoxStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -62,7 +62,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Blue Channel");
 					// The slider's DefaultForeground is a theme resource, so it follows the
 					// current theme.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider.DefaultForegroundProperty, "TextControlForeground", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider.DefaultForegroundProperty, "TextControlForeground", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -75,7 +75,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__that.AlphaChannelTextBlock = __p1;
 					// The alpha label uses the disabled foreground brush, and it lacks Grid.Row
 					// and Grid.Column settings of its own here.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextBoxDisabledForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextBoxDisabledForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -94,8 +94,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// way, so it depends on the name "AlphaChannelTextBox" staying registered in
 					// this scope.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="AlphaChannelTextBox", ElementNameSubject=sz._AlphaChannelTextBoxSubject, Path="ActualHeight"});
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -111,7 +111,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// The TextBox and the slider in this row share the automation name "Alpha
 					// Channel".
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Alpha Channel");
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "InputTextBoxStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "InputTextBoxStyle", isThemeResourceExtension: false, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -125,7 +125,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 5);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 2);
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Alpha Channel");
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider.DefaultForegroundProperty, "TextControlForeground", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider.DefaultForegroundProperty, "TextControlForeground", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -226,7 +226,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// ColorToColorShadeConverter with parameter "-2". The parameter is a string.
 					// The swatches run -2, -1, 1 and 2 across columns 0, 1, 3 and 4, which leaves
 					// column 2 between the two pairs.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="-2"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="-2"});
 				}
 
 				internal void zd(global::Microsoft.UI.Xaml.Controls.Border __p1)
@@ -245,7 +245,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// This is the shade one step darker, with parameter "-1", and it sits next to
 					// the darkest swatch in column 1.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="-1"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="-1"});
 				}
 
 				internal void zf(global::Microsoft.UI.Xaml.Controls.Border __p1)
@@ -278,7 +278,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// This is the shade one step lighter, with parameter "1", placed in column 3,
 					// which is the first column after the gap.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="1"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="1"});
 				}
 
 				internal void zi(global::Microsoft.UI.Xaml.Controls.Border __p1)
@@ -297,7 +297,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// This is the lightest shade, with parameter "2", placed in column 4, which is
 					// the last column.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="2"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="2"});
 				}
 
 				internal void zk(global::Microsoft.UI.Xaml.Controls.Border __p1)
@@ -316,7 +316,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_27 = __p1;
 					// This border's background comes from the flyout presenter's theme brush.
-					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "FlyoutPresenterBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
+					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "FlyoutPresenterBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}

@@ -14,18 +14,14 @@ using Microsoft.UI.Xaml.Media.Animation;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
 using Uno.Extensions;
-using Uno.Logging;
 using Uno.UI;
-using Uno.UI.Data;
 using Uno.UI.Helpers.Xaml;
 using Uno.UI.Xaml;
 using Uno.UI.Xaml.Core;
 using Uno.UI.Xaml.Controls;
-using Uno.UI.Xaml.Documents;
 using Uno.UI.Xaml.Media;
 using Uno.UI.Xaml.Input;
 using Uno.UI.Xaml.Markup;
-using Uno.UI.Xaml.Xaml;
 
 namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 {

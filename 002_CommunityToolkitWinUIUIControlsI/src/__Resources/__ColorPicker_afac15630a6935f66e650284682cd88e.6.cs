@@ -17,15 +17,11 @@ using System.ComponentModel;
 
 namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
-	[CreateNewOnMetadataUpdate]
-	internal class __ColorPicker_afac15630a6935f66e650284682cd88e
+	internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 	{
 		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
 		[System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification="Generated code")]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[CreateNewOnMetadataUpdate]
-		public class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem
+		public partial class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem
 		{
 			/// <summary>
 			/// Holds the state for one materialization of the template: the name scope owner (ady),
@@ -33,7 +29,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// cached apply handlers. Each handler field is created once, on first use, and reused
 			/// for later storyboards built through this instance.
 			/// </summary>
-			internal sealed class bz
+			internal sealed partial class bz
 			{
 				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem ady;
 				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem __that;

@@ -64,140 +64,140 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// binding that points at it therefore works whatever the order in which elements are
 			/// created.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaChannelBorder");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelSliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaChannelSlider");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelTextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaChannelTextBlock");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelTextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaChannelTextBox");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaChannelBorder");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelSliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaChannelSlider");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelTextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaChannelTextBlock");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaChannelTextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaChannelTextBox");
 			/// <summary>
 			/// AlphaEnabled and AlphaDisabled form a visual state pair, as do several
 			/// Visible/Collapsed pairs further down. Each pair needs its own subject because
 			/// storyboards and setters in each state refer to elements by name.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaDisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaDisabled");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaEnabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaEnabled");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaDisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaDisabled");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaEnabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaEnabled");
 			/// <summary>
 			/// This subject and AlphaEnabled differ only by a suffix, but each is a distinct name
 			/// that has to exist separately in the template.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaEnabledStateSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaEnabledState");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaSliderCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaSliderCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaEnabledStateSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaEnabledState");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaSliderCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaSliderCollapsed");
 			/// <summary>
 			/// The Visibility, Visible and Collapsed subjects come in groups of three: a visual
 			/// state group name and its two states. If a state is removed from the template, its
 			/// subject no longer resolves to anything.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaSliderVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaSliderVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaSliderVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaSliderVisible");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaTextInputCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaTextInputCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaTextInputVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaTextInputVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaTextInputVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "AlphaTextInputVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaSliderVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaSliderVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaSliderVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaSliderVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaTextInputCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaTextInputCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaTextInputVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaTextInputVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _AlphaTextInputVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "AlphaTextInputVisible");
 			/// <summary>
 			/// The three channel sliders, text blocks and text boxes are numbered 1 to 3 without
 			/// naming a colour model, because the same elements serve whichever representation is
 			/// currently selected. Their names must stay in step with the three channel numbers
 			/// used in the template.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel1SliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel1Slider");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel1TextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel1TextBlock");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel1TextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel1TextBox");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel2SliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel2Slider");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel2TextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel2TextBlock");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel2TextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel2TextBox");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel3SliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel3Slider");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel3TextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel3TextBlock");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel3TextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Channel3TextBox");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ChannelsListBoxItemSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ChannelsListBoxItem");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel1SliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel1Slider");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel1TextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel1TextBlock");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel1TextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel1TextBox");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel2SliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel2Slider");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel2TextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel2TextBlock");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel2TextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel2TextBox");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel3SliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel3Slider");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel3TextBlockSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel3TextBlock");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _Channel3TextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Channel3TextBox");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ChannelsListBoxItemSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ChannelsListBoxItem");
 			/// <summary>
 			/// The checkered background borders are numbered 2, 3 and 4, and 1 has no subject. Only
 			/// the names that some binding or setter refers to get a subject here, so a gap in the
 			/// numbering is expected.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CheckeredBackground2BorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "CheckeredBackground2Border");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CheckeredBackground3BorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "CheckeredBackground3Border");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CheckeredBackground4BorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "CheckeredBackground4Border");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorChannelTextInputCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorChannelTextInputCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorChannelTextInputVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorChannelTextInputVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorChannelTextInputVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorChannelTextInputVisible");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPaletteCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPaletteCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPaletteVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPaletteVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPaletteVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPaletteVisible");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPanelSelectorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPanelSelector");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPreviewCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPreviewGrid");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPreviewVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorPreviewVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CheckeredBackground2BorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CheckeredBackground2Border");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CheckeredBackground3BorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CheckeredBackground3Border");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CheckeredBackground4BorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CheckeredBackground4Border");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorChannelTextInputCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorChannelTextInputCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorChannelTextInputVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorChannelTextInputVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorChannelTextInputVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorChannelTextInputVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPaletteCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPaletteCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPaletteVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPaletteVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPaletteVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPaletteVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPanelSelectorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPanelSelector");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPreviewCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPreviewGrid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPreviewVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorPreviewVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorPreviewVisible");
 			/// <summary>
 			/// ColorRepresentationSelected, HsvSelected and RgbSelected are referred to by name
 			/// from this template. Renaming them in the template without renaming them here breaks
 			/// the lookup.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorRepresentationSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorRepresentationSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumAlphaSliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorSpectrumAlphaSlider");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorSpectrumCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumControlSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorSpectrumControl");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumThirdDimensionSliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorSpectrumThirdDimensionSlider");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorSpectrumVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ColorSpectrumVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorRepresentationSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorRepresentationSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumAlphaSliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorSpectrumAlphaSlider");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorSpectrumCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumControlSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorSpectrumControl");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumThirdDimensionSliderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorSpectrumThirdDimensionSlider");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorSpectrumVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColorSpectrumVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ColorSpectrumVisible");
 			/// <summary>
 			/// CommonStates, Normal, PointerOver, Pressed and Disabled are also common names in
 			/// other control templates. They resolve here only because this template has its own
 			/// name scope, so identical names in other templates cannot be confused with these.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "CommonStates");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentContainerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ContentContainer");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Disabled");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "HexInputCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "HexInputGrid");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputTextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "HexInputTextBox");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "HexInputVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "HexInputVisible");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HsvSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "HsvSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HsvToggleButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "HsvToggleButton");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "MoreButtonCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "MoreButtonVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "MoreButtonVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CommonStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentContainerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ContentContainer");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Disabled");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HexInputCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HexInputGrid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputTextBoxSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HexInputTextBox");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HexInputVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HexInputVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HexInputVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HsvSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HsvSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _HsvToggleButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "HsvToggleButton");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "MoreButtonCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "MoreButtonVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _MoreButtonVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "MoreButtonVisible");
 			/// <summary>
 			/// The preview borders are named N2, N1, P1 and P2 as well as the plain PreviewBorder.
 			/// Each is looked up only by its exact string, so they must keep exactly these names in
 			/// the template.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _N1PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "N1PreviewBorder");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _N2PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "N2PreviewBorder");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Normal");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _P1PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "P1PreviewBorder");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _P2PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "P2PreviewBorder");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PaletteListBoxItemSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PaletteListBoxItem");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PointerOver");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "Pressed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PreviewBorder");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _N1PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "N1PreviewBorder");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _N2PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "N2PreviewBorder");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Normal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _P1PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "P1PreviewBorder");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _P2PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "P2PreviewBorder");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PaletteListBoxItemSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PaletteListBoxItem");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PointerOver");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "Pressed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviewBorderSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PreviewBorder");
 			/// <summary>
 			/// The previous-colour states are split into horizontal and vertical variants. Each
 			/// variant needs its own subject, and the two cannot share one name.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorCollapsedHorizontalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PreviousColorCollapsedHorizontal");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorCollapsedVerticalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PreviousColorCollapsedVertical");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PreviousColorVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorVisibleHorizontalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PreviousColorVisibleHorizontal");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorVisibleVerticalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "PreviousColorVisibleVertical");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RgbSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "RgbSelected");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RgbToggleButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "RgbToggleButton");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SpectrumListBoxItemSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "SpectrumListBoxItem");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorCollapsedHorizontalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PreviousColorCollapsedHorizontal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorCollapsedVerticalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PreviousColorCollapsedVertical");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PreviousColorVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorVisibleHorizontalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PreviousColorVisibleHorizontal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PreviousColorVisibleVerticalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "PreviousColorVisibleVertical");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RgbSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RgbSelected");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RgbToggleButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "RgbToggleButton");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _SpectrumListBoxItemSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "SpectrumListBoxItem");
 			/// <summary>
 			/// The text entry grid states follow the same three-name pattern of group, visible and
 			/// collapsed. Adding a state to the template needs a matching subject here if anything
 			/// binds to it by name.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextEntryGridCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "TextEntryGridCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextEntryGridVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "TextEntryGridVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextEntryGridVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "TextEntryGridVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextEntryGridCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "TextEntryGridCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextEntryGridVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "TextEntryGridVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TextEntryGridVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "TextEntryGridVisible");
 			/// <summary>
 			/// The third dimension slider subjects complete the Visible/Collapsed groups. No
 			/// subject in this list is created more than once, and every name is unique within the
 			/// scope.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ThirdDimensionSliderCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ThirdDimensionSliderCollapsed");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ThirdDimensionSliderVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ThirdDimensionSliderVisibility");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ThirdDimensionSliderVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isPlaceholderEnabled: false, "ThirdDimensionSliderVisible");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ThirdDimensionSliderCollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ThirdDimensionSliderCollapsed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ThirdDimensionSliderVisibilitySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ThirdDimensionSliderVisibility");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ThirdDimensionSliderVisibleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ThirdDimensionSliderVisible");
 		}
 	}
 }

@@ -1,13 +1,9 @@
 namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources;
 
-[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 {
     [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
     [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
     public partial class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem
     {
         private global::Microsoft.UI.Xaml.Controls.ControlTemplate Instance1()

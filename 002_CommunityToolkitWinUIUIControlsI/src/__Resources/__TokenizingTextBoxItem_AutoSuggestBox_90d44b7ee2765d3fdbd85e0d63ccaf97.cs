@@ -41,7 +41,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// Publishes the element under the name "ButtonLayoutGrid" so that ElementName lookups
 			/// can find it. The setter feeds that lookup.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ButtonLayoutGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAlwaysMultiCast: false, name: "ButtonLayoutGrid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ButtonLayoutGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ButtonLayoutGrid");
 			private global::Microsoft.UI.Xaml.Controls.Grid ButtonLayoutGrid
 			{
 				get
@@ -57,7 +57,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// Publishes the element under the name "ContentPresenter" so that ElementName lookups
 			/// can find it.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAlwaysMultiCast: false, name: "ContentPresenter");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ContentPresenter");
 			private global::Microsoft.UI.Xaml.Controls.ContentPresenter ContentPresenter
 			{
 				get

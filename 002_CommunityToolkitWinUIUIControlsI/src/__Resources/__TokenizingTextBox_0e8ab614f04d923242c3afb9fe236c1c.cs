@@ -50,7 +50,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// vertical gaps, so tokens keep the same spacing across and between wrapped
 					// rows. StretchChild.Last lets the final child (the entry field after the
 					// tokens) take the rest of its row.
-					__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.WrapPanel>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.WrapPanel() {IsParsing=true, StretchChild=global::CommunityToolkit.WinUI.UI.Controls.StretchChild.Last}	,__that =>
+					__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.WrapPanel>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.WrapPanel() {IsParsing=true, StretchChild=global::CommunityToolkit.WinUI.UI.Controls.StretchChild.Last}	,__that =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that, __settings);
 					// This must run before the two spacing bindings below. Their path reads the
@@ -167,67 +167,67 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// even when a state is built after the element exists or before it is assigned,
 			/// because the subject is filled in once the element is created.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "BackgroundVisual");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "BackgroundVisual");
 			private global::Microsoft.UI.Xaml.Controls.Border BackgroundVisual
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Border)_BackgroundVisualSubject.ElementInstance;
 				set => _BackgroundVisualSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "CommonStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "CommonStates");
 			private global::Microsoft.UI.Xaml.VisualStateGroup CommonStates
 			{
 				get => (global::Microsoft.UI.Xaml.VisualStateGroup)_CommonStatesSubject.ElementInstance;
 				set => _CommonStatesSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "Disabled");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisabledSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "Disabled");
 			private global::Microsoft.UI.Xaml.VisualState Disabled
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_DisabledSubject.ElementInstance;
 				set => _DisabledSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "FocusStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "FocusStates");
 			private global::Microsoft.UI.Xaml.VisualStateGroup FocusStates
 			{
 				get => (global::Microsoft.UI.Xaml.VisualStateGroup)_FocusStatesSubject.ElementInstance;
 				set => _FocusStatesSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "FocusVisual");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusVisualSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "FocusVisual");
 			private global::Microsoft.UI.Xaml.Controls.Border FocusVisual
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Border)_FocusVisualSubject.ElementInstance;
 				set => _FocusVisualSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "Focused");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "Focused");
 			private global::Microsoft.UI.Xaml.VisualState Focused
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_FocusedSubject.ElementInstance;
 				set => _FocusedSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "Normal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "Normal");
 			private global::Microsoft.UI.Xaml.VisualState Normal
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_NormalSubject.ElementInstance;
 				set => _NormalSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "PointerOver");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "PointerOver");
 			private global::Microsoft.UI.Xaml.VisualState PointerOver
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance;
 				set => _PointerOverSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootPanelSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "RootPanel");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootPanelSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "RootPanel");
 			private global::Microsoft.UI.Xaml.Controls.Grid RootPanel
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Grid)_RootPanelSubject.ElementInstance;
 				set => _RootPanelSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollViewerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "ScrollViewer");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollViewerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "ScrollViewer");
 			private global::Microsoft.UI.Xaml.Controls.ScrollViewer ScrollViewer
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.ScrollViewer)_ScrollViewerSubject.ElementInstance;
 				set => _ScrollViewerSubject.ElementInstance = value;
 			}
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isAncestral: false, name: "Unfocused");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "Unfocused");
 			private global::Microsoft.UI.Xaml.VisualState Unfocused
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_UnfocusedSubject.ElementInstance;
@@ -240,21 +240,21 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// There are three Auto rows: the header goes in row 0, the token area in row 1
 					// and the footer in row 2. Each row is only as tall as its content, so an
 					// empty header or footer takes no space.
-					__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing=true, Name="RootPanel", RowDefinitions={
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}	,__p1_0 =>
+					__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid() {IsParsing=true, Name="RootPanel", RowDefinitions={
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}	,__p1_0 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1_0, __settings);
 					})),
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}	,__p1_0 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}	,__p1_0 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1_0, __settings);
 					})),
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}	,__p1_0 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition() {Height=new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)}	,__p1_0 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1_0, __settings);
 					}))
 					}, Children={
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() {IsParsing=true, FontWeight=global::Microsoft.UI.Text.FontWeights.Normal, TextWrapping=global::Microsoft.UI.Xaml.TextWrapping.Wrap, VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Top}	,__that_1 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() {IsParsing=true, FontWeight=global::Microsoft.UI.Text.FontWeights.Normal, TextWrapping=global::Microsoft.UI.Xaml.TextWrapping.Wrap, VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Top}	,__that_1 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_1, __settings);
 					this._component_0 = __that_1;
@@ -267,12 +267,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__that_1, global::Microsoft.UI.Xaml.UIElement.TransitionsProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{Path=(global::Microsoft.UI.Xaml.PropertyPath)"HeaderTransitions", RelativeSource =new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)}
 					);
-					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_1, ContentPresenter.ForegroundProperty, "TextControlHeaderForeground", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
-					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_1, FrameworkElement.MarginProperty, "TextBoxTopHeaderMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_1, ContentPresenter.ForegroundProperty, "TextControlHeaderForeground", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_1, FrameworkElement.MarginProperty, "TextBoxTopHeaderMargin", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__that_1, __baseUri_TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c);
 					__that_1.CreationComplete();
 					})),
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Border>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true, Name="BackgroundVisual"}	,__p1_0 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Border>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true, Name="BackgroundVisual"}	,__p1_0 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1_0, __settings);
 					__nameScope.RegisterName("BackgroundVisual", (__p1_0));
@@ -290,15 +290,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1_0, __baseUri_TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c);
 					__p1_0.CreationComplete();
 					})),
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Border>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true, Name="FocusVisual", Opacity=0}	,__p1_0 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Border>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.Border() {IsParsing=true, Name="FocusVisual", Opacity=0}	,__p1_0 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1_0, __settings);
 					this._component_1 = __p1_0;
 					__nameScope.RegisterName("FocusVisual", (__p1_0));
 					this.FocusVisual = __p1_0;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1_0, 1);
-					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1_0, Border.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
-					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1_0, Border.BorderBrushProperty, "TextControlBorderBrushFocused", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1_0, Border.BackgroundProperty, "SystemControlBackgroundAltHighBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1_0, Border.BorderBrushProperty, "TextControlBorderBrushFocused", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 					// This border uses the control's thickness until the Focused state replaces it
 					// with the focused theme thickness.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1_0, global::Microsoft.UI.Xaml.Controls.Border.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding()
@@ -307,7 +307,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1_0, __baseUri_TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c);
 					__p1_0.CreationComplete();
 					})),
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ScrollViewer>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ScrollViewer() {IsParsing=true, Name="ScrollViewer", Content=global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ItemsPresenter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ItemsPresenter() {IsParsing=true}	,__p2_0 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ScrollViewer>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ScrollViewer() {IsParsing=true, Name="ScrollViewer", Content=global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ItemsPresenter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ItemsPresenter() {IsParsing=true}	,__p2_0 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2_0, __settings);
 					this._component_2 = __p2_0;
@@ -317,7 +317,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// This is resolved as a static resource (isThemeResourceExtension false), so a
 					// theme change does not update this margin the way it updates the theme-bound
 					// brushes.
-					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2_0, FrameworkElement.MarginProperty, "TokenizingTextBoxPresenterMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+					Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2_0, FrameworkElement.MarginProperty, "TokenizingTextBoxPresenterMargin", isThemeResourceExtension: false, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p2_0, __baseUri_TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c);
 					__p2_0.CreationComplete();
 					}))
@@ -373,7 +373,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__that_2, __baseUri_TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c);
 					__that_2.CreationComplete();
 					})),
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() {IsParsing=true, FontWeight=global::Microsoft.UI.Text.FontWeights.Normal, TextWrapping=global::Microsoft.UI.Xaml.TextWrapping.Wrap, VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Top}	,__p1_0 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter() {IsParsing=true, FontWeight=global::Microsoft.UI.Text.FontWeights.Normal, TextWrapping=global::Microsoft.UI.Xaml.TextWrapping.Wrap, VerticalAlignment=global::Microsoft.UI.Xaml.VerticalAlignment.Top}	,__p1_0 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1_0, __settings);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1_0, 2);
@@ -396,8 +396,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// CommonStates and FocusStates are separate groups, so a pointer or disabled
 					// state can be active at the same time as a focus state.
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__that, new global::Microsoft.UI.Xaml.VisualStateGroup[]{
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() {States={
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_3 =>
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() {States={
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_3 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_3, __settings);
 					__nameScope.RegisterName("Disabled", (__that_3));
@@ -406,16 +406,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// The storyboard is only built the first time the state is needed. Until then,
 					// the keyframe fields stay null.
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__that_3, () => {
-						__that_3.Storyboard=global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() {Children={
-						global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
-						global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_4 =>
+						__that_3.Storyboard=global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() {Children={
+						global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
+						global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_4 =>
 						{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_4, __settings);
 						this._component_3 = __that_4;
 						// The keyframe is given the template's name scope so that the theme
 						// resource and any named target on it resolve against this template.
 						global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_3, __nameScope);
-						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_4, DiscreteObjectKeyFrame.ValueProperty, "TextControlBackgroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_4, DiscreteObjectKeyFrame.ValueProperty, "TextControlBackgroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 						}))
 						}
 						
@@ -429,13 +429,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__that_4, _BackgroundVisualSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__that_4, "Background");
 						}))
-						, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
-						global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_5 =>
+						, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
+						global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_5 =>
 						{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_5, __settings);
 						this._component_5 = __that_5;
 						global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_5, __nameScope);
-						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_5, DiscreteObjectKeyFrame.ValueProperty, "TextControlBorderBrushDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_5, DiscreteObjectKeyFrame.ValueProperty, "TextControlBorderBrushDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 						}))
 						}
 						
@@ -451,28 +451,28 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						}	);
 						});
 					}))
-					, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_6 =>
+					, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_6 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_6, __settings);
 					__nameScope.RegisterName("Normal", (__that_6));
 					this.Normal = __that_6;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__that_6, "Normal");
 					}))
-					, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_7 =>
+					, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_7 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_7, __settings);
 					__nameScope.RegisterName("PointerOver", (__that_7));
 					this.PointerOver = __that_7;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__that_7, "PointerOver");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__that_7, () => {
-						__that_7.Storyboard=global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() {Children={
-						global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
-						global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_8 =>
+						__that_7.Storyboard=global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() {Children={
+						global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
+						global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_8 =>
 						{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_8, __settings);
 						this._component_6 = __that_8;
 						global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_6, __nameScope);
-						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_8, DiscreteObjectKeyFrame.ValueProperty, "TextControlBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_8, DiscreteObjectKeyFrame.ValueProperty, "TextControlBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 						}))
 						}
 						
@@ -483,13 +483,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__that_8, _BackgroundVisualSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__that_8, "BorderBrush");
 						}))
-						, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
-						global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_9 =>
+						, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames() {KeyFrames={
+						global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame() {KeyTime=global::System.TimeSpan.FromTicks(0)}	,__that_9 =>
 						{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_9, __settings);
 						this._component_7 = __that_9;
 						global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_7, __nameScope);
-						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_9, DiscreteObjectKeyFrame.ValueProperty, "TextControlBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+						Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__that_9, DiscreteObjectKeyFrame.ValueProperty, "TextControlBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 						}))
 						}
 						
@@ -512,8 +512,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					this.CommonStates = __that_15;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__that_15, "CommonStates");
 					}))
-					, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() {States={
-					global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_10 =>
+					, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() {States={
+					global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_10 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_10, __settings);
 					__nameScope.RegisterName("Focused", (__that_10));
@@ -523,24 +523,24 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// ApplyThemeResourceUpdateValues records the resource key so the setter
 						// value can follow theme changes. The line that resolves the key inside
 						// this block supplies the initial value.
-						__that_10.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusVisualSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderThickness")}	, "TextControlBorderThemeThicknessFocused", global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext(), isThemeResourceExtension: true, isHotReloadSupported: false)	,__that_11 =>
+						__that_10.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusVisualSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderThickness")}	, "TextControlBorderThemeThicknessFocused", global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext(), isTheme: true, isHotReload: false)	,__that_11 =>
 						{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_11, __settings);
 						this._component_8 = __that_11;
 						global::Microsoft.UI.Xaml.NameScope.SetNameScope(this._component_8, __nameScope);
-						__that_11.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlBorderThemeThicknessFocused", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
+						__that_11.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TextControlBorderThemeThicknessFocused", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c.GetParseContext());
 						}))
 						);
 						// The value is the string "1" and is converted to the Opacity double when
 						// the setter is applied.
-						__that_10.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Setter() {Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusVisualSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"), Value="1"}	,__that_12 =>
+						__that_10.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.Setter() {Target=new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusVisualSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"), Value="1"}	,__that_12 =>
 						{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_12, __settings);
 						}))
 						);
 						});
 					}))
-					, global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_13 =>
+					, global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1cXamlApplyExtensions.TokenizingTextBox_0e8ab614f04d923242c3afb9fe236c1c_XamlApply(new global::Microsoft.UI.Xaml.VisualState() {}	,__that_13 =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that_13, __settings);
 					__nameScope.RegisterName("Unfocused", (__that_13));
