@@ -92,7 +92,8 @@ internal static class ColorPickerTemplateStates
 
 	private static VisualStateGroup CreateGroup(string name, NameScope nameScope)
 	{
-		var group = new VisualStateGroup { Name = name };
+		var group = new VisualStateGroup();
+		global::Uno.UI.Helpers.MarkupHelper.SetXName(group, name);
 		// Groups and states are all registered in the one scope passed in, so a group name and a
 		// state name share the same naming space.
 		nameScope.RegisterName(name, group);
@@ -101,7 +102,8 @@ internal static class ColorPickerTemplateStates
 
 	private static VisualState CreateState(string name, NameScope nameScope)
 	{
-		var state = new VisualState { Name = name };
+		var state = new VisualState();
+		global::Uno.UI.Helpers.MarkupHelper.SetXName(state, name);
 		// Registering the state lets the control find it by this name when it switches states.
 		nameScope.RegisterName(name, state);
 		return state;

@@ -1,5 +1,6 @@
 #pragma warning disable 105
 using CommunityToolkit.WinUI.UI.Controls;
+using CommunityToolkit.WinUI.UI.Controls.Input.__Resources;
 using CommunityToolkit.WinUI.UI.Controls.Primitives;
 using System;
 using Windows.Foundation;

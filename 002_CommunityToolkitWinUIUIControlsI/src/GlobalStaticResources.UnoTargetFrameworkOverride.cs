@@ -1,3 +1,4 @@
+using CommunityToolkit.WinUI.UI.Controls.Input.__Resources;
 namespace CommunityToolkit.WinUI.UI.Controls.Input
 {
 	public sealed partial class GlobalStaticResources

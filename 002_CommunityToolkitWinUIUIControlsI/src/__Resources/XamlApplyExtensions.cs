@@ -209,3 +209,60 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		internal delegate void XamlApplyHandler33(global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation instance);
 	}
 }
+
+namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
+{
+	static partial class TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions
+	{
+		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Style instance);
+		public static global::Microsoft.UI.Xaml.Style TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(this global::Microsoft.UI.Xaml.Style instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Setter instance);
+		public static global::Microsoft.UI.Xaml.Setter TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}
+
+namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
+{
+	static partial class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions
+	{
+		internal delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
+		internal static global::Microsoft.UI.Xaml.Media.SolidColorBrush ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.SolidColorBrush instance, XamlApplyHandler0 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal static global::Microsoft.UI.Xaml.Style ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Style instance, XamlApplyHandler1 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal static global::Microsoft.UI.Xaml.Setter ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler2 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal static global::Microsoft.UI.Xaml.VisualState ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler18 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal static global::Microsoft.UI.Xaml.VisualStateGroup ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler19 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+	}
+}

@@ -20,7 +20,7 @@ internal static class ColorPickerItemTemplate
     public static ControlTemplate Create()
     {
         // The factory runs for each item, so every item gets its own elements and animations.
-        return new ControlTemplate(() =>
+        return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(null, (_, _) =>
         {
             var pressedBackground = new Rectangle { Name = "PressedBackground" };
             // The focus visual is drawn around this rectangle rather than the whole item.
