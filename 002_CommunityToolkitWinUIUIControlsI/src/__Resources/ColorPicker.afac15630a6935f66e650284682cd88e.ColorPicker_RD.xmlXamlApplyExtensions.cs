@@ -10,7 +10,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
         /// instance, such as registering names and bindings, while the expression still yields that
         /// instance.
         /// </summary>
-        public static global::Microsoft.UI.Xaml.Shapes.Rectangle ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler21 callback = null)
+        public static global::Microsoft.UI.Xaml.Shapes.Rectangle ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Shapes.Rectangle instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler23 callback = null)
         {
             // A null receiver throws at once, and the callback never runs. A null callback is
             // allowed and leaves the instance unchanged.
@@ -29,7 +29,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
         /// Each element type has its own overload and delegate type, so the callback parameter is
         /// typed without casts. Every overload behaves the same way.
         /// </summary>
-        public static global::Microsoft.UI.Xaml.VisualStateGroup ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler17 callback = null)
+        public static global::Microsoft.UI.Xaml.VisualStateGroup ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler19 callback = null)
         {
             if (instance is null)
             {
@@ -40,7 +40,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
             return instance;
         }
 
-        public static global::Microsoft.UI.Xaml.VisualState ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler16 callback = null)
+        public static global::Microsoft.UI.Xaml.VisualState ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler18 callback = null)
         {
             if (instance is null)
             {
@@ -51,7 +51,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
             return instance;
         }
 
-        public static global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler22 callback = null)
+        public static global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 callback = null)
         {
             if (instance is null)
             {
@@ -62,7 +62,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
             return instance;
         }
 
-        public static global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler23 callback = null)
+        public static global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 callback = null)
         {
             if (instance is null)
             {
@@ -73,7 +73,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
             return instance;
         }
 
-        public static global::Microsoft.UI.Xaml.Controls.ContentPresenter ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler20 callback = null)
+        public static global::Microsoft.UI.Xaml.Controls.ContentPresenter ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Controls.ContentPresenter instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler22 callback = null)
         {
             if (instance is null)
             {
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
             return instance;
         }
 
-        public static global::Microsoft.UI.Xaml.Controls.Grid ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler9 callback = null)
+        public static global::Microsoft.UI.Xaml.Controls.Grid ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Controls.Grid instance, ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler11 callback = null)
         {
             if (instance is null)
             {
@@ -99,42 +99,42 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
         /// XamlApplyEventHandler
         /// </summary>
         /// <param name="instance"></param>
-        internal delegate void XamlApplyHandler21(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
+        internal delegate void XamlApplyHandler23(global::Microsoft.UI.Xaml.Shapes.Rectangle instance);
 
         /// <summary>
         /// XamlApplyEventHandler
         /// </summary>
         /// <param name="instance"></param>
-        internal delegate void XamlApplyHandler17(global::Microsoft.UI.Xaml.VisualStateGroup instance);
+        internal delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.VisualStateGroup instance);
 
         /// <summary>
         /// XamlApplyEventHandler
         /// </summary>
         /// <param name="instance"></param>
-        internal delegate void XamlApplyHandler16(global::Microsoft.UI.Xaml.VisualState instance);
+        internal delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.VisualState instance);
 
         /// <summary>
         /// XamlApplyEventHandler
         /// </summary>
         /// <param name="instance"></param>
-        internal delegate void XamlApplyHandler22(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
+        internal delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
 
         /// <summary>
         /// XamlApplyEventHandler
         /// </summary>
         /// <param name="instance"></param>
-        internal delegate void XamlApplyHandler23(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
+        internal delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
 
         /// <summary>
         /// XamlApplyEventHandler
         /// </summary>
         /// <param name="instance"></param>
-        internal delegate void XamlApplyHandler20(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
+        internal delegate void XamlApplyHandler22(global::Microsoft.UI.Xaml.Controls.ContentPresenter instance);
 
         /// <summary>
         /// XamlApplyEventHandler
         /// </summary>
         /// <param name="instance"></param>
-        internal delegate void XamlApplyHandler9(global::Microsoft.UI.Xaml.Controls.Grid instance);
+        internal delegate void XamlApplyHandler11(global::Microsoft.UI.Xaml.Controls.Grid instance);
     }
 }

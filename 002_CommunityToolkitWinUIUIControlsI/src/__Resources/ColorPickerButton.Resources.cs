@@ -10,7 +10,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		/// border, and the auto column holds the chevron. The method returns RootGrid. The argument
 		/// is never read here.
 		/// </summary>
-		public global::Android.Views.View Build(object __ResourceOwner_2956)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_2956)
 		{
 			var instance = this;
 			// Every named part and visual state is registered in this one scope. Storyboard
@@ -57,7 +57,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(2, 0, 0, 2)
 			}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c2 =>
 			{
-				nameScope.RegisterName("CheckeredBackgroundBorder", c2);
+				nameScope.RegisterName("CheckeredBackgroundBorder", c2); global::Uno.UI.Helpers.MarkupHelper.SetXName(c2, "CheckeredBackgroundBorder");
 				instance.CheckeredBackgroundBorder = c2;
 				c2.CreationComplete();
 			});
@@ -72,7 +72,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						// The swatch color follows the templated button's SelectedColor. No key
 						// frame animates this brush, so it changes in no visual state.
-						c3.SetBinding(global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding
+						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c3, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding
 						{
 							Path = "SelectedColor",
 							RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -87,7 +87,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Name = "ContentPresenter"
 			}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c4 =>
 			{
-				nameScope.RegisterName("ContentPresenter", c4);
+				nameScope.RegisterName("ContentPresenter", c4); global::Uno.UI.Helpers.MarkupHelper.SetXName(c4, "ContentPresenter");
 				instance.ContentPresenter = c4;
 				c4.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.HorizontalContentAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
@@ -122,7 +122,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			// PreviewBorder is registered only after its child and brush are assigned.
 			element2_Children1.Add(element4.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c5 =>
 			{
-				nameScope.RegisterName("PreviewBorder", c5);
+				nameScope.RegisterName("PreviewBorder", c5); global::Uno.UI.Helpers.MarkupHelper.SetXName(c5, "PreviewBorder");
 				instance.PreviewBorder = c5;
 				c5.CreationComplete();
 			}));
@@ -141,7 +141,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Text = "\uE70D"
 			}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c6 =>
 			{
-				nameScope.RegisterName("ChevronTextBlock", c6);
+				nameScope.RegisterName("ChevronTextBlock", c6); global::Uno.UI.Helpers.MarkupHelper.SetXName(c6, "ChevronTextBlock");
 				instance.ChevronTextBlock = c6;
 				// The chevron goes into the auto-width column, which is column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c6, 1);
@@ -154,7 +154,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			// recolor InnerGrid's BorderBrush.
 			element1_Children.Add(element2.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c7 =>
 			{
-				nameScope.RegisterName("InnerGrid", c7);
+				nameScope.RegisterName("InnerGrid", c7); global::Uno.UI.Helpers.MarkupHelper.SetXName(c7, "InnerGrid");
 				instance.InnerGrid = c7;
 				c7.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
@@ -180,11 +180,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}));
 			element1.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c8 =>
 			{
-				nameScope.RegisterName("RootGrid", c8);
+				nameScope.RegisterName("RootGrid", c8); global::Uno.UI.Helpers.MarkupHelper.SetXName(c8, "RootGrid");
 				instance.RootGrid = c8;
 				// RootGrid carries the button's Background and CornerRadius. The Disabled,
 				// PointerOver and Pressed states override this Background while they are active.
-				c8.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
+				c8.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Path = "Background",
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -200,22 +200,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					new global::Microsoft.UI.Xaml.VisualStateGroup
 					{
-						Name="CommonStates",
 						States=
 						{
-							new global::Microsoft.UI.Xaml.VisualState
+							new global::Microsoft.UI.Xaml.VisualState().ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c9=>
 							{
-								Name="Normal"
-							}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c9=>
-							{
-								nameScope.RegisterName("Normal", c9);
+								nameScope.RegisterName("Normal", c9); global::Uno.UI.Helpers.MarkupHelper.SetXName(c9, "Normal");
 								instance.Normal = c9;
 								// Building a state's storyboard is deferred until the state is
 								// first used. Its key frames and the holders that track them are
 								// filled in only at that point.
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c9, () =>
 								{
-									c9.Name = "Normal";
 									c9.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
 									{
 										Children =
@@ -233,16 +228,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									};
 								});
 							}),
-							new global::Microsoft.UI.Xaml.VisualState
+							new global::Microsoft.UI.Xaml.VisualState().ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c11=>
 							{
-								Name="PointerOver"
-							}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c11=>
-							{
-								nameScope.RegisterName("PointerOver", c11);
+								nameScope.RegisterName("PointerOver", c11); global::Uno.UI.Helpers.MarkupHelper.SetXName(c11, "PointerOver");
 								instance.PointerOver = c11;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c11, () =>
 								{
-									c11.Name = "PointerOver";
 									c11.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
 									{
 										Children =
@@ -258,7 +249,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c12=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c12, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c12, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										// The key frame is stored so the Loading handler can
 										// refresh its theme resource. It also gets the template's
 										// name scope so it can resolve names in it.
@@ -283,7 +274,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c14=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c14, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c14, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_1 = c14;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_1, nameScope);
 									})
 								}
@@ -302,7 +293,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c16=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c16, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c16, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_2 = c16;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_2, nameScope);
 									})
 								}
@@ -324,16 +315,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									};
 								});
 							}),
-							new global::Microsoft.UI.Xaml.VisualState
+							new global::Microsoft.UI.Xaml.VisualState().ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c19=>
 							{
-								Name="Pressed"
-							}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c19=>
-							{
-								nameScope.RegisterName("Pressed", c19);
+								nameScope.RegisterName("Pressed", c19); global::Uno.UI.Helpers.MarkupHelper.SetXName(c19, "Pressed");
 								instance.Pressed = c19;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c19, () =>
 								{
-									c19.Name = "Pressed";
 									c19.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
 									{
 										Children =
@@ -347,7 +334,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c20=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c20, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c20, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_3 = c20;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_3, nameScope);
 									})
 								}
@@ -366,7 +353,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c22=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c22, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBorderBrushPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c22, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBorderBrushPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_4 = c22;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_4, nameScope);
 									})
 								}
@@ -385,7 +372,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c24=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c24, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_5 = c24;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_5, nameScope);
 									})
 								}
@@ -405,16 +392,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									};
 								});
 							}),
-							new global::Microsoft.UI.Xaml.VisualState
+							new global::Microsoft.UI.Xaml.VisualState().ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c27=>
 							{
-								Name="Disabled"
-							}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c27=>
-							{
-								nameScope.RegisterName("Disabled", c27);
+								nameScope.RegisterName("Disabled", c27); global::Uno.UI.Helpers.MarkupHelper.SetXName(c27, "Disabled");
 								instance.Disabled = c27;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c27, () =>
 								{
-									c27.Name = "Disabled";
 									c27.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
 									{
 										Children =
@@ -431,7 +414,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c28=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBackgroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c28, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBackgroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_6 = c28;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_6, nameScope);
 									})
 								}
@@ -450,7 +433,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c30=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBorderBrushDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c30, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonBorderBrushDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_7 = c30;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_7, nameScope);
 									})
 								}
@@ -469,7 +452,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										KeyTime = global::System.TimeSpan.FromTicks(0)
 									}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c32=>
 									{
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c32, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c32, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_8 = c32;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_8, nameScope);
 									})
 								}
@@ -491,7 +474,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										// This is the only state that recolors the chevron. It
 										// uses the same disabled foreground resource as the
 										// content.
-										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c34, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__1.Instance.__ParseContext_);
+										global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c34, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "ButtonForegroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 										instance._component_9 = c34;global::Microsoft.UI.Xaml.NameScope.SetNameScope(instance._component_9, nameScope);
 									})
 								}
@@ -508,7 +491,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						}
 					}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c36=>
 					{
-						nameScope.RegisterName("CommonStates", c36);
+						nameScope.RegisterName("CommonStates", c36); global::Uno.UI.Helpers.MarkupHelper.SetXName(c36, "CommonStates");
 						instance.CommonStates = c36;
 					})
 				});

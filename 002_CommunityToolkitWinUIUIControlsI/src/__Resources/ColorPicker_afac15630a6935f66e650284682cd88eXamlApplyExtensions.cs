@@ -10,41 +10,41 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
     internal static partial class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions {
         
         /// <summary>
-        /// The owner itself is returned, typed as Timeline, so the call can sit directly inside
-        /// TimelineCollection.Add. The handler runs first, so the timeline is configured before it
-        /// joins the storyboard. If the handler throws, nothing is added.
+        /// The owner itself is returned with its own type, so the call can sit directly inside
+        /// TimelineCollection.Add or where the animation itself is needed. The handler runs first, so the
+        /// timeline is configured before it joins the storyboard. If the handler throws, nothing is added.
         /// </summary>
-        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+        internal static global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation owner,
-            XamlApplyHandler24 handler) {
+            XamlApplyHandler26 handler) {
             handler(owner);
             return owner;
         }
         
-        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+        internal static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation owner,
-            XamlApplyHandler25 handler) {
+            XamlApplyHandler27 handler) {
             handler(owner);
             return owner;
         }
         
-        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+        internal static global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation owner,
-            XamlApplyHandler31 handler) {
+            XamlApplyHandler33 handler) {
             handler(owner);
             return owner;
         }
         
-        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+        internal static global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation owner,
-            XamlApplyHandler28 handler) {
+            XamlApplyHandler30 handler) {
             handler(owner);
             return owner;
         }
         
-        internal static global::Microsoft.UI.Xaml.Media.Animation.Timeline ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
+        internal static global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation owner,
-            XamlApplyHandler30 handler) {
+            XamlApplyHandler32 handler) {
             handler(owner);
             return owner;
         }
@@ -55,7 +55,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
         /// </summary>
         internal static void ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
             this global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame owner,
-            XamlApplyHandler29 handler) {
+            XamlApplyHandler31 handler) {
             handler(owner);
         }
         
@@ -73,17 +73,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
         /// One delegate type per owner type keeps the overloads unambiguous. Do not merge them into
         /// a single delegate over a common base type without checking each call site.
         /// </summary>
-        internal delegate void XamlApplyHandler24(global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation obj);
+        internal delegate void XamlApplyHandler26(global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation obj);
         
-        internal delegate void XamlApplyHandler25(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation obj);
+        internal delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation obj);
         
-        internal delegate void XamlApplyHandler28(global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation obj);
+        internal delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation obj);
         
-        internal delegate void XamlApplyHandler29(global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame obj);
+        internal delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Media.Animation.EasingDoubleKeyFrame obj);
         
-        internal delegate void XamlApplyHandler30(global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation obj);
+        internal delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation obj);
         
-        internal delegate void XamlApplyHandler31(global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation obj);
+        internal delegate void XamlApplyHandler33(global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation obj);
         
         internal delegate void XamlApplyHandler(global::Microsoft.UI.Xaml.Media.Animation.Storyboard obj);
     }

@@ -70,46 +70,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				// already attached to the grid.
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
 				{
-				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
-				{
-					// Each `a ?? (a = b)` reads b only while the field a is still null, then keeps
-					// the result in a, so later calls on the same bh instance reuse the stored
-					// value. If b is itself null, a stays null and b is read again on the next
-					// call. The group's trailing argument after its closing brace follows the same
-					// pattern.
-					States = 
-					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tc ?? (tc = zs))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tg ?? (tg = zt))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tk ?? (tk = zx))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), to ?? (to = aab))),
-					},
-				}, tp ?? (tp = aaf))),
-				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
-				{
-					// Two-state group: moving into one of its states leaves the other.
-					States = 
-					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tq ?? (tq = aag))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ts ?? (ts = aah))),
-					},
-				}, tt ?? (tt = aaj))),
-				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
-				{
-					States = 
-					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tu ?? (tu = aak))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), tw ?? (tw = aal))),
-					},
-				}, tx ?? (tx = aan))),
-				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
-				{
-					States = 
-					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ty ?? (ty = aao))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ua ?? (ua = aap))),
-					},
-				}, ub ?? (ub = aar))),
+				// The common states and the spectrum, palette and preview visibility groups come from ColorPickerTemplateStates.
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateCommonStates(sz.__nameScope),
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorSpectrumVisibility(sz.__nameScope, __that.SpectrumListBoxItem),
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorPaletteVisibility(sz.__nameScope, __that.PaletteListBoxItem),
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorPreviewVisibility(sz.__nameScope, __that.ColorPreviewGrid),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					// Like the first group, this one has four states, and only one of the four is

@@ -236,7 +236,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 		public delegate void XamlApplyHandler4(global::Microsoft.UI.Xaml.VisualState instance);
 		public delegate void XamlApplyHandler5(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance);
 		public delegate void XamlApplyHandler6(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance);
-		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.VisualTransition instance);
+		public delegate void XamlApplyHandler7(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
 		public delegate void XamlApplyHandler8(global::Microsoft.UI.Xaml.VisualStateGroup instance);
 	}
 }
@@ -272,7 +272,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 			return instance;
 		}
 		
-		public static global::Microsoft.UI.Xaml.VisualTransition TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.VisualTransition instance, XamlApplyHandler7 handler)
+		public static global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance, XamlApplyHandler7 handler)
 		{
 			handler(instance);
 			return instance;

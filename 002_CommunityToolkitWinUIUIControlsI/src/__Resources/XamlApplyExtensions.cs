@@ -198,23 +198,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 {
-	static partial class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions
-	{
-		internal delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
-		internal delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Setter instance);
-		internal delegate void XamlApplyHandler18(global::Microsoft.UI.Xaml.VisualState instance);
-		internal delegate void XamlApplyHandler19(global::Microsoft.UI.Xaml.VisualStateGroup instance);
-		internal delegate void XamlApplyHandler27(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance);
-		internal delegate void XamlApplyHandler32(global::Microsoft.UI.Xaml.Media.Animation.DragOverThemeAnimation instance);
-		internal delegate void XamlApplyHandler33(global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation instance);
-	}
-}
-
-namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
-{
 	static partial class TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions
 	{
 		public delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Style instance);
+
 		public static global::Microsoft.UI.Xaml.Style TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(this global::Microsoft.UI.Xaml.Style instance, XamlApplyHandler0 handler)
 		{
 			handler(instance);
@@ -222,6 +209,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		}
 
 		public delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Setter instance);
+
 		public static global::Microsoft.UI.Xaml.Setter TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler1 handler)
 		{
 			handler(instance);
@@ -232,14 +220,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 {
+	// The handlers of the ColorPicker templates that neither of the two other declarations of this class holds.
 	static partial class ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions
 	{
 		internal delegate void XamlApplyHandler0(global::Microsoft.UI.Xaml.Media.SolidColorBrush instance);
+
 		internal static global::Microsoft.UI.Xaml.Media.SolidColorBrush ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.SolidColorBrush instance, XamlApplyHandler0 handler)
 		{
 			handler(instance);
 			return instance;
 		}
+
+		internal delegate void XamlApplyHandler1(global::Microsoft.UI.Xaml.Style instance);
 
 		internal static global::Microsoft.UI.Xaml.Style ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Style instance, XamlApplyHandler1 handler)
 		{
@@ -247,19 +239,65 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			return instance;
 		}
 
+		internal delegate void XamlApplyHandler2(global::Microsoft.UI.Xaml.Setter instance);
+
 		internal static global::Microsoft.UI.Xaml.Setter ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Setter instance, XamlApplyHandler2 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 
-		internal static global::Microsoft.UI.Xaml.VisualState ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualState instance, XamlApplyHandler18 handler)
+		internal delegate void XamlApplyHandler20(global::CommunityToolkit.WinUI.UI.Controls.UniformGrid instance);
+
+		internal static global::CommunityToolkit.WinUI.UI.Controls.UniformGrid ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::CommunityToolkit.WinUI.UI.Controls.UniformGrid instance, XamlApplyHandler20 handler)
 		{
 			handler(instance);
 			return instance;
 		}
 
-		internal static global::Microsoft.UI.Xaml.VisualStateGroup ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.VisualStateGroup instance, XamlApplyHandler19 handler)
+		internal delegate void XamlApplyHandler29(global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation instance);
+
+		internal static global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation instance, XamlApplyHandler29 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler34(global::Microsoft.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation instance);
+
+		internal static global::Microsoft.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.Animation.DropTargetItemThemeAnimation instance, XamlApplyHandler34 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler36(global::Microsoft.UI.Xaml.Controls.Border instance);
+
+		internal static global::Microsoft.UI.Xaml.Controls.Border ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Controls.Border instance, XamlApplyHandler36 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler37(global::Microsoft.UI.Xaml.Controls.TextBlock instance);
+
+		internal static global::Microsoft.UI.Xaml.Controls.TextBlock ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Controls.TextBlock instance, XamlApplyHandler37 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler38(global::Microsoft.UI.Xaml.Media.ScaleTransform instance);
+
+		internal static global::Microsoft.UI.Xaml.Media.ScaleTransform ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Media.ScaleTransform instance, XamlApplyHandler38 handler)
+		{
+			handler(instance);
+			return instance;
+		}
+
+		internal delegate void XamlApplyHandler39(global::Microsoft.UI.Xaml.Controls.FontIcon instance);
+
+		internal static global::Microsoft.UI.Xaml.Controls.FontIcon ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(this global::Microsoft.UI.Xaml.Controls.FontIcon instance, XamlApplyHandler39 handler)
 		{
 			handler(instance);
 			return instance;

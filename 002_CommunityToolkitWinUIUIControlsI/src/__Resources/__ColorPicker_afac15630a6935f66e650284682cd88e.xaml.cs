@@ -11,7 +11,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
             var __that = this;
             // The factory runs each time the template is applied, so every applied control gets
             // its own Border.
-            return new global::Microsoft.UI.Xaml.Controls.ControlTemplate(this, (__owner, __settings) =>
+            return global::Uno.UI.Helpers.MarkupHelper.CreateControlTemplate(this, (__owner, __settings) =>
             {
                 var __border = new global::Microsoft.UI.Xaml.Controls.Border();
                 inner1AddComponent(__border);
