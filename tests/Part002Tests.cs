@@ -5,7 +5,10 @@ using CommunityToolkit.WinUI.UI.Controls;
 using CommunityToolkit.WinUI.UI.Controls.Primitives;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Shapes;
 using Uno.UI.Runtime.Headless;
 using Xunit;
 using ColorPicker = CommunityToolkit.WinUI.UI.Controls.ColorPicker;
@@ -36,6 +39,91 @@ public class Part002Tests
 		Assert.Equal("CommunityToolkit.WinUI.UI.Controls.Input", HeadlessHost.TemplateBuilderAssembly(control));
 		Assert.Empty(parts.Except(Find<FrameworkElement>(control).Select(e => e.Name)));
 	}
+
+	[Fact]
+	public void RadialGauge_draws_the_trail_to_the_value_and_shows_it_clamped_into_its_range()
+	{
+		var gauge = new RadialGauge { Minimum = 0, Maximum = 100, Value = 50, Unit = "km/h", Width = 200, Height = 200 };
+		HeadlessHost.Show(gauge);
+		var trail = Part<Path>(gauge, "PART_Trail");
+		var arc = (ArcSegment)((PathGeometry)trail.Data).Figures[0].Segments[0];
+		Assert.Equal(100, arc.Point.X, 3); // half the range: the top of the 300-degree scale
+		Assert.Equal("50", Part<TextBlock>(gauge, "PART_ValueText").Text);
+		Assert.Contains(Find<TextBlock>(gauge), t => t.Text == "km/h");
+		gauge.Maximum = 40;
+		Assert.Equal("40", Part<TextBlock>(gauge, "PART_ValueText").Text);
+	}
+
+	[Fact]
+	public void RangeSelector_places_thumbs_at_the_range_and_a_dragged_thumb_moves_its_end()
+	{
+		var range = new RangeSelector { Minimum = 0, Maximum = 100, RangeStart = 20, RangeEnd = 80, StepFrequency = 1, Width = 300 };
+		HeadlessHost.Show(range);
+		var min = Part<Thumb>(range, "MinThumb");
+		var max = Part<Thumb>(range, "MaxThumb");
+		var track = Part<Canvas>(range, "ContainerCanvas").ActualWidth - min.ActualWidth;
+		Assert.Equal(0.2 * track, Canvas.GetLeft(min), 3);
+		Assert.Equal(0.8 * track, Canvas.GetLeft(max), 3);
+		Assert.Equal(0.6 * track, Part<Rectangle>(range, "ActiveRectangle").Width, 3);
+		Drag(max, track / 10, () => Assert.Equal("MaxPressed", State(range, "CommonStates")));
+		Assert.Equal(90, range.RangeEnd);
+		Drag(min, track, null);
+		Assert.Equal(90, range.RangeStart); // a thumb stops at the other one
+		Assert.Equal("Normal", State(range, "CommonStates"));
+	}
+
+	[Fact]
+	public void RangeSelector_keeps_start_and_end_within_the_bounds_and_in_order()
+	{
+		var range = new RangeSelector { Minimum = 0, Maximum = 100, RangeStart = 20, RangeEnd = 80 };
+		range.RangeStart = -5;
+		range.RangeEnd = 120;
+		Assert.Equal((0d, 100d), (range.RangeStart, range.RangeEnd));
+		range.RangeEnd = 30;
+		range.RangeStart = 50;
+		Assert.Equal((50d, 50d), (range.RangeStart, range.RangeEnd));
+	}
+
+	[Fact]
+	public void TokenizingTextBox_submitted_text_becomes_a_token_and_its_clear_button_removes_it()
+	{
+		var box = new TokenizingTextBox { Width = 300 };
+		HeadlessHost.Show(box);
+		var entry = Find<TokenizingTextBoxItem>(box).Single();
+		var suggest = Part<AutoSuggestBox>(entry, "PART_AutoSuggestBox");
+		suggest.Text = " red ";
+		Submit(suggest);
+		suggest.Text = "   ";
+		Submit(suggest);
+		HeadlessHost.Pump();
+		Assert.Equal("red", box.Items[0]);
+		Assert.Equal(2, box.Items.Count); // the token and the text-entry item; blank text adds nothing
+		var token = (TokenizingTextBoxItem)box.ContainerFromIndex(0);
+		Assert.NotNull(Part<Button>(token, "PART_ClearButton"));
+		new ButtonAutomationPeer(Part<Button>(token, "PART_ClearButton")).Invoke();
+		Assert.Single(box.Items);
+	}
+
+	// The host has no pointer: a drag runs through the thumb's own drag path, as the pointer would drive it.
+	static void Drag(Thumb thumb, double distance, Action whilePressed)
+	{
+		Invoke(thumb, "RaiseDragStarted");
+		Invoke(thumb, "RaiseDragDelta", distance, 0d);
+		whilePressed?.Invoke();
+		Invoke(thumb, "RaiseDragCompleted", false);
+		HeadlessHost.Pump();
+	}
+
+	static void Submit(AutoSuggestBox box) => new ButtonAutomationPeer(Part<Button>(box, "QueryButton")).Invoke();
+
+	static void Invoke(object target, string method, params object[] args)
+		=> target.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)!.Invoke(target, args);
+
+	static string State(Control control, string group)
+		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).First(g => g.Name == group).CurrentState?.Name;
+
+	static T Part<T>(DependencyObject root, string name) where T : FrameworkElement
+		=> Find<T>(root).First(e => e.Name == name);
 
 	static IEnumerable<T> Find<T>(DependencyObject element) where T : DependencyObject
 	{

@@ -1,7 +1,10 @@
+using System;
+using Windows.Foundation;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Controls.Primitives;
+using Microsoft.UI.Xaml.Shapes;
 
 namespace CommunityToolkit.WinUI.UI.Controls
 {
@@ -11,7 +14,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 	public partial class RadialGauge : RangeBase
 	{
 		public static readonly DependencyProperty ScaleWidthProperty = DependencyProperty.Register(
-			nameof(ScaleWidth), typeof(double), typeof(RadialGauge), new PropertyMetadata(26.0));
+			nameof(ScaleWidth), typeof(double), typeof(RadialGauge), new PropertyMetadata(26.0, (d, e) => ((RadialGauge)d).UpdateArcs()));
 
 		public double ScaleWidth
 		{
@@ -73,9 +76,85 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			set => SetValue(TickBrushProperty, value);
 		}
 
+		// The arcs are drawn in the template's fixed 200x200 container, from 150 degrees left of the top to 150 degrees
+		// right of it, clockwise.
+		private const double Center = 100, MinAngle = -150, MaxAngle = 150;
+
+		private Path _scale;
+		private Path _trail;
+		private TextBlock _valueText;
+
 		public RadialGauge()
 		{
 			DefaultStyleKey = typeof(RadialGauge);
+		}
+
+		protected override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+			_scale = GetTemplateChild("PART_Scale") as Path;
+			_trail = GetTemplateChild("PART_Trail") as Path;
+			_valueText = GetTemplateChild("PART_ValueText") as TextBlock;
+			UpdateArcs();
+		}
+
+		protected override void OnValueChanged(double oldValue, double newValue) => UpdateArcs();
+
+		protected override void OnMinimumChanged(double oldMinimum, double newMinimum) => UpdateArcs();
+
+		protected override void OnMaximumChanged(double oldMaximum, double newMaximum) => UpdateArcs();
+
+		/// <summary>Gets the angle, in degrees clockwise from the top, at which Value stands on the scale.</summary>
+		internal double ValueAngle
+		{
+			get
+			{
+				var range = Maximum - Minimum;
+				var value = Math.Clamp(Value, Minimum, Maximum);
+				return range > 0 ? MinAngle + ((value - Minimum) / range * (MaxAngle - MinAngle)) : MinAngle;
+			}
+		}
+
+		private void UpdateArcs()
+		{
+			var radius = Center - (ScaleWidth / 2);
+			if (_scale != null)
+			{
+				_scale.Data = Arc(MinAngle, MaxAngle, radius);
+			}
+
+			if (_trail != null)
+			{
+				_trail.Data = Arc(MinAngle, ValueAngle, radius);
+			}
+
+			if (_valueText != null)
+			{
+				_valueText.Text = Math.Clamp(Value, Minimum, Maximum).ToString("0.##");
+			}
+		}
+
+		private static Geometry Arc(double from, double to, double radius)
+		{
+			var figure = new PathFigure { StartPoint = Point(from, radius), IsClosed = false };
+			if (to > from)
+			{
+				figure.Segments.Add(new ArcSegment
+				{
+					Point = Point(to, radius),
+					Size = new Size(radius, radius),
+					SweepDirection = SweepDirection.Clockwise,
+					IsLargeArc = to - from > 180,
+				});
+			}
+
+			return new PathGeometry { Figures = { figure } };
+		}
+
+		private static Point Point(double angle, double radius)
+		{
+			var radians = angle * Math.PI / 180;
+			return new Point(Center + (radius * Math.Sin(radians)), Center - (radius * Math.Cos(radians)));
 		}
 	}
 }

@@ -64,9 +64,58 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			set => SetValue(PlaceholderTextProperty, value);
 		}
 
+		private readonly TextEntry _textEntry = new();
+
 		public TokenizingTextBox()
 		{
 			DefaultStyleKey = typeof(TokenizingTextBox);
+			Items.Add(_textEntry);
+		}
+
+		/// <summary>Gets the text being typed in the text-entry item.</summary>
+		public string Text
+		{
+			get => _textEntry.Text;
+			set => _textEntry.Text = value;
+		}
+
+		/// <summary>
+		/// Adds the text as a token before the text-entry item and clears the entry; text that is empty once trimmed
+		/// adds nothing.
+		/// </summary>
+		internal bool AddToken(string text)
+		{
+			text = text?.Trim();
+			if (string.IsNullOrEmpty(text))
+			{
+				return false;
+			}
+
+			Items.Insert(Items.IndexOf(_textEntry), text);
+			_textEntry.Text = string.Empty;
+			return true;
+		}
+
+		internal void RemoveToken(object token)
+		{
+			if (token != null && token != _textEntry)
+			{
+				Items.Remove(token);
+			}
+		}
+
+		protected override DependencyObject GetContainerForItemOverride() => new TokenizingTextBoxItem();
+
+		protected override bool IsItemItsOwnContainerOverride(object item) => item is TokenizingTextBoxItem;
+
+		protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
+		{
+			base.PrepareContainerForItemOverride(element, item);
+			if (element is TokenizingTextBoxItem container)
+			{
+				container.Owner = this;
+				container.DataContext = item;
+			}
 		}
 
 		/// <summary>

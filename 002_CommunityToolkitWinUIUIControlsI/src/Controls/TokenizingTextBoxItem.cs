@@ -18,10 +18,46 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			set => SetValue(ClearButtonStyleProperty, value);
 		}
 
+		private Button _clearButton;
+		private AutoSuggestBox _autoSuggestBox;
+
 		public TokenizingTextBoxItem()
 		{
 			DefaultStyleKey = typeof(TokenizingTextBoxItem);
 		}
+
+		protected override void OnApplyTemplate()
+		{
+			if (_clearButton != null)
+			{
+				_clearButton.Click -= OnClearButtonClick;
+			}
+
+			if (_autoSuggestBox != null)
+			{
+				_autoSuggestBox.QuerySubmitted -= OnQuerySubmitted;
+			}
+
+			base.OnApplyTemplate();
+			_clearButton = GetTemplateChild("PART_ClearButton") as Button;
+			_autoSuggestBox = GetTemplateChild("PART_AutoSuggestBox") as AutoSuggestBox;
+			if (_clearButton != null)
+			{
+				_clearButton.Click += OnClearButtonClick;
+			}
+
+			if (_autoSuggestBox != null)
+			{
+				_autoSuggestBox.QuerySubmitted += OnQuerySubmitted;
+			}
+		}
+
+		// The clear button removes this item's token.
+		private void OnClearButtonClick(object sender, RoutedEventArgs e) => Owner?.RemoveToken(Owner.ItemFromContainer(this));
+
+		// Submitting the text of the entry box turns it into a token.
+		private void OnQuerySubmitted(AutoSuggestBox sender, AutoSuggestBoxQuerySubmittedEventArgs args)
+			=> Owner?.AddToken(args.ChosenSuggestion?.ToString() ?? args.QueryText ?? sender.Text);
 
 		/// <summary>Gets the box that holds this item; the text-entry template binds through it.</summary>
 		public TokenizingTextBox Owner { get; internal set; }

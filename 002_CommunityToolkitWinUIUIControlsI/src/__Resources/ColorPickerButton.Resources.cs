@@ -10,7 +10,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		/// border, and the auto column holds the chevron. The method returns RootGrid. The argument
 		/// is never read here.
 		/// </summary>
-		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_2956)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_2956, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			var instance = this;
 			// Every named part and visual state is registered in this one scope. Storyboard
@@ -72,6 +72,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						// The swatch color follows the templated button's SelectedColor. No key
 						// frame animates this brush, so it changes in no visual state.
+						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(c3, __settings);
 						global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c3, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding
 						{
 							Path = "SelectedColor",

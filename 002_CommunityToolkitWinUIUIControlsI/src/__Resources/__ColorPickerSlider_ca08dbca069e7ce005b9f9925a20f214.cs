@@ -37,7 +37,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 				var root = new Grid { Name = "SliderContainer", Background = new Microsoft.UI.Xaml.Media.SolidColorBrush(Microsoft.UI.Colors.Transparent) };
 				root.Children.Add(horizontal);
-				return TemplateNames.Register(root);
+				return TemplateNames.Register(root, __settings);
 			}
 
 			private static Binding FromSlider(string path)

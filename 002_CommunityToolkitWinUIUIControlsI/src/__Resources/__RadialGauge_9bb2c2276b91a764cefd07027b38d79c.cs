@@ -9,7 +9,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		public partial class __ResDicΞ0_StyΞ7_Set_ValΞ0_ConTem
 		{
 			public global::Microsoft.UI.Xaml.UIElement Build(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
-				=> TemplateNames.Register(new RadialGaugeTemplate().Build());
+				=> TemplateNames.Register(new RadialGaugeTemplate().Build(), __settings);
 		}
 	}
 }

@@ -104,7 +104,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				layoutRoot.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
 				layoutRoot.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });
 
-				return TemplateNames.Register(new Border { Name = "Container", Child = layoutRoot });
+				return TemplateNames.Register(new Border { Name = "Container", Child = layoutRoot }, __settings);
 			}
 
 			private static UIElement BuildTitle(object __owner, global::Uno.UI.TemplateMaterializationSettings __settings)
@@ -115,7 +115,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Bind(presenter, ContentPresenter.ContentTransitionsProperty, "ContentTransitions");
 				Bind(presenter, FrameworkElement.HorizontalAlignmentProperty, "HorizontalContentAlignment");
 				Bind(presenter, FrameworkElement.VerticalAlignmentProperty, "VerticalContentAlignment");
-				return presenter;
+				return TemplateNames.Adopt(presenter, __settings);
 			}
 
 			private static Grid Row(int row, string label, string listName)
