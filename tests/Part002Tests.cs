@@ -10,7 +10,9 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Shapes;
 using Uno.UI.Runtime.Headless;
+using Windows.UI;
 using Xunit;
+using CommunityToolkit.WinUI.Helpers;
 using ColorPicker = CommunityToolkit.WinUI.UI.Controls.ColorPicker;
 using ColorPickerSlider = CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider;
 
@@ -102,6 +104,96 @@ public class Part002Tests
 		Assert.NotNull(Part<Button>(token, "PART_ClearButton"));
 		new ButtonAutomationPeer(Part<Button>(token, "PART_ClearButton")).Invoke();
 		Assert.Single(box.Items);
+	}
+
+	[Fact]
+	public void ColorPicker_switches_panels_and_its_palette_channels_and_hex_box_show_and_set_Color()
+	{
+		var palette = new List<Color> { Color.FromArgb(255, 255, 0, 0), Color.FromArgb(255, 0, 0, 255), Color.FromArgb(255, 0, 128, 0) };
+		var picker = new ColorPicker { Color = Color.FromArgb(255, 255, 0, 0), CustomPaletteColors = palette, CustomPaletteColumnCount = 2, Width = 360 };
+		HeadlessHost.Show(picker);
+		var selector = Part<ListBox>(picker, "ColorPanelSelector");
+		var content = Part<SwitchPresenter>(picker, "ContentContainer");
+		Assert.Contains(Find<ColorSpectrum>(picker), s => s.Name == "ColorSpectrumControl");
+
+		selector.SelectedIndex = 1;
+		HeadlessHost.Pump();
+		var swatches = Assert.IsType<GridView>(content.Content);
+		Assert.Equal(2, Assert.IsType<UniformGrid>(swatches.ItemsPanelRoot).Columns);
+		swatches.SelectedIndex = 1;
+		Assert.Equal(palette[1], picker.Color);
+
+		selector.SelectedIndex = 2;
+		HeadlessHost.Pump();
+		Assert.Equal(new[] { "0", "0", "255" }, new[] { "Channel1TextBox", "Channel2TextBox", "Channel3TextBox" }.Select(n => Part<TextBox>(picker, n).Text));
+		Assert.Equal("0000FF", Part<TextBox>(picker, "HexInputTextBox").Text);
+		Part<ColorPickerSlider>(picker, "Channel1Slider").Value = 128;
+		Assert.Equal(Color.FromArgb(255, 128, 0, 255), picker.Color);
+		Assert.Equal(Color.FromArgb(255, 128, 0, 255), ((SolidColorBrush)Part<Border>(picker, "PreviewBorder").Background).Color);
+
+		new ToggleButtonAutomationPeer(Part<ToggleButton>(picker, "HsvToggleButton")).Toggle();
+		Assert.Equal(new[] { "H", "S", "V" }, new[] { "Channel1TextBlock", "Channel2TextBlock", "Channel3TextBlock" }.Select(n => Part<TextBlock>(picker, n).Text));
+		Assert.Equal("270", Part<TextBox>(picker, "Channel1TextBox").Text);
+	}
+
+	[Fact]
+	public void ColorPicker_hex_text_sets_Color_and_text_that_is_not_a_color_is_dropped()
+	{
+		var picker = new ColorPicker { Color = Color.FromArgb(255, 255, 0, 0) };
+		HeadlessHost.Show(picker);
+		Part<ListBox>(picker, "ColorPanelSelector").SelectedIndex = 2;
+		HeadlessHost.Pump();
+		var hex = Part<TextBox>(picker, "HexInputTextBox");
+		Type(hex, "#00FF80");
+		Assert.Equal(Color.FromArgb(255, 0, 255, 128), picker.Color);
+		Type(hex, "12G45");
+		Assert.Equal(Color.FromArgb(255, 0, 255, 128), picker.Color);
+		Assert.Equal("00FF80", hex.Text);
+		Type(Part<TextBox>(picker, "Channel3TextBox"), "300");
+		Assert.Equal(255, picker.Color.B); // a channel is clamped to its range
+	}
+
+	[Fact]
+	public void ColorPickerButton_previews_SelectedColor_and_its_flyout_picker_edits_it()
+	{
+		var button = new ColorPickerButton { SelectedColor = Color.FromArgb(255, 255, 165, 0) };
+		HeadlessHost.Show(button);
+		Assert.Equal(button.SelectedColor, ((SolidColorBrush)Part<Border>(button, "PreviewBorder").Background).Color);
+		var picker = Assert.IsType<ColorPicker>(((Flyout)button.Flyout).Content);
+		Assert.Equal(button.SelectedColor, picker.Color);
+		picker.Color = Color.FromArgb(255, 0, 0, 255);
+		HeadlessHost.Pump();
+		Assert.Equal(picker.Color, button.SelectedColor);
+		Assert.Equal(picker.Color, ((SolidColorBrush)Part<Border>(button, "PreviewBorder").Background).Color);
+	}
+
+	[Fact]
+	public void RemoteDevicePicker_lists_the_discovered_devices_of_the_chosen_type()
+	{
+		var devices = RemoteDeviceDiscovery.Default.Devices;
+		devices.Clear();
+		var picker = new RemoteDevicePicker();
+		HeadlessHost.Show(picker);
+		Assert.True(Part<ProgressRing>(picker, "PART_ProgressRing").IsActive);
+		devices.Add(new RemoteDevice("Office PC", "Desktop"));
+		devices.Add(new RemoteDevice("Pocket", "Phone"));
+		var list = Assert.IsType<ListView>(picker.Content);
+		Assert.Equal(2, list.Items.Count);
+		var types = Part<ComboBox>(picker, "PART_ListDeviceTypes");
+		types.SelectedItem = "Phone";
+		Assert.Equal("Pocket", ((RemoteDevice)Assert.Single(list.Items)).DisplayName);
+		Assert.False(Part<ProgressRing>(picker, "PART_ProgressRing").IsActive);
+		devices.Clear();
+	}
+
+	// Types into a box and leaves it, as the keyboard and focus would.
+	static void Type(TextBox box, string text)
+	{
+		box.Text = text;
+		box.Focus(FocusState.Programmatic);
+		HeadlessHost.Pump();
+		Part<ListBox>(HeadlessHost.Window.Content, "ColorPanelSelector").Focus(FocusState.Programmatic);
+		HeadlessHost.Pump();
 	}
 
 	// The host has no pointer: a drag runs through the thumb's own drag path, as the pointer would drive it.

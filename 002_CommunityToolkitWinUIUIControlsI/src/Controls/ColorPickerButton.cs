@@ -1,5 +1,6 @@
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Data;
 using Windows.UI;
 
 namespace CommunityToolkit.WinUI.UI.Controls
@@ -18,6 +19,20 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		public ColorPickerButton()
 		{
 			DefaultStyleKey = typeof(ColorPickerButton);
+		}
+
+		protected override void OnApplyTemplate()
+		{
+			base.OnApplyTemplate();
+			if (Flyout == null)
+			{
+				// The flyout holds a color picker that edits SelectedColor.
+				var picker = new ColorPicker();
+				picker.SetBinding(Microsoft.UI.Xaml.Controls.ColorPicker.ColorProperty, new Binding { Source = this, Path = new PropertyPath(nameof(SelectedColor)), Mode = BindingMode.TwoWay });
+				var flyout = new Microsoft.UI.Xaml.Controls.Flyout { Content = picker };
+				BindingOperations.SetBinding(flyout, Microsoft.UI.Xaml.Controls.Flyout.FlyoutPresenterStyleProperty, new Binding { Source = this, Path = new PropertyPath(nameof(FlyoutPresenterStyle)) });
+				Flyout = flyout;
+			}
 		}
 
 		public Color SelectedColor
