@@ -43,6 +43,16 @@ public class Part002Tests
 	}
 
 	[Fact]
+	public void Generic_xaml_and_the_token_text_box_dictionary_are_retrievable_by_source()
+	{
+		const string root = "ms-appx:///CommunityToolkit.WinUI.UI.Controls.Input/";
+		var generic = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri(root + "Themes/Generic.xaml"));
+		Assert.Equal(7, generic.MergedDictionaries.Count);
+		var entry = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri(root + "TokenizingTextBox/TokenizingTextBoxItem.AutoSuggestBox.xaml"));
+		Assert.IsType<Style>(entry["TokenizingTextBoxItemTextStyle"]);
+	}
+
+	[Fact]
 	public void RadialGauge_draws_the_trail_to_the_value_and_shows_it_clamped_into_its_range()
 	{
 		var gauge = new RadialGauge { Minimum = 0, Maximum = 100, Value = 50, Unit = "km/h", Width = 200, Height = 200 };

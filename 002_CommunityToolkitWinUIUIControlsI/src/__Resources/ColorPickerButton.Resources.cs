@@ -7,8 +7,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		/// <summary>
 		/// Builds the visual tree of the color picker button template. RootGrid holds InnerGrid,
 		/// which has two columns: the star column holds the checkered border and the preview
-		/// border, and the auto column holds the chevron. The method returns RootGrid. The argument
-		/// is never read here.
+		/// border, and the auto column holds the chevron. The method returns RootGrid. The resource
+		/// owner is never read here; the settings make the preview brush a member of the template.
 		/// </summary>
 		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_2956, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
