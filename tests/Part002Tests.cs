@@ -140,6 +140,8 @@ public class Part002Tests
 		Part<ColorPickerSlider>(picker, "Channel1Slider").Value = 128;
 		Assert.Equal(Color.FromArgb(255, 128, 0, 255), picker.Color);
 		Assert.Equal(Color.FromArgb(255, 128, 0, 255), ((SolidColorBrush)Part<Border>(picker, "PreviewBorder").Background).Color);
+		Assert.Equal(Color.FromArgb(255, 77, 0, 153), ((SolidColorBrush)Part<Border>(picker, "N2PreviewBorder").Background).Color); // two steps to black
+		Assert.Equal(Color.FromArgb(255, 179, 102, 255), ((SolidColorBrush)Part<Border>(picker, "P2PreviewBorder").Background).Color); // two steps to white
 
 		new ToggleButtonAutomationPeer(Part<ToggleButton>(picker, "HsvToggleButton")).Toggle();
 		Assert.Equal(new[] { "H", "S", "V" }, new[] { "Channel1TextBlock", "Channel2TextBlock", "Channel3TextBlock" }.Select(n => Part<TextBlock>(picker, n).Text));

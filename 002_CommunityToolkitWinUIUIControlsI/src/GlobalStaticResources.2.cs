@@ -24,7 +24,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 				{
 					if (_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary is null)
 					{
-						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary = Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(10);
+						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary = Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(12);
 						// IsParsing stays true while entries are added and is closed by
 						// CreationComplete below. Adding entries after CreationComplete would
 						// bypass that bracket.
@@ -42,6 +42,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 						// The converter is built at once rather than through an initializer, so it
 						// exists as soon as the dictionary does.
 						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary["ContrastBrushConverter"] = __PreserveProperties(new global::CommunityToolkit.WinUI.UI.Controls.ColorPickerConverters.ContrastBrushConverter());
+						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary["ColorToColorShadeConverter"] = __PreserveProperties(new global::CommunityToolkit.WinUI.UI.Controls.ColorPickerConverters.ColorToColorShadeConverter());
+						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary["ColorToDisplayNameConverter"] = __PreserveProperties(new global::CommunityToolkit.WinUI.UI.Controls.ColorPickerConverters.ColorToDisplayNameConverter());
 						// Get_6 is skipped here; the key numbers follow declaration order, not a
 						// dense range.
 						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary[__LinkerHints.Is_CommunityToolkit_WinUI_UI_Controls_ColorPicker_Available ? "ColorPickerTemplate" : null] = __LinkerHints.Is_CommunityToolkit_WinUI_UI_Controls_ColorPicker_Available ? new global::Uno.UI.Xaml.WeakResourceInitializer(this, new global::Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(Get_7)) : null;
