@@ -29,6 +29,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings) {
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
+				// The pointer-over, pressed and disabled states and their group are set up, with their storyboards, by eh.
+				var __scope = new eh { bhl = this, __that = this, __settings = __settings };
 
 				__that.__rootInstance = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Grid()
@@ -73,20 +75,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 						__nameScope.RegisterName("Normal", __p1);
 						__that.Normal = __p1;global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal"); }
 						)),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-		, delegate(global::Microsoft.UI.Xaml.VisualState __p1) { __nameScope.RegisterName("PointerOver", __p1);
-						__that.PointerOver = __p1;global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver"); }
+		, __scope.bih
 						)),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-		, delegate(global::Microsoft.UI.Xaml.VisualState __p1) { __nameScope.RegisterName("Pressed", __p1);
-						__that.Pressed = __p1;global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed"); }
+		, __scope.bio
 						)),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-		, delegate(global::Microsoft.UI.Xaml.VisualState __p1) { __nameScope.RegisterName("Disabled", __p1);
-						__that.Disabled = __p1;global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled"); }
+		, __scope.biv
 						)),
 								}, 
 							}
-		, delegate(global::Microsoft.UI.Xaml.VisualStateGroup __p1) { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-						__nameScope.RegisterName("CommonStates", __p1);
-						__that.CommonStates = __p1;global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates"); }
+		, __scope.bix
 						)),
 					});global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97);
 					__p1.CreationComplete();
