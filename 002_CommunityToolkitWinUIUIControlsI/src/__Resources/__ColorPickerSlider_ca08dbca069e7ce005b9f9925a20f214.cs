@@ -21,10 +21,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				track.SetBinding(Shape.FillProperty, FromSlider("Background"));
 				Grid.SetColumnSpan(track, 3);
 
-				var decrease = new Rectangle { Name = "HorizontalDecreaseRect", Height = 12, RadiusX = 6, RadiusY = 6, Opacity = 0 };
+				var decrease = new Rectangle { Name = "HorizontalDecreaseRect", Height = 12, RadiusX = 6, RadiusY = 6 };
 				decrease.SetBinding(Shape.FillProperty, FromSlider("DefaultForeground"));
 
-				var thumb = new Thumb { Name = "HorizontalThumb", Width = 20, Height = 20, DataContext = __owner };
+				var thumb = new Thumb { Name = "HorizontalThumb", Width = 20, Height = 20 };
 				Grid.SetColumn(thumb, 1);
 
 				var horizontal = new Grid { Name = "HorizontalTemplate", MinHeight = 20 };
