@@ -1,5 +1,3 @@
-using CommunityToolkit.WinUI.UI.Controls.Primitives;
-using CommunityToolkit.WinUI.UI.Helpers;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;
 using Microsoft.UI.Xaml.Controls;
@@ -10,7 +8,22 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 
 namespace CommunityToolkit.WinUI.UI.Controls
 {
+    [TemplatePart(Name = "ScrollViewer", Type = typeof(ScrollViewer))]
+    [TemplateVisualState(Name = "Normal", GroupName = "BladeModeStates")]
+    [TemplateVisualState(Name = "FullScreen", GroupName = "BladeModeStates")]
     public partial class BladeView : ItemsControl
     {
+        /// <summary>
+        /// Items that are not blades are shown in a <see cref="BladeItem"/>.
+        /// </summary>
+        protected override DependencyObject GetContainerForItemOverride() => new BladeItem();
+
+        protected override bool IsItemItsOwnContainerOverride(object item) => item is BladeItem;
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            VisualStateManager.GoToState(this, "Normal", false);
+        }
     }
 }

@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
-using CommunityToolkit.WinUI.UI.Helpers;
 
 namespace CommunityToolkit.WinUI.UI.Controls
 {
@@ -15,5 +14,26 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplatePart(Name = "CarouselBase", Type = typeof(Panel))]
     public partial class Carousel : Selector
     {
+        public static readonly DependencyProperty EasingFunctionProperty =
+            DependencyProperty.Register(nameof(EasingFunction), typeof(EasingFunctionBase), typeof(Carousel), new PropertyMetadata(null));
+
+        public Carousel()
+        {
+            // The panel lays the items out around the selected one: a new selection moves them.
+            SelectionChanged += (s, e) => ItemsPanelRoot?.InvalidateArrange();
+        }
+
+        /// <summary>
+        /// Gets or sets the easing of the items' moves.
+        /// </summary>
+        public EasingFunctionBase EasingFunction
+        {
+            get => (EasingFunctionBase)GetValue(EasingFunctionProperty);
+            set => SetValue(EasingFunctionProperty, value);
+        }
+
+        protected override DependencyObject GetContainerForItemOverride() => new CarouselItem();
+
+        protected override bool IsItemItsOwnContainerOverride(object item) => item is CarouselItem;
     }
 }

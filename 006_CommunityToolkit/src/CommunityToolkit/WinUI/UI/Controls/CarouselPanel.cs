@@ -1,9 +1,9 @@
 using System.Numerics;
 using Windows.Foundation;
 using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
-using CommunityToolkit.WinUI.UI.Helpers;
 
 namespace CommunityToolkit.WinUI.UI.Controls
 {
@@ -12,5 +12,39 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// </summary>
     public partial class CarouselPanel : VirtualizingPanel
     {
+        protected override Size MeasureOverride(Size availableSize)
+        {
+            double width = 0, height = 0;
+            foreach (var child in Children)
+            {
+                child.Measure(availableSize);
+                width = System.Math.Max(width, child.DesiredSize.Width);
+                height = System.Math.Max(height, child.DesiredSize.Height);
+            }
+
+            return new Size(double.IsInfinity(availableSize.Width) ? width : availableSize.Width, double.IsInfinity(availableSize.Height) ? height : availableSize.Height);
+        }
+
+        /// <summary>
+        /// Centers the selected item and places the others side by side, before and after it.
+        /// </summary>
+        protected override Size ArrangeOverride(Size finalSize)
+        {
+            var selectedIndex = (ItemsControl.GetItemsOwner(this) as Carousel)?.SelectedIndex ?? 0;
+            if (selectedIndex < 0)
+            {
+                selectedIndex = 0;
+            }
+
+            for (var i = 0; i < Children.Count; i++)
+            {
+                var child = Children[i];
+                var size = child.DesiredSize;
+                var x = ((finalSize.Width - size.Width) / 2) + ((i - selectedIndex) * size.Width);
+                child.Arrange(new Rect(x, (finalSize.Height - size.Height) / 2, size.Width, size.Height));
+            }
+
+            return finalSize;
+        }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using CommunityToolkit.WinUI.UI.Helpers;
 using Windows.Foundation;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

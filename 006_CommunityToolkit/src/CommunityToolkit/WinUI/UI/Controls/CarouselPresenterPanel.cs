@@ -1,4 +1,3 @@
-using CommunityToolkit.WinUI.UI.Helpers;
 using Windows.Foundation;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;

@@ -34,8 +34,93 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplateVisualState(Name = ExpandingAnimation, GroupName = CommonStates)]
     [TemplateVisualState(Name = ExpandedState, GroupName = CommonStates)]
     [TemplateVisualState(Name = CollapsingAnimation, GroupName = CommonStates)]
-    public partial class Expander : ContentControl
+    public partial class Expander : HeaderedContentControl
     {
+        /// <summary>
+        /// Length in milliseconds of the header and content animations of the template.
+        /// </summary>
+        private const int GlobalAnimationDuration = 200;
+
+        public static readonly DependencyProperty IsExpandedProperty =
+            DependencyProperty.Register(nameof(IsExpanded), typeof(bool), typeof(Expander), new PropertyMetadata(false, OnStatePropertyChanged));
+
+        public static readonly DependencyProperty ExpandDirectionProperty =
+            DependencyProperty.Register(nameof(ExpandDirection), typeof(ExpandDirection), typeof(Expander), new PropertyMetadata(ExpandDirection.Down, OnStatePropertyChanged));
+
+        public static readonly DependencyProperty HeaderStyleProperty =
+            DependencyProperty.Register(nameof(HeaderStyle), typeof(Style), typeof(Expander), new PropertyMetadata(null));
+
+        public static readonly DependencyProperty ContentOverlayProperty =
+            DependencyProperty.Register(nameof(ContentOverlay), typeof(UIElement), typeof(Expander), new PropertyMetadata(null));
+
+        /// <summary>
+        /// Raised when the content is shown.
+        /// </summary>
+        public event EventHandler Expanded;
+
+        /// <summary>
+        /// Raised when the content is hidden.
+        /// </summary>
+        public event EventHandler Collapsed;
+
+        public bool IsExpanded
+        {
+            get => (bool)GetValue(IsExpandedProperty);
+            set => SetValue(IsExpandedProperty, value);
+        }
+
+        public ExpandDirection ExpandDirection
+        {
+            get => (ExpandDirection)GetValue(ExpandDirectionProperty);
+            set => SetValue(ExpandDirectionProperty, value);
+        }
+
+        public Style HeaderStyle
+        {
+            get => (Style)GetValue(HeaderStyleProperty);
+            set => SetValue(HeaderStyleProperty, value);
+        }
+
+        /// <summary>
+        /// Shown over the collapsed side of the content area.
+        /// </summary>
+        public UIElement ContentOverlay
+        {
+            get => (UIElement)GetValue(ContentOverlayProperty);
+            set => SetValue(ContentOverlayProperty, value);
+        }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+            UpdateDisplayState(false);
+        }
+
+        private static void OnStatePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            var expander = (Expander)d;
+            expander.UpdateDisplayState(true);
+            if (e.Property == IsExpandedProperty)
+            {
+                (expander.IsExpanded ? expander.Expanded : expander.Collapsed)?.Invoke(expander, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Moves the template to one of its DisplayModeAndDirectionStates, e.g. VisibleDown or CollapsedLeft.
+        /// </summary>
+        protected virtual void UpdateDisplayState(bool useTransitions)
+        {
+            var direction = ExpandDirection switch
+            {
+                ExpandDirection.Up => "Up",
+                ExpandDirection.Left => "Left",
+                ExpandDirection.Right => "Right",
+                _ => "Down",
+            };
+            VisualStateManager.GoToState(this, (IsExpanded ? "Visible" : "Collapsed") + direction, useTransitions);
+        }
+
         /// <inheritdoc/>
         protected override AutomationPeer OnCreateAutomationPeer() => new ExpanderAutomationPeer(this);
     }

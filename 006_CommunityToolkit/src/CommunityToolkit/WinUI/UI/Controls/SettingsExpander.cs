@@ -1,5 +1,3 @@
-using CommunityToolkit.WinUI.UI.Helpers;
-using CommunityToolkit.WinUI.UI.Controls.Primitives;
 
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;

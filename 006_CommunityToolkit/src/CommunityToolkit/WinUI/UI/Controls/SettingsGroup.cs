@@ -1,6 +1,4 @@
 using System.Numerics;
-using CommunityToolkit.WinUI.UI.Helpers;
-using CommunityToolkit.WinUI.UI.Controls.Primitives;
 
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation.Peers;

@@ -85,16 +85,7 @@ internal sealed class ExpanderTemplateParts
         RotateLayoutTransform = Register("RotateLayoutTransform", new RotateTransform());
 
         PART_ExpanderToggleButton = Register("PART_ExpanderToggleButton", new ToggleButton());
-        AutomationProperties.SetName(PART_ExpanderToggleButton, "Expand");
-        PART_ExpanderToggleButton.SetBinding(ContentControl.ContentProperty, TemplateBinding("Header"));
-        PART_ExpanderToggleButton.SetBinding(ContentControl.ContentTemplateProperty, TemplateBinding("HeaderTemplate"));
-        PART_ExpanderToggleButton.SetBinding(Control.ForegroundProperty, TemplateBinding("Foreground"));
-        // TwoWay lets clicking the header write IsExpanded back to the templated parent, not only
-        // follow it.
-        var isCheckedBinding = TemplateBinding("IsExpanded");
-        isCheckedBinding.Mode = BindingMode.TwoWay;
-        PART_ExpanderToggleButton.SetBinding(ToggleButton.IsCheckedProperty, isCheckedBinding);
-        PART_ExpanderToggleButton.SetBinding(FrameworkElement.StyleProperty, TemplateBinding("HeaderStyle"));
+        BindHeader(PART_ExpanderToggleButton);
 
         // The toggle button sits inside the layout transformer so rotating RotateLayoutTransform
         // also changes the space the header takes in layout.
@@ -112,6 +103,42 @@ internal sealed class ExpanderTemplateParts
         root.Children.Add(PART_LayoutTransformer);
 
         var overlayContent = new ContentControl();
+        BindOverlayContent(overlayContent);
+
+        PART_ContentOverlay = Register("PART_ContentOverlay", new Grid());
+        BindOverlay(PART_ContentOverlay);
+        PART_ContentOverlay.Children.Add(overlayContent);
+        root.Children.Add(PART_ContentOverlay);
+
+        // This transform is created but not attached to any element in the tree built here.
+        ContentTransform = new TranslateTransform();
+
+        return root;
+    }
+
+    /// <summary>
+    /// Binds the header toggle button to the templated Expander: header, template, foreground, style and,
+    /// both ways, IsExpanded.
+    /// </summary>
+    public void BindHeader(ToggleButton toggleButton)
+    {
+        AutomationProperties.SetName(toggleButton, "Expand");
+        toggleButton.SetBinding(ContentControl.ContentProperty, TemplateBinding("Header"));
+        toggleButton.SetBinding(ContentControl.ContentTemplateProperty, TemplateBinding("HeaderTemplate"));
+        toggleButton.SetBinding(Control.ForegroundProperty, TemplateBinding("Foreground"));
+        // TwoWay lets clicking the header write IsExpanded back to the templated parent, not only
+        // follow it.
+        var isCheckedBinding = TemplateBinding("IsExpanded");
+        isCheckedBinding.Mode = BindingMode.TwoWay;
+        toggleButton.SetBinding(ToggleButton.IsCheckedProperty, isCheckedBinding);
+        toggleButton.SetBinding(FrameworkElement.StyleProperty, TemplateBinding("HeaderStyle"));
+    }
+
+    /// <summary>
+    /// Binds the overlay's content to ContentOverlay, enabled only while the Expander is collapsed.
+    /// </summary>
+    public void BindOverlayContent(ContentControl overlayContent)
+    {
         overlayContent.SetBinding(ContentControl.ContentProperty, TemplateBinding("ContentOverlay"));
         // The overlay content is enabled only while IsExpanded is false, through the negation
         // converter.
@@ -120,25 +147,23 @@ internal sealed class ExpanderTemplateParts
         // IsExpanded unchanged.
         isEnabledBinding.Converter = FindConverter("BoolNegationConverter");
         overlayContent.SetBinding(Control.IsEnabledProperty, isEnabledBinding);
+    }
 
-        PART_ContentOverlay = Register("PART_ContentOverlay", new Grid());
-        Grid.SetRow(PART_ContentOverlay, 1);
-        Grid.SetRowSpan(PART_ContentOverlay, 1);
-        Grid.SetColumn(PART_ContentOverlay, 0);
-        Grid.SetColumnSpan(PART_ContentOverlay, 2);
+    /// <summary>
+    /// Places the overlay below the header and shows it only when ContentOverlay is set.
+    /// </summary>
+    public void BindOverlay(Grid overlay)
+    {
+        Grid.SetRow(overlay, 1);
+        Grid.SetRowSpan(overlay, 1);
+        Grid.SetColumn(overlay, 0);
+        Grid.SetColumnSpan(overlay, 2);
         // The overlay grid is shown or hidden according to whether ContentOverlay is null, through
         // the converter.
         var visibilityBinding = TemplateBinding("ContentOverlay");
         visibilityBinding.Converter = FindConverter("NullToVisibilityConverter");
-        PART_ContentOverlay.SetBinding(UIElement.VisibilityProperty, visibilityBinding);
-        PART_ContentOverlay.SetBinding(Panel.BackgroundProperty, TemplateBinding("Background"));
-        PART_ContentOverlay.Children.Add(overlayContent);
-        root.Children.Add(PART_ContentOverlay);
-
-        // This transform is created but not attached to any element in the tree built here.
-        ContentTransform = new TranslateTransform();
-
-        return root;
+        overlay.SetBinding(UIElement.VisibilityProperty, visibilityBinding);
+        overlay.SetBinding(Panel.BackgroundProperty, TemplateBinding("Background"));
     }
 
     private T Register<T>(string name, T part)

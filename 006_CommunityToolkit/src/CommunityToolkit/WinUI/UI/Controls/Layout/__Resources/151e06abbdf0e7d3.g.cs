@@ -11,6 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 			global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.__Expander_9567be8711157e547242bbff72ea371a.__ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem that = this;
+				__scope = new au { __settings = __settings, qx = this, __that = this };
 			Microsoft.UI.Xaml.Controls.Border __rootBorder = new global::Microsoft.UI.Xaml.Controls.Border
 			{
 				IsParsing = true
@@ -23,36 +24,36 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				Name = "PART_RootGrid"
 			};
 			__rootGrid.RowDefinitions.Add(
-				global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.RowDefinition
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.RowDefinition
 				{
 					Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 				}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler16(that.RowOne_Set))));
 			__rootGrid.RowDefinitions.Add(
-				global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.RowDefinition
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.RowDefinition
 				{
 					Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star)
 				}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler16(that.RowTwo_Set))));
 			__rootGrid.ColumnDefinitions.Add(
-				global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition
 				{
 					Width = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 				}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler3(that.ColumnOne_Set))));
 			__rootGrid.ColumnDefinitions.Add(
-				global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition
 				{
 					Width = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star)
 				}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler3(that.ColumnTwo_Set))));
 			__rootGrid.Children.Add(
-				global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::CommunityToolkit.WinUI.UI.Controls.LayoutTransformControl()
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::CommunityToolkit.WinUI.UI.Controls.LayoutTransformControl()
 				{
 					IsParsing = true, 
 					Name = "PART_LayoutTransformer", 
 					RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5), 
-					Transform = global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.RotateTransform
+					Transform = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.RotateTransform
 					{
 						Angle = 0.0
 					}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler17(that.RotateLayoutTransform_Set))), 
-					Child = global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton
+					Child = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton
 					{
 						IsParsing = true, 
 						Name = "PART_ExpanderToggleButton", 
@@ -62,13 +63,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler18(that.PART_ExpanderToggleButton_Set)))
 				}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler19(that.PART_LayoutTransformer_Set))));
 			__rootGrid.Children.Add(
-				global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.Grid
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.Grid
 				{
 					IsParsing = true, 
 					Name = "PART_ContentOverlay", 
 					HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, 
 					VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch, 
-					Children = { global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ContentControl
+					Children = { global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ContentControl
 						{
 							IsParsing = true, 
 							HorizontalContentAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, 
@@ -76,25 +77,25 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							IsTabStop = false, 
 							HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, 
 							VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch, 
-							RenderTransform = (Microsoft.UI.Xaml.Media.Transform)global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.ScaleTransform()
+							RenderTransform = (Microsoft.UI.Xaml.Media.Transform)global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.ScaleTransform()
 							)
 						}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler20(that.ContentPresenter_Set)))
 						 }
 				}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler8(that.PART_ContentOverlay_Set))));
 			__rootGrid.Children.Add(
-				global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.Grid
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.Grid
 				{
 					IsParsing = true, 
 					Name = "PART_MainContent", 
-					RenderTransform = (Microsoft.UI.Xaml.Media.Transform)global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.ScaleTransform()), 
-					Children = { global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ContentPresenter
+					RenderTransform = (Microsoft.UI.Xaml.Media.Transform)global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.ScaleTransform()), 
+					Children = { global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Controls.ContentPresenter
 						{
 							IsParsing = true, 
 							Name = "ContentPresenter", 
 							HorizontalContentAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch, 
 							VerticalContentAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch, 
 							Opacity = 0.0, 
-							RenderTransform = global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform
+							RenderTransform = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.TranslateTransform
 							{
 								Y = 0.0
 							}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler21(that.TranslateLayoutTransform_Set)))
@@ -102,8 +103,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						 }
 				}.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler8(that.PART_MainContent_Set))));
 				__rootBorder_CSharp.Child = 
-					global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(__rootGrid.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler8(that.PART_RootGrid_Set)));
-				__rootInstance = global::XamlGeneratedNamespace.GlobalStaticResources.__PreserveProperties(__rootBorder.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler22(that.RootBorder_Set)));
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(__rootGrid.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler8(that.PART_RootGrid_Set)));
+				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(__rootBorder.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler22(that.RootBorder_Set)));
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement elementStartResourceBinding)
 				{
 					elementStartResourceBinding.Loading += __UpdateBindingsAndResources;
@@ -438,30 +439,30 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			}
 
 			global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
-			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isInternalType: true);
-			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isInternalType: true);
-			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isInternalType: true);
-			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isInternalType: true);
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedDownSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "CollapsedDown");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedLeftSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "CollapsedLeft");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedRightSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "CollapsedRight");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedUpSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "CollapsedUp");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnOneSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "ColumnOne");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnTwoSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "ColumnTwo");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "ContentPresenter");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisplayModeAndDirectionStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "DisplayModeAndDirectionStates");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_ContentOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PART_ContentOverlay");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_ExpanderToggleButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PART_ExpanderToggleButton");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_LayoutTransformerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PART_LayoutTransformer");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_MainContentSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PART_MainContent");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "PART_RootGrid");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RotateLayoutTransformSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "RotateLayoutTransform");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowOneSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "RowOne");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowTwoSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "RowTwo");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleDownSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "VisibleDown");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleLeftSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "VisibleLeft");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleRightSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "VisibleRight");
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleUpSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRequired: false, "VisibleUp");
+			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedDownSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CollapsedDown");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedLeftSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CollapsedLeft");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedRightSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CollapsedRight");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedUpSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CollapsedUp");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnOneSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ColumnOne");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ColumnTwoSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ColumnTwo");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ContentPresenter");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _DisplayModeAndDirectionStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "DisplayModeAndDirectionStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_ContentOverlaySubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PART_ContentOverlay");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_ExpanderToggleButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PART_ExpanderToggleButton");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_LayoutTransformerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PART_LayoutTransformer");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_MainContentSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PART_MainContent");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PART_RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PART_RootGrid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RotateLayoutTransformSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "RotateLayoutTransform");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowOneSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "RowOne");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RowTwoSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "RowTwo");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleDownSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "VisibleDown");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleLeftSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "VisibleLeft");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleRightSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "VisibleRight");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VisibleUpSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "VisibleUp");
 			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 			{
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);

@@ -17,24 +17,24 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	{
 		public partial class __ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ae
+			internal sealed partial class TemplateBuilder
 			{
 				/// <summary>
 				/// Builds the checked-and-disabled visual state: registers it by name so the
 				/// template can find it, then defers building its storyboard until the state is
 				/// first needed.
 				/// </summary>
-				internal void Set_ΞContenΞ5(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void oe(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The name is registered in the shared template name scope before the
 					// storyboard exists, so a state change by name can resolve this state even
 					// though its animations are built later.
-					jv.__nameScope.RegisterName("CheckedDisabled", (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName("CheckedDisabled", (object)__p1);
 					__that.CheckedDisabled = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CheckedDisabled");
 					// The storyboard is built lazily inside this callback. Anything it touches
-					// through jv, such as the hover panel, arrow and content presenter subjects,
+					// through __nameScopeOwner, such as the hover panel, arrow and content presenter subjects,
 					// is resolved when the state is first used, not when the template is created.
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
@@ -51,7 +51,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_10 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_10, jv.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_10, __nameScopeOwner.__nameScope);
 							// The brush is resolved by resource key rather than held as a value,
 							// so the key frame follows the theme dictionary the resolver uses. The
 							// hover panel gets a different key from the arrow and content, which
@@ -65,7 +65,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// Both the target name and a direct target subject are set. The
 							// subject lets the animation reach the element without a lookup by
 							// name at run time.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, jv._HoverPanelSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HoverPanelSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 						}))));
 						// Each animation is appended to the same Children collection of
@@ -80,14 +80,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_11 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, jv.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
 						timeline8.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes6, lf ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, jv._ArrowSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ArrowSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						}))));
 						var timeline13 = storyboard1.Children;
@@ -99,14 +99,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_12 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, jv.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
 						timeline13.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes14, lh ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, jv._ContentPresenterSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ContentPresenterSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						}))));
 						var timeline19 = storyboard1.Children;
@@ -121,9 +121,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							__that._component_13 = animation;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, jv.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, __nameScopeOwner.__nameScope);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, jv._ArrowSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ArrowSubject);
 							// The property path assumes the arrow's RenderTransform is a
 							// RotateTransform. If the template gave the arrow another transform
 							// type, the path would not resolve.
@@ -134,7 +134,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 							{
 								ElementName = "ArrowRotation",
-								ElementNameSubject = jv._ArrowRotationSubject,
+								ElementNameSubject = __nameScopeOwner._ArrowRotationSubject,
 								Path = "Value",
 							});
 						}))));
@@ -148,10 +148,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Builds the indeterminate visual state with the same pattern: it is named and
 				/// registered at once, while its storyboard is built lazily on first use.
 				/// </summary>
-				internal void Set_ΞContenΞ2(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void om(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName("Indeterminate", (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName("Indeterminate", (object)__p1);
 					__that.Indeterminate = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Indeterminate");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -169,7 +169,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "RootGrid");
 							// The animation targets the root grid, so the whole template is
 							// animated, not a single part.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, jv._RootGridSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._RootGridSubject);
 						}))));
 						visualstate21.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard22);
 					});

@@ -24,7 +24,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					// when the template is created.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					// The header spans two rows from row 0, so it covers the full height of the
 					// template's grid. It sits alone in column 1.
@@ -36,7 +36,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 					Value = "2",
@@ -46,7 +46,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 					Value = "1",
@@ -56,7 +56,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 					Value = "1",
@@ -66,7 +66,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					// The content also spans both rows but sits in column 0, to the left of the
 					// header. Its placement has to stay the same as the overlay's below.
@@ -78,7 +78,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 					Value = "2",
@@ -88,7 +88,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 					Value = "0",
@@ -98,7 +98,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 					Value = "1",
@@ -108,7 +108,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					// The overlay uses the same row, column and spans as the content, so both
 					// occupy the same grid cell.
@@ -120,7 +120,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 					Value = "2",
@@ -130,7 +130,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 					Value = "0",
@@ -140,7 +140,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 					Value = "1",
@@ -150,7 +150,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					// Turns the header a quarter turn counter-clockwise so it reads vertically
 					// along the left-hand column. The name suggests a layout transform, which
@@ -164,7 +164,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					// Column one is star-sized to take the remaining width, and column two is Auto
 					// so it shrinks to the rotated header. Together with the grid placements
@@ -178,7 +178,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._ColumnTwoSubject, "Width"),
 					Value = "Auto",
@@ -188,7 +188,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					// The render origin (1, 0.5) is the right edge at mid height. When ScaleX
 					// falls toward zero, the content therefore shrinks toward its right side, next
@@ -201,7 +201,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			}))
 				);
 								__p1.Setters.Add(
-				global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
+				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
 					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ExpanderToggleButtonSubject, "Background"),
 				}, x =>
@@ -217,14 +217,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				global::Uno.UI.Xaml.BindingHelper.SetBinding(x, "Value", new global::Microsoft.UI.Xaml.Data.Binding { ElementName = "PART_MainContent", ElementNameSubject = qx._PART_MainContentSubject, Path = "Background", });
 			}))
 				);
-					__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
+					__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
 						{
 							// The children of this storyboard all start together. The fade, the
 							// shrink and the Visibility key are synchronised only by sharing the
 							// 0.15 s value.
 							Children =
 							{
-								global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
+								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
 						{
 							// 1,500,000 ticks at 100 ns each is 0.15 s. The four animations in
 							// this storyboard all use this value, so they finish together.
@@ -241,7 +241,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, qx._ContentPresenterSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 			})),
-								global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
+								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
 						{
 							Duration = global::System.TimeSpan.FromTicks(1500000L),
 							To = 0D,
@@ -254,7 +254,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, qx._PART_MainContentSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleX)");
 			})),
-								global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
+								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
 						{
 							Duration = global::System.TimeSpan.FromTicks(1500000L),
 							To = 1D,
@@ -265,11 +265,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, qx._PART_MainContentSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)");
 			})),
-								global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames 
+								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames 
 						{
 							KeyFrames =
 							{
-								global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame 
+								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame 
 						{
 							// The switch to Collapsed is keyed at 0.15 s, the end of the fade and
 							// shrink, so the content stays visible while it animates. Moving this

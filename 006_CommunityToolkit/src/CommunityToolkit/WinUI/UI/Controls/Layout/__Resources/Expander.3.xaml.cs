@@ -36,7 +36,7 @@
                         var opacityStartFrames = ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection)opacityAnimation.KeyFrames);
                         // The opacity track starts fully transparent at time zero, so the content
                         // never flashes at its previous opacity when the state begins.
-                        opacityStartFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
+                        opacityStartFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
                         {
                             KeyTime = global::System.TimeSpan.FromTicks(0),
                             Value = 0
@@ -47,7 +47,7 @@
                         var opacityHoldFrames = opacityAnimation.KeyFrames;
                         // This keyframe holds opacity at 0 until 0.15 s (1,500,000 ticks). The
                         // content stays invisible while the offset below moves out to 20.
-                        opacityHoldFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
+                        opacityHoldFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
                         {
                             KeyTime = global::System.TimeSpan.FromTicks(1500000),
                             Value = 0
@@ -58,7 +58,7 @@
                         var opacityEndFrames = opacityAnimation.KeyFrames;
                         // Linear fade from 0 at 0.15 s to 1 at 0.25 s, so the visible part of the
                         // fade lasts 0.1 s.
-                        opacityEndFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
+                        opacityEndFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
                         {
                             KeyTime = global::System.TimeSpan.FromTicks(2500000),
                             Value = 1
@@ -69,7 +69,7 @@
                         // Both the target name and the direct _ContentPresenterSubject reference
                         // are set. The animation can then resolve its target either by name lookup
                         // or by the held reference.
-                        global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(opacityAnimation,__owner=>{
+                        global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(opacityAnimation,__owner=>{
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__owner, __settings);
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__owner, "ContentPresenter");
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__owner, _ContentPresenterSubject);
@@ -84,7 +84,7 @@
                         var translateStartFrames = ((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrameCollection)translateAnimation.KeyFrames);
                         // Vertical offset starts at 0, so the first frame shows the content at its
                         // resting position.
-                        translateStartFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
+                        translateStartFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
                         {
                             KeyTime = global::System.TimeSpan.FromTicks(0),
                             Value = 0
@@ -95,7 +95,7 @@
                         var translateHoldFrames = translateAnimation.KeyFrames;
                         // From 0 to 0.15 s the offset moves linearly from 0 to 20 while opacity is
                         // still 0, so this movement is not visible.
-                        translateHoldFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
+                        translateHoldFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
                         {
                             KeyTime = global::System.TimeSpan.FromTicks(1500000),
                             Value = 20
@@ -107,7 +107,7 @@
                         // From 0.15 s to 0.25 s the offset returns linearly from 20 to 0 while the
                         // content fades in. The visible motion is a 20-unit travel back to rest.
                         // At 0.2 s, halfway through, the offset is 10 and opacity is 0.5.
-                        translateEndFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
+                        translateEndFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame
                         {
                             KeyTime = global::System.TimeSpan.FromTicks(2500000),
                             Value = 0
@@ -115,7 +115,7 @@
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__owner, __settings);
                         }
                         )));
-                        global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(translateAnimation,__owner=>{
+                        global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(translateAnimation,__owner=>{
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__owner, __settings);
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__owner, "ContentPresenter");
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__owner, _ContentPresenterSubject);
@@ -135,7 +135,7 @@
                             To = 1
                             ,Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000))
                         }
-                        ;global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(scaleXAnimation,__owner=>{
+                        ;global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(scaleXAnimation,__owner=>{
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__owner, __settings);
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__owner, "PART_MainContent");
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__owner, _PART_MainContentSubject);
@@ -155,7 +155,7 @@
                             To = 1
                             ,Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000))
                         }
-                        ;global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(scaleYAnimation,__owner=>{
+                        ;global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(scaleYAnimation,__owner=>{
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__owner, __settings);
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__owner, "PART_MainContent");
                         global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__owner, _PART_MainContentSubject);

@@ -2,8 +2,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 	/// <summary>
 	/// Generated code for resource dictionary/classes.
 	/// </summary>
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __Expander_9567be8711157e547242bbff72ea371a
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification="Generated code")]
@@ -12,7 +10,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ae
+			internal sealed partial class TemplateBuilder
 			{
 				/// <summary>
 				/// ⚠️ This method is used by generated code, everything in it can change without any notice ⚠️
@@ -24,7 +22,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					// storyboard is built. The storyboard is only built later, inside the lazy
 					// callback.
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName("Pressed", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Pressed", __p1);
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -49,16 +47,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								// name scope. This lets the resource lookup and any later binding
 								// resolve names inside this template.
 								__that._component_2 = ac;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, jv.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, __nameScopeOwner.__nameScope);
 								// The brush is applied as a theme resource, not copied once. If
 								// the theme changes, the key frame follows the current
 								// SystemControlBackgroundListMediumBrush.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ac, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundListMediumBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ac, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundListMediumBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							}
 						);
 						// The key frame must be configured before it is added, because the apply
 						// handler runs inside this call.
-						z.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(aa, ab)));
+						z.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(aa, ab)));
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ad = kf;
 						if (ad == null)
 						kf = ad = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
@@ -69,11 +67,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								// "HoverPanel" must stay the same as the element name registered
 								// in the template, or name lookup finds nothing.
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(ae, "HoverPanel");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(ae, jv._HoverPanelSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(ae, __nameScopeOwner._HoverPanelSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(ae, "Fill");
 							}
 						);
-						x.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(y, ad)));
+						x.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(y, ad)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection af = s.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation ag = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 						// A discrete key frame at time zero swaps the fill at once. The arrow
@@ -89,14 +87,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ai, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(ai, "Arrow");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(ai, jv._ArrowSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(ai, __nameScopeOwner._ArrowSubject);
 								// This attached-property path only animates if the Arrow element's
 								// RenderTransform is a RotateTransform. If it is some other
 								// transform, the path does not resolve.
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(ai, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
 							}
 						);
-						af.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(ag, ah)));
+						af.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(ag, ah)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection ak = s.Children;
 						// The press effect targets RootGrid. It plays alongside the fill and arrow
 						// animations in the same storyboard.
@@ -108,13 +106,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(an, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(an, "RootGrid");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(an, jv._RootGridSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(an, __nameScopeOwner._RootGridSubject);
 							}
 						);
-						ak.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(al, am)));
+						ak.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(al, am)));
 						// The storyboard is assigned last, after all of its children have been
 						// added. This way the state never holds a half-built storyboard.
-						o.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(s);
+						o.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(s);
 					});
 				}
 				/// <summary>
@@ -125,7 +123,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					// Builds the Disabled visual state. It follows the same order as Pressed:
 					// register the name, then build the storyboard lazily.
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName("Disabled", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -144,13 +142,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ax, __settings);
 								__that._component_3 = ax;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, jv.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, __nameScopeOwner.__nameScope);
 								// The hover panel takes SystemControlBackgroundBaseLowBrush as a
 								// theme resource, so it tracks theme changes.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ax, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundBaseLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ax, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundBaseLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							}
 						);
-						au.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(av, aw)));
+						au.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(av, aw)));
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ay = kk;
 						if (ay == null)
 						kk = ay = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
@@ -158,11 +156,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(az, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(az, "HoverPanel");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(az, jv._HoverPanelSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(az, __nameScopeOwner._HoverPanelSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(az, "Fill");
 							}
 						);
-						as_.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(at, ay)));
+						as_.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(at, ay)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection ba = ar.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bb = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 						bb.BeginTime = global::System.TimeSpan.FromTicks(0);
@@ -175,14 +173,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bd, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(bd, "Arrow");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bd, jv._ArrowSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bd, __nameScopeOwner._ArrowSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(bd, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
 							}
 						);
-						ba.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bb, bc)));
+						ba.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bb, bc)));
 						// The storyboard is attached only after its two children, the fill and the
 						// arrow animation, have been added.
-						aq.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(ar);
+						aq.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(ar);
 					});
 				}
 				/// <summary>
@@ -193,7 +191,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					// Builds the Checked visual state. This is the only state whose arrow angle is
 					// not fixed.
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName("Checked", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Checked", __p1);
 					__that.Checked = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Checked");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -212,14 +210,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bl, __settings);
 								__that._component_4 = bl;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, jv.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, __nameScopeOwner.__nameScope);
 								// The hover fill uses the accent brush
 								// SystemControlHighlightListAccentLowBrush, looked up as a theme
 								// resource.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bl, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bl, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							}
 						);
-						bi.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bj, bk)));
+						bi.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bj, bk)));
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 bm = ko;
 						if (bm == null)
 						ko = bm = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
@@ -227,11 +225,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bn, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(bn, "HoverPanel");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bn, jv._HoverPanelSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bn, __nameScopeOwner._HoverPanelSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(bn, "Fill");
 							}
 						);
-						bg.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bh, bm)));
+						bg.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bh, bm)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection bo = bf.Children;
 						// The release effect on RootGrid pairs with the press effect in the
 						// Pressed state.
@@ -243,10 +241,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(br, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(br, "RootGrid");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(br, jv._RootGridSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(br, __nameScopeOwner._RootGridSubject);
 							}
 						);
-						bo.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bp, bq)));
+						bo.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bp, bq)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection bs = bf.Children;
 						// To is not set here. The target angle comes only from the binding applied
 						// in the handler below.
@@ -263,21 +261,21 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								// binding is set. The ElementName binding to ArrowRotation
 								// resolves through this scope.
 								__that._component_5 = bv;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, jv.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, __nameScopeOwner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(bv, "Arrow");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bv, jv._ArrowSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bv, __nameScopeOwner._ArrowSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(bv, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
 								// To follows ArrowRotation.Value, so the checked angle can change
 								// without rebuilding the storyboard. If the binding does not
 								// resolve, To stays unset. A DoubleAnimation then animates toward
 								// the property's base value instead.
-								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(bv, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { ElementName = "ArrowRotation", ElementNameSubject = jv._ArrowRotationSubject, Path = "Value" });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(bv, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { ElementName = "ArrowRotation", ElementNameSubject = __nameScopeOwner._ArrowRotationSubject, Path = "Value" });
 							}
 						);
-						bs.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bt, bu)));
+						bs.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bt, bu)));
 						// The storyboard is attached after the fill, release and arrow timelines
 						// have all been added.
-						be.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(bf);
+						be.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(bf);
 					});
 				}
 			}

@@ -10,14 +10,10 @@ using global::Uno.UI.Xaml;
 
 namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __Expander_9567be8711157e547242bbff72ea371a
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem
 		{
 			/// <summary>
@@ -45,6 +41,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				// already reach the owner while children are being built.
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __owner_ = this;
+				__builder = new TemplateBuilder { __settings = __settings, __nameScopeOwner = this, __that = this };
 				global::Microsoft.UI.Xaml.Controls.Grid __rootInstance_2 = default(global::Microsoft.UI.Xaml.Controls.Grid);
 				global::Microsoft.UI.Xaml.Controls.Panel __owner_RootGrid_Panel70 = null;
 

@@ -21,23 +21,21 @@ using Windows.UI;
 using Windows.UI.Text;
 namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 {
-	[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	partial class __Expander_9567be8711157e547242bbff72ea371a
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026", Justification = "Generated code")]
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
+			internal sealed partial class au
+			{
 			/// <summary>
 			/// Builds the VisibleRight visual state: the header is turned sideways in the first
 			/// column, the content and its overlay take the second column, and a storyboard fades
 			/// in and scales up the content. Only the name registration and field assignment run at
 			/// once; setters and storyboard are built when the state is first needed.
 			/// </summary>
-			private void ApplyVisibleRightState(Microsoft.UI.Xaml.VisualState __p1)
+			internal void zr(Microsoft.UI.Xaml.VisualState __p1)
 			{
 				// This runs before the name is registered, so the state gets the template settings
 				// before anything else refers to it.
@@ -292,6 +290,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					_this14.Storyboard = GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Media.Animation.Storyboard>(storyboard);
 				}
 				);
+			}
 			}
 		}
 		

@@ -8,25 +8,15 @@
 
 namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 {
-	[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 
-	internal class __Expander_9567be8711157e547242bbff72ea371a
+	internal partial class __Expander_9567be8711157e547242bbff72ea371a
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
-		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
-		public class __ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem
+		public partial class __ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem
 		{
-			internal sealed class ae
+			internal sealed partial class TemplateBuilder
 			{
-
-				public global::Uno.UI.TemplateMaterializationSettings __settings;
-
-				public __Expander_9567be8711157e547242bbff72ea371a.__ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem jv;
-
-				public __Expander_9567be8711157e547242bbff72ea371a.__ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem __that;
 
 				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 ks;
 
@@ -47,7 +37,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void nu( global::Microsoft.UI.Xaml.VisualState  __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated( __p1, __settings);
-							jv.__nameScope.RegisterName("CheckedPointerOver", __p1);
+							__nameScopeOwner.__nameScope.RegisterName("CheckedPointerOver", __p1);
 							__that.CheckedPointerOver = __p1;
 							global::Uno.UI.Helpers.MarkupHelper.SetXName( __p1, "CheckedPointerOver");
 
@@ -67,7 +57,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__keyFrame, __settings);
 											__that._component_6 = __keyFrame;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, jv.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, __nameScopeOwner.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentMediumBrush",isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 										}
 									);
@@ -78,7 +68,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(dp, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "HoverPanel");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, jv._HoverPanelSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, __nameScopeOwner._HoverPanelSubject);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "Fill");
 										}
 									);
@@ -90,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, "RootGrid");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, jv._RootGridSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, __nameScopeOwner._RootGridSubject);
 										}
 									);
 									e.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(f, ku)));
@@ -103,11 +93,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__animation, __settings);
 											__that._component_7 = __animation;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, jv.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, __nameScopeOwner.__nameScope);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "Arrow");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, jv._ArrowSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, __nameScopeOwner._ArrowSubject);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
-											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding{ElementName = "ArrowRotation",ElementNameSubject=jv._ArrowRotationSubject,Path = "Value"});
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding{ElementName = "ArrowRotation",ElementNameSubject=__nameScopeOwner._ArrowRotationSubject,Path = "Value"});
 										}
 									);
 									g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(h, kv)));
@@ -119,7 +109,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void nz( global::Microsoft.UI.Xaml.VisualState  __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated( __p1, __settings);
-							jv.__nameScope.RegisterName("CheckedPressed", __p1);
+							__nameScopeOwner.__nameScope.RegisterName("CheckedPressed", __p1);
 							__that.CheckedPressed = __p1;
 							global::Uno.UI.Helpers.MarkupHelper.SetXName( __p1, "CheckedPressed");
 
@@ -139,7 +129,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__keyFrame, __settings);
 											__that._component_8 = __keyFrame;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, jv.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentHighBrush",isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 										}
 									);
@@ -150,7 +140,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(dp, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "HoverPanel");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, jv._HoverPanelSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, __nameScopeOwner._HoverPanelSubject);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "Fill");
 										}
 									);
@@ -164,11 +154,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__animation, __settings);
 											__that._component_9 = __animation;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, jv.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScopeOwner.__nameScope);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "Arrow");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, jv._ArrowSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, __nameScopeOwner._ArrowSubject);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
-											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding{ElementName = "ArrowRotation",ElementNameSubject=jv._ArrowRotationSubject,Path = "Value"});
+											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding{ElementName = "ArrowRotation",ElementNameSubject=__nameScopeOwner._ArrowRotationSubject,Path = "Value"});
 										}
 									);
 									e.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(f, kz)));
@@ -179,7 +169,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, "RootGrid");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, jv._RootGridSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, __nameScopeOwner._RootGridSubject);
 										}
 									);
 									g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(h, la)));

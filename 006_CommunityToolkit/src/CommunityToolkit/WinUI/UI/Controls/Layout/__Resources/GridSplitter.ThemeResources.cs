@@ -42,14 +42,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			/// The static holders keep the lazily built setters reachable for the resource update
 			/// on Loading.
 			/// </summary>
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStatic: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Setter _component_0
 			{
 				get => (global::Microsoft.UI.Xaml.Setter)_component_0_Holder.Instance;
 				set => _component_0_Holder.Instance = value;
 			}
 
-			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isStatic: true);
+			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Setter _component_1
 			{
 				get => (global::Microsoft.UI.Xaml.Setter)_component_1_Holder.Instance;
@@ -60,35 +60,35 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			/// Name subjects let setters and bindings refer to named parts before those parts
 			/// exist; each is filled when the matching element registers its name.
 			/// </summary>
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GridSplitterStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isStatic: false, elementName: "GridSplitterStates");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _GridSplitterStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "GridSplitterStates");
 			private global::Microsoft.UI.Xaml.VisualStateGroup GridSplitterStates
 			{
 				get => (global::Microsoft.UI.Xaml.VisualStateGroup)_GridSplitterStatesSubject.ElementInstance;
 				set => _GridSplitterStatesSubject.ElementInstance = value;
 			}
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isStatic: false, elementName: "Normal");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Normal");
 			private global::Microsoft.UI.Xaml.VisualState Normal
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_NormalSubject.ElementInstance;
 				set => _NormalSubject.ElementInstance = value;
 			}
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isStatic: false, elementName: "PointerOver");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PointerOver");
 			private global::Microsoft.UI.Xaml.VisualState PointerOver
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_PointerOverSubject.ElementInstance;
 				set => _PointerOverSubject.ElementInstance = value;
 			}
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isStatic: false, elementName: "Pressed");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Pressed");
 			private global::Microsoft.UI.Xaml.VisualState Pressed
 			{
 				get => (global::Microsoft.UI.Xaml.VisualState)_PressedSubject.ElementInstance;
 				set => _PressedSubject.ElementInstance = value;
 			}
 
-			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isStatic: false, elementName: "RootGrid");
+			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _RootGridSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "RootGrid");
 			private global::Microsoft.UI.Xaml.Controls.Grid RootGrid
 			{
 				get => (global::Microsoft.UI.Xaml.Controls.Grid)_RootGridSubject.ElementInstance;

@@ -7,7 +7,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	/// </summary>
 	internal class _OrbitView_63ce8e618564b0b8ef337813ac6061e2_OrbitViewRDSC2
 	{
-		public global::Android.Views.View Build(object __ResourceOwner_46)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_46)
 		{
 			global::Microsoft.UI.Xaml.NameScope nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			global::Microsoft.UI.Xaml.Controls.Grid __rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid
@@ -30,7 +30,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			{
 				nameScope.RegisterName(@"ContentPresenter", c7);
 				_ContentPresenter.ElementInstance = c7;
-				((global::Uno.UI.Controls.BindableView)c7).SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding
+				c7.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)@"Content",
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -45,16 +45,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				{
 					/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 					{
-						Name = @"CommonStates",
 						States = 
 						{
-							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = @"Normal", }, (c9) =>
+							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), (c9) =>
 							{
 								nameScope.RegisterName(@"Normal", c9);
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(c9, "Normal");
 								_Normal.ElementInstance = c9;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c9, () =>
 								{
-									c9.Name = "Normal";
 									global::Microsoft.UI.Xaml.VisualState __that = c9;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard_11 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children_12 = storyboard_11.Children;
@@ -94,13 +93,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									__that.Storyboard = storyboard_11;
 								});
 							}),
-							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = @"PointerOver", }, (c15) =>
+							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), (c15) =>
 							{
 								nameScope.RegisterName(@"PointerOver", c15);
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(c15, "PointerOver");
 								_PointerOver.ElementInstance = c15;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c15, () =>
 								{
-									c15.Name = "PointerOver";
 									global::Microsoft.UI.Xaml.VisualState __that = c15;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard_21 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children_22 = storyboard_21.Children;
@@ -140,13 +139,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									__that.Storyboard = storyboard_21;
 								});
 							}),
-							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = @"Pressed", }, (c21) =>
+							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), (c21) =>
 							{
 								nameScope.RegisterName(@"Pressed", c21);
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(c21, "Pressed");
 								_Pressed.ElementInstance = c21;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c21, () =>
 								{
-									c21.Name = "Pressed";
 									global::Microsoft.UI.Xaml.VisualState __that = c21;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard_31 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children_32 = storyboard_31.Children;
@@ -193,6 +192,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					}, (c27) =>
 					{
 						nameScope.RegisterName(@"CommonStates", c27);
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(c27, "CommonStates");
 						_CommonStates.ElementInstance = c27;
 					})
 				});

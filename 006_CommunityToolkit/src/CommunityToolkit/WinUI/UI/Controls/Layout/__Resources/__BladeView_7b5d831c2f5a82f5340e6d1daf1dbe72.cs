@@ -433,10 +433,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			/// isOptional false means each of these names is required to resolve to an element in
 			/// this template.
 			/// </summary>
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BladeModeStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "BladeModeStates");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FullScreenSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "FullScreen");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "Normal");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollViewerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "ScrollViewer");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BladeModeStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "BladeModeStates");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FullScreenSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "FullScreen");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _NormalSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Normal");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ScrollViewerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ScrollViewer");
 			object __ResourceOwner_1;
 			global::Microsoft.UI.Xaml.UIElement __rootInstance;
 
@@ -647,6 +647,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									// This button is also kept in a component holder, so its style
 									// resource can be resolved again on Loading.
 									__that._component_0 = __p1;
+								__nameScope.RegisterName("EnlargeButton", __p1);
 									__that.EnlargeButton = __p1;
 									// Column 1 places the button just left of the close button in
 									// column 2.
@@ -699,6 +700,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									// Kept in a component holder for the same re-resolution on
 									// Loading as the enlarge button.
 									__that._component_1 = __p1;
+								__nameScope.RegisterName("CloseButton", __p1);
 									__that.CloseButton = __p1;
 									global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
@@ -1077,15 +1079,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			/// IsComponentOwner true makes these holders own the buttons they hold, keeping them
 			/// reachable for the Loading handler.
 			/// </summary>
-			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(IsComponentOwner: true);
-			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(IsComponentOwner: true);
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CloseButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "CloseButton");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "Collapsed");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "ContentPresenter");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _EnlargeButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "EnlargeButton");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ExpandedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "Expanded");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ExpandedStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "ExpandedStates");
-			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TitleBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isOptional: false, elementName: "TitleBar");
+			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CloseButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "CloseButton");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CollapsedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Collapsed");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ContentPresenterSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ContentPresenter");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _EnlargeButtonSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "EnlargeButton");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ExpandedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Expanded");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ExpandedStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "ExpandedStates");
+			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _TitleBarSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "TitleBar");
 			object __ResourceOwner_1;
 			global::Microsoft.UI.Xaml.UIElement __rootInstance;
 

@@ -4,8 +4,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 {
 	partial class __Expander_9567be8711157e547242bbff72ea371a
 	{
-		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
@@ -19,7 +17,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 		}
 		public partial class __ResDicΞ2_StyΞ12_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ae
+			internal sealed partial class TemplateBuilder
 			{
 				/// <summary>
 				/// Builds the IndeterminateDisabled state. Entering it sets the HoverPanel fill,
@@ -32,7 +30,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// The state is registered in the template's name scope and on the owner field.
 					// Code that looks it up by name and code that uses the field then get the same
 					// instance.
-					jv.__nameScope.RegisterName(
+					__nameScopeOwner.__nameScope.RegisterName(
 									"IndeterminateDisabled",
 									__p1);
 					__that.IndeterminateDisabled = __p1;
@@ -65,7 +63,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								// The key frame gets the template's name scope. Without it,
 								// name-based lookups made from this frame would not resolve
 								// against the template's elements.
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, jv.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, __nameScopeOwner.__nameScope);
 								// The brush is looked up as a theme resource, so the value can
 								// follow a theme change. Hot reload is off for this lookup, and
 								// the parse context ties it to the Expander resource dictionary.
@@ -85,7 +83,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								// Both the target name and the resolved target object are set. The
 								// object lets the animation reach the element directly, and the
 								// name stays available for lookup through the name scope.
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__instance, jv._HoverPanelSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__instance, __nameScopeOwner._HoverPanelSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__instance, "Fill");
 							};
 						}
@@ -103,7 +101,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								__that._component_21 = __instance;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, jv.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, __nameScopeOwner.__nameScope);
 								Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__instance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							};
 						}
@@ -114,7 +112,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__instance, "Arrow");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__instance, jv._ArrowSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__instance, __nameScopeOwner._ArrowSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__instance, "Foreground");
 							};
 						}
@@ -129,7 +127,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								__that._component_22 = __instance;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, jv.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, __nameScopeOwner.__nameScope);
 								Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__instance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							};
 						}
@@ -140,7 +138,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__instance, "ContentPresenter");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__instance, jv._ContentPresenterSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__instance, __nameScopeOwner._ContentPresenterSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__instance, "Foreground");
 							};
 						}
@@ -160,7 +158,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void pn(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName(
+					__nameScopeOwner.__nameScope.RegisterName(
 									"CommonStates",
 									__p1);
 					__that.CommonStates = __p1;
@@ -174,7 +172,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void po(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName(
+					__nameScopeOwner.__nameScope.RegisterName(
 									"RightDirection",
 									__p1);
 					__that.RightDirection = __p1;
@@ -187,7 +185,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void pp(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName(
+					__nameScopeOwner.__nameScope.RegisterName(
 									"DownDirection",
 									__p1);
 					__that.DownDirection = __p1;
@@ -201,7 +199,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void pq(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName(
+					__nameScopeOwner.__nameScope.RegisterName(
 									"LeftDirection",
 									__p1);
 					__that.LeftDirection = __p1;
@@ -214,7 +212,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// The path "Value" is resolved on the rotation subject when the setter is
 						// applied. The path is a plain string, so renaming that property breaks
 						// the state without a compile error.
-						setter.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jv._ArrowRotationSubject, new global::Microsoft.UI.Xaml.PropertyPath("Value"));
+						setter.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._ArrowRotationSubject, new global::Microsoft.UI.Xaml.PropertyPath("Value"));
 						// The value is given as a string and converted to the target property's
 						// type when the setter is applied. For example, "-90" gives a rotation of
 						// minus ninety degrees.
@@ -239,7 +237,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void ps(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName(
+					__nameScopeOwner.__nameScope.RegisterName(
 									"UpDirection",
 									__p1);
 					__that.UpDirection = __p1;
@@ -249,7 +247,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, delegate
 					{
 						var setter = new global::Microsoft.UI.Xaml.Setter();
-						setter.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(jv._ArrowRotationSubject, new global::Microsoft.UI.Xaml.PropertyPath("Value"));
+						setter.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._ArrowRotationSubject, new global::Microsoft.UI.Xaml.PropertyPath("Value"));
 						setter.Value = "-90";
 						if (mo == null)
 						{
@@ -269,7 +267,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void pu(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					jv.__nameScope.RegisterName(
+					__nameScopeOwner.__nameScope.RegisterName(
 									"ExpandDirectionStates",
 									__p1);
 					__that.ExpandDirectionStates = __p1;

@@ -128,85 +128,85 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> states = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState state = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_82 = rv;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_82 = rv;
 					// Each state handler is created once and stored in a field, so later
 					// applications of this template reuse the same delegate instead of allocating
 					// a new one per state.
 					if(xamlApplyExecute0_82 == null)
 					{
-						rv = xamlApplyExecute0_82 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(xn);
+						rv = xamlApplyExecute0_82 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(xn);
 					}
 					// The state is added only after its setup handler is attached, so the group's
 					// States list holds fully configured states in declaration order; the order
 					// here is the order of the group.
-					states.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(state, xamlApplyExecute0_82)));
+					states.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(state, xamlApplyExecute0_82)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_83 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_87 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_88 = sg;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_88 = sg;
 					if(xamlApplyExecute0_88 == null)
 					{
-						sg = xamlApplyExecute0_88 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(yl);
+						sg = xamlApplyExecute0_88 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(yl);
 					}
-					xamlApplyBlocks0_83.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_87, xamlApplyExecute0_88)));
+					xamlApplyBlocks0_83.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_87, xamlApplyExecute0_88)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_93 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_97 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_98 = tb;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_98 = tb;
 					if(xamlApplyExecute0_98 == null)
 					{
-						tb = xamlApplyExecute0_98 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(yw);
+						tb = xamlApplyExecute0_98 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(yw);
 					}
-					xamlApplyBlocks0_93.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_97, xamlApplyExecute0_98)));
+					xamlApplyBlocks0_93.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_97, xamlApplyExecute0_98)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_103 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_107 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_108 = uc;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_108 = uc;
 					if(xamlApplyExecute0_108 == null)
 					{
-						uc = xamlApplyExecute0_108 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(zr);
+						uc = xamlApplyExecute0_108 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(zr);
 					}
-					xamlApplyBlocks0_103.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_107, xamlApplyExecute0_108)));
+					xamlApplyBlocks0_103.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_107, xamlApplyExecute0_108)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_113 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_117 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_118 = uz;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_118 = uz;
 					if(xamlApplyExecute0_118 == null)
 					{
-						uz = xamlApplyExecute0_118 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(aas);
+						uz = xamlApplyExecute0_118 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(aas);
 					}
-					xamlApplyBlocks0_113.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_117, xamlApplyExecute0_118)));
+					xamlApplyBlocks0_113.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_117, xamlApplyExecute0_118)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_123 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_127 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_128 = vg;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_128 = vg;
 					if(xamlApplyExecute0_128 == null)
 					{
-						vg = xamlApplyExecute0_128 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(abp);
+						vg = xamlApplyExecute0_128 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(abp);
 					}
-					xamlApplyBlocks0_123.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_127, xamlApplyExecute0_128)));
+					xamlApplyBlocks0_123.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_127, xamlApplyExecute0_128)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_133 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_137 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_138 = wa;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_138 = wa;
 					if(xamlApplyExecute0_138 == null)
 					{
-						wa = xamlApplyExecute0_138 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(abw);
+						wa = xamlApplyExecute0_138 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(abw);
 					}
-					xamlApplyBlocks0_133.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_137, xamlApplyExecute0_138)));
+					xamlApplyBlocks0_133.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_137, xamlApplyExecute0_138)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_143 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_147 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_148 = wx;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_148 = wx;
 					if(xamlApplyExecute0_148 == null)
 					{
-						wx = xamlApplyExecute0_148 = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(acq);
+						wx = xamlApplyExecute0_148 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(acq);
 					}
-					xamlApplyBlocks0_143.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_147, xamlApplyExecute0_148)));
+					xamlApplyBlocks0_143.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_147, xamlApplyExecute0_148)));
 					// The group is assigned to slot 0 only after all eight states are added; the
 					// handler delegate is cached in the same lazy way as the state handlers, so
 					// repeated template builds reuse one instance.
-					visualStateGroup[visualStateGroupIndex] = global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.GlobalStaticResources.__PreserveProperties(global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(stateGroup, wy ?? (wy = new global::Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(ado))));
+					visualStateGroup[visualStateGroupIndex] = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(stateGroup, wy ?? (wy = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(ado))));
 					// The group array is set on the border itself, so state changes are looked up
 					// on this element; the array must already be filled, as a null slot would
 					// leave the group missing.

@@ -19,13 +19,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings );
 					// The name is registered in the template's name scope and also stored on the
 					// owning object, so it can be found both by name lookup and through the field.
-					jv.__nameScope.RegisterName(@"RootGrid", __p1 as object);
+					__nameScopeOwner.__nameScope.RegisterName(@"RootGrid", __p1 as object);
 					__that.@RootGrid = __p1;
 					// The grid shows the Background of the control the template is applied to. The
 					// binding follows later changes to that property.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, @global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
-						Path = (@global::Microsoft.UI.Xaml.PropertyPath)@"Background",
+						Path = (global::Microsoft.UI.Xaml.PropertyPath)@"Background",
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource()
 			{
 				Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent,
@@ -231,7 +231,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void BuildNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings );
-					jv.__nameScope.RegisterName(@"Normal", __p1 as object);
+					__nameScopeOwner.__nameScope.RegisterName(@"Normal", __p1 as object);
 					__that.@Normal = __p1;
 					@Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Normal");
 					// Everything inside the callback runs only when the state's storyboard is
@@ -239,7 +239,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy
 					(
 						target: __p1,
-						createStoryboard: () =>
+						() =>
 						{
 							global::Microsoft.UI.Xaml.VisualState o = __p1;
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard s = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
@@ -251,14 +251,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							if(@as == null)
 							{
 								@as = jw = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
-									@global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
+									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "RootGrid");
 									// The target is set both by name and by direct reference. The
 									// name must match the "RootGrid" registration in
 									// BuildRootGrid.
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, jv._RootGridSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, __nameScopeOwner._RootGridSubject);
 								}
 								);
 							}
@@ -280,11 +280,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							if(@in == null)
 							{
 								@in = jx = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
-									@global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
+									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "Arrow");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, jv._ArrowSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, __nameScopeOwner._ArrowSubject);
 									// The path reaches through RenderTransform to
 									// RotateTransform.Angle. The Arrow's render transform must
 									// therefore be a RotateTransform, or the animation has nothing
@@ -305,13 +305,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void BuildPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings );
-					jv.__nameScope.RegisterName(@"PointerOver", __p1 as object);
+					__nameScopeOwner.__nameScope.RegisterName(@"PointerOver", __p1 as object);
 					__that.@PointerOver = __p1;
 					@Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"PointerOver");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy
 					(
 						target: __p1,
-						createStoryboard: () =>
+						() =>
 						{
 							global::Microsoft.UI.Xaml.VisualState o = __p1;
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard s = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
@@ -326,18 +326,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							if(@if == null)
 							{
 								@if = jz = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12((
-									@global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame __p2) =>
+									global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
 									// The key frame is kept on the owner and given the template's
 									// name scope, so the resource lookup and any name references
 									// inside it resolve against this template.
 									__that._component_0 = __p2;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, jv.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __nameScopeOwner.__nameScope);
 									// The value comes from a theme resource, so it follows the
 									// active theme rather than staying fixed at the first value it
 									// resolves to.
-									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, @global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundListLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundListLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 								}
 								);
 							}
@@ -346,11 +346,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							if(on == null)
 							{
 								on = ka = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13((
-									@global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames __p2) =>
+									global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "HoverPanel");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, jv._HoverPanelSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, __nameScopeOwner._HoverPanelSubject);
 									// "Fill" is set as a plain property path. HoverPanel must
 									// expose a Fill property that accepts the brush from the key
 									// frame.
@@ -368,11 +368,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							if(amt == null)
 							{
 								amt = kb = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
-									@global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
+									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "RootGrid");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, jv._RootGridSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, __nameScopeOwner._RootGridSubject);
 								}
 								);
 							}
@@ -389,11 +389,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							if(amy == null)
 							{
 								amy = kc = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
-									@global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
+									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "Arrow");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, jv._ArrowSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, __nameScopeOwner._ArrowSubject);
 									// This path must match the one in Normal. Both assume the
 									// Arrow has a RotateTransform as its render transform.
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
