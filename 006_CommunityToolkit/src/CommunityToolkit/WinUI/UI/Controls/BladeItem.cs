@@ -13,6 +13,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplateVisualState(Name = "Collapsed", GroupName = "ExpandedStates")]
     public partial class BladeItem : Expander
     {
+        public BladeItem()
+        {
+            DefaultStyleKey = typeof(BladeItem);
+        }
+
         public static readonly DependencyProperty IsOpenProperty =
             DependencyProperty.Register(nameof(IsOpen), typeof(bool), typeof(BladeItem), new PropertyMetadata(true, (d, e) => ((BladeItem)d).OnIsOpenChanged()));
 

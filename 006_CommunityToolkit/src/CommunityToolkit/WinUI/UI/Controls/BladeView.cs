@@ -13,6 +13,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplateVisualState(Name = "FullScreen", GroupName = "BladeModeStates")]
     public partial class BladeView : ItemsControl
     {
+        public BladeView()
+        {
+            DefaultStyleKey = typeof(BladeView);
+        }
+
         /// <summary>
         /// Items that are not blades are shown in a <see cref="BladeItem"/>.
         /// </summary>

@@ -19,6 +19,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public Carousel()
         {
+            DefaultStyleKey = typeof(Carousel);
             // The panel lays the items out around the selected one: a new selection moves them.
             SelectionChanged += (s, e) => ItemsPanelRoot?.InvalidateArrange();
         }

@@ -7,5 +7,9 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// </summary>
     public partial class CarouselItem : SelectorItem
     {
+        public CarouselItem()
+        {
+            DefaultStyleKey = typeof(CarouselItem);
+        }
     }
 }

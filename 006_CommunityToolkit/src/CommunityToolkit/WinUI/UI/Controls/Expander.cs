@@ -36,6 +36,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplateVisualState(Name = CollapsingAnimation, GroupName = CommonStates)]
     public partial class Expander : HeaderedContentControl
     {
+        public Expander()
+        {
+            DefaultStyleKey = typeof(Expander);
+        }
+
         /// <summary>
         /// Length in milliseconds of the header and content animations of the template.
         /// </summary>

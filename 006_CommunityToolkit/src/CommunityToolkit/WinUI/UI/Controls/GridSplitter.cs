@@ -26,6 +26,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public GridSplitter()
         {
+            DefaultStyleKey = typeof(GridSplitter);
             ManipulationMode = ManipulationModes.TranslateX | ManipulationModes.TranslateY;
         }
 

@@ -10,6 +10,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplateVisualState(Name = "Horizontal", GroupName = "OrientationStates")]
     public partial class HeaderedContentControl : ContentControl
     {
+        public HeaderedContentControl()
+        {
+            DefaultStyleKey = typeof(HeaderedContentControl);
+        }
+
         public static readonly DependencyProperty HeaderProperty =
             DependencyProperty.Register(nameof(Header), typeof(object), typeof(HeaderedContentControl), new PropertyMetadata(null));
 

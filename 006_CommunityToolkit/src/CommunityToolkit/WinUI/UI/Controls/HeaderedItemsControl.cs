@@ -8,6 +8,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// </summary>
     public partial class HeaderedItemsControl : ItemsControl
     {
+        public HeaderedItemsControl()
+        {
+            DefaultStyleKey = typeof(HeaderedItemsControl);
+        }
+
         public static readonly DependencyProperty HeaderProperty =
             DependencyProperty.Register(nameof(Header), typeof(object), typeof(HeaderedItemsControl), new PropertyMetadata(null));
 

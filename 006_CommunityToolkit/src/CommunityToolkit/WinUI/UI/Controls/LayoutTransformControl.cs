@@ -14,6 +14,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplatePart(Name = "MatrixTransform", Type = typeof(MatrixTransform))]
     public partial class LayoutTransformControl : Control
     {
+        public LayoutTransformControl()
+        {
+            DefaultStyleKey = typeof(LayoutTransformControl);
+        }
+
         public static readonly DependencyProperty ChildProperty =
             DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(LayoutTransformControl), new PropertyMetadata(null, (d, e) => ((LayoutTransformControl)d).OnChildChanged((UIElement)e.OldValue)));
 

@@ -22,6 +22,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public ListDetailsView()
         {
+            DefaultStyleKey = typeof(ListDetailsView);
             SizeChanged += (s, e) => UpdateSelectionState();
         }
 

@@ -12,6 +12,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplatePart(Name = "CenterContent", Type = typeof(ContentPresenter))]
     public partial class OrbitView : ItemsControl
     {
+        public OrbitView()
+        {
+            DefaultStyleKey = typeof(OrbitView);
+        }
+
         public static readonly DependencyProperty CenterContentProperty =
             DependencyProperty.Register(nameof(CenterContent), typeof(object), typeof(OrbitView), new PropertyMetadata(null));
 

@@ -7,5 +7,9 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// </summary>
     public partial class OrbitViewItem : ContentControl
     {
+        public OrbitViewItem()
+        {
+            DefaultStyleKey = typeof(OrbitViewItem);
+        }
     }
 }

@@ -25,6 +25,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
         public T Named<T>(T instance, string name) where T : DependencyObject
         {
             Created(instance);
+            if (instance is FrameworkElement element)
+            {
+                element.Name = name;
+            }
+
             NameScope.RegisterName(name, instance);
             MarkupHelper.SetXName(instance, name);
             return instance;

@@ -43,9 +43,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                 grid.Children.Add(content);
 
                 var horizontal = parts.Named(new VisualState(), "Horizontal");
-                foreach (var (target, path, value) in new (DependencyObject, string, object)[]
+                foreach (var (target, path, value) in new (DependencyObject, string, string)[]
                 {
-                    (header, "(Grid.ColumnSpan)", 1), (content, "(Grid.ColumnSpan)", 1), (content, "(Grid.Column)", 1), (header, "(Grid.Row)", 1),
+                    (header, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)", "1"), (content, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)", "1"), (content, "(Microsoft.UI.Xaml.Controls:Grid.Column)", "1"), (header, "(Microsoft.UI.Xaml.Controls:Grid.Row)", "1"),
                 })
                 {
                     horizontal.Setters.Add(new Setter { Target = new TargetPropertyPath(target, new PropertyPath(path)), Value = value });
