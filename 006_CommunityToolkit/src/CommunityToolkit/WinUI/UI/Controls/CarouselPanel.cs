@@ -10,7 +10,8 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// <summary>
     /// Carousel panel to host <see cref="Carousel"/>
     /// </summary>
-    public partial class CarouselPanel : VirtualizingPanel
+    /// <remarks>A Panel: Uno's ItemsPresenter does not lay out a VirtualizingPanel, and does not fill one.</remarks>
+    public partial class CarouselPanel : Panel
     {
         protected override Size MeasureOverride(Size availableSize)
         {

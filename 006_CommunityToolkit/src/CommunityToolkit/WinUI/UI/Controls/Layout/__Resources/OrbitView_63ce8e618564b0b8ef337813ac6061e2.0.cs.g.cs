@@ -7,7 +7,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	/// </summary>
 	internal class _OrbitView_63ce8e618564b0b8ef337813ac6061e2_OrbitViewRDSC2
 	{
-		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_46)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_46, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			global::Microsoft.UI.Xaml.NameScope nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			global::Microsoft.UI.Xaml.Controls.Grid __rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid
@@ -22,12 +22,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				Name = "ContentPresenter",
 				RenderTransform = /* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.Media.CompositeTransform(), (c6) =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(c6, __settings);
 					nameScope.RegisterName(@"Transform", c6);
 					_Transform.ElementInstance = c6;
 				}),
 			};
 			children_59.Add(/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(globalControl_60, (c7) =>
 			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(c7, __settings);
 				nameScope.RegisterName(@"ContentPresenter", c7);
 				_ContentPresenter.ElementInstance = c7;
 				c7.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding
@@ -39,6 +41,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			}));
 			global::Microsoft.UI.Xaml.Controls.Grid __resultInstance = /* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(__rootInstance, (c8) =>
 			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(c8, __settings);
 				nameScope.RegisterName(@"RootGrid", c8);
 				_RootGrid.ElementInstance = c8;
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(c8, new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.VisualStateGroup>(1)

@@ -21,7 +21,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 
 			private ExpanderTemplateParts Parts => __parts ??= new ExpanderTemplateParts(GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.Instance.GetResourceDictionary());
 
-			private void Register(string name, object part) => __nameScope.RegisterName(name, part);
+			private void Register(string name, DependencyObject part)
+			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(part, __scope.__settings);
+				__nameScope.RegisterName(name, part);
+			}
 
 			private void RowOne_Set(RowDefinition p) { Register("RowOne", p); RowOne = p; }
 
@@ -56,6 +60,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			/// </summary>
 			private void ContentPresenter_Set(ContentControl p)
 			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __scope.__settings);
 				Parts.BindOverlayContent(p);
 				p.CreationComplete();
 			}
@@ -70,6 +75,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 
 			private void UpdateContentPresenterContentBindingOn_AfterXamlApply(ContentPresenter p)
 			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __scope.__settings);
 				foreach (var (property, path) in new[] { (ContentPresenter.ContentProperty, "Content"), (ContentPresenter.ContentTemplateProperty, "ContentTemplate"), (ContentPresenter.ContentTemplateSelectorProperty, "ContentTemplateSelector") })
 				{
 					p.SetBinding(property, new Binding { Path = path, RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) });

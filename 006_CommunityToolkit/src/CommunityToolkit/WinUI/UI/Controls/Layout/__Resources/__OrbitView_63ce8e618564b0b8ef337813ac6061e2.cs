@@ -57,7 +57,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
         {
             public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
             {
-                return new _OrbitView_63ce8e618564b0b8ef337813ac6061e2_OrbitViewRDSC2().Build(__ResourceOwner_1);
+                return new _OrbitView_63ce8e618564b0b8ef337813ac6061e2_OrbitViewRDSC2().Build(__ResourceOwner_1, __settings);
             }
         }
     }
