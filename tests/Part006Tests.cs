@@ -39,6 +39,14 @@ public class Part006Tests
 		(() => new OrbitViewItem(), new[] { "RootGrid", "ContentPresenter" }),
 	}.Select(c => new object[] { c.Create, c.Parts });
 
+	[Fact]
+	public void Generic_xaml_is_retrievable_by_source_with_the_dictionaries_of_the_nine_controls()
+	{
+		var generic = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Layout/Themes/Generic.xaml"));
+		Assert.Equal(9, generic.MergedDictionaries.Count);
+		Assert.Contains(generic.MergedDictionaries, d => d.ContainsKey(typeof(Expander)));
+	}
+
 	[Theory]
 	[MemberData(nameof(Templates))]
 	public void Template_from_the_Layout_library_applies_with_its_named_parts(Func<Control> create, string[] parts)
@@ -54,7 +62,9 @@ public class Part006Tests
 	public void Blade_close_button_closes_the_blade_and_enlarge_button_toggles_its_expanded_state()
 	{
 		var blade = new BladeItem { Header = "h", Content = "c" };
-		HeadlessHost.Show(new BladeView { Items = { blade } });
+		var other = new BladeItem { Header = "o" };
+		HeadlessHost.Show(new BladeView { Items = { blade, other } });
+		Assert.Equal(320, other.TransformToVisual(blade).TransformPoint(default).X);
 		Assert.Equal("Expanded", State(blade, "ExpandedStates"));
 		Click(Part<Button>(blade, "EnlargeButton"));
 		Assert.False(blade.IsExpanded);

@@ -58,16 +58,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
         public static readonly DependencyProperty ContentOverlayProperty =
             DependencyProperty.Register(nameof(ContentOverlay), typeof(UIElement), typeof(Expander), new PropertyMetadata(null));
 
-        /// <summary>
-        /// Raised when the content is shown.
-        /// </summary>
-        public event EventHandler Expanded;
-
-        /// <summary>
-        /// Raised when the content is hidden.
-        /// </summary>
-        public event EventHandler Collapsed;
-
         public bool IsExpanded
         {
             get => (bool)GetValue(IsExpandedProperty);
@@ -101,15 +91,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
             UpdateDisplayState(false);
         }
 
-        private static void OnStatePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
-        {
-            var expander = (Expander)d;
-            expander.UpdateDisplayState(true);
-            if (e.Property == IsExpandedProperty)
-            {
-                (expander.IsExpanded ? expander.Expanded : expander.Collapsed)?.Invoke(expander, EventArgs.Empty);
-            }
-        }
+        private static void OnStatePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => ((Expander)d).UpdateDisplayState(true);
 
         /// <summary>
         /// Moves the template to one of its DisplayModeAndDirectionStates, e.g. VisibleDown or CollapsedLeft.

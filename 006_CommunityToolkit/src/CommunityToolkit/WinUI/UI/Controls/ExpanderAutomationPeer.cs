@@ -11,7 +11,5 @@ namespace CommunityToolkit.WinUI.UI.Controls
             : base(owner)
         {
         }
-
-        protected override string GetClassNameCore() => nameof(Expander);
     }
 }

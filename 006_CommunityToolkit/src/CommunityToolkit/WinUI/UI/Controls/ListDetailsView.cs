@@ -161,10 +161,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
             set => SetValue(DetailsHeaderTemplateProperty, value);
         }
 
-        /// <summary>
-        /// Gets whether the control is narrower than <see cref="CompactModeThresholdWidth"/>.
-        /// </summary>
-        public bool IsNarrow => ActualWidth < CompactModeThresholdWidth;
+        private bool IsNarrow => ActualWidth < CompactModeThresholdWidth;
 
         protected override void OnApplyTemplate()
         {
