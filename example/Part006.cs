@@ -4,7 +4,6 @@ using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Expander = CommunityToolkit.WinUI.UI.Controls.Expander;
-using Layout = CommunityToolkit.WinUI.UI.Controls.Layout;
 
 namespace Example;
 
@@ -12,11 +11,6 @@ static partial class Controls
 {
 	static partial void Part006(List<FrameworkElement> list)
 	{
-		// Until the host's App registers the Layout library with the others.
-		Layout.GlobalStaticResources.Initialize();
-		Layout.GlobalStaticResources.RegisterDefaultStyles();
-		Layout.GlobalStaticResources.RegisterResourceDictionariesBySource();
-
 		list.Add(new BladeView { Height = 120, Items = { new BladeItem { Header = "Blade", Content = "first blade" }, new BladeItem { Header = "Other", Content = "second blade" } } });
 		list.Add(new Carousel { Height = 60, SelectedIndex = 1, Items = { "one", "two", "three" } });
 		list.Add(new Expander { Header = "Expander", Content = "content", IsExpanded = true });

@@ -10,19 +10,11 @@ using Uno.UI.Runtime.Headless;
 using Xunit;
 using Expander = CommunityToolkit.WinUI.UI.Controls.Expander;
 using ExpandDirection = CommunityToolkit.WinUI.UI.Controls.ExpandDirection;
-using Layout = CommunityToolkit.WinUI.UI.Controls.Layout;
 
 [Collection("UI")]
 public class Part006Tests
 {
-	public Part006Tests()
-	{
-		HeadlessHost.Start();
-		// Until the host's App registers the Layout library with the others.
-		Layout.GlobalStaticResources.Initialize();
-		Layout.GlobalStaticResources.RegisterDefaultStyles();
-		Layout.GlobalStaticResources.RegisterResourceDictionariesBySource();
-	}
+	public Part006Tests() => HeadlessHost.Start();
 
 	public static IEnumerable<object[]> Templates() => new (Func<Control> Create, string[] Parts)[]
 	{
