@@ -2,7 +2,7 @@
 // queue of its own, pumped on the calling thread, gives windows a fixed size without a screen, and registers
 // Skia's font and geometry providers so that text and shapes measure. Nothing is rendered.
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Reflection;
 using Microsoft.UI.Xaml;
 using Uno.Foundation.Extensibility;
@@ -15,7 +15,7 @@ namespace Uno.UI.Runtime.Headless
 {
 	public static class HeadlessHost
 	{
-		private static readonly Queue<Action> _queue = new();
+		private static readonly ConcurrentQueue<Action> _queue = new();
 		private static bool _started;
 
 		/// <summary>The one window, created by <see cref="App"/> when the host starts.</summary>
@@ -54,12 +54,12 @@ namespace Uno.UI.Runtime.Headless
 			Start();
 			for (var round = 0; round < 100; round++)
 			{
-				while (_queue.Count > 0)
+				while (_queue.TryDequeue(out var action))
 				{
-					_queue.Dequeue()();
+					action();
 				}
 				Window?.Content?.UpdateLayout();
-				if (_queue.Count == 0)
+				if (_queue.IsEmpty)
 				{
 					return;
 				}
