@@ -5,7 +5,6 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
-using CommunityToolkit.WinUI.UI.Helpers;
 
 namespace CommunityToolkit.WinUI.UI.Controls
 {
@@ -15,5 +14,46 @@ namespace CommunityToolkit.WinUI.UI.Controls
     [TemplatePart(Name = "CarouselBase", Type = typeof(Panel))]
     public partial class Carousel : Selector
     {
+        public static readonly DependencyProperty EasingFunctionProperty =
+            DependencyProperty.Register(nameof(EasingFunction), typeof(EasingFunctionBase), typeof(Carousel), new PropertyMetadata(null));
+
+        public Carousel()
+        {
+            DefaultStyleKey = typeof(Carousel);
+            // The panel lays the items out around the selected one: a new selection moves them.
+            SelectionChanged += (s, e) =>
+            {
+                foreach (var item in e.RemovedItems)
+                {
+                    (ContainerFromItem(item) as SelectorItem)?.SetValue(SelectorItem.IsSelectedProperty, false);
+                }
+
+                foreach (var item in e.AddedItems)
+                {
+                    (ContainerFromItem(item) as SelectorItem)?.SetValue(SelectorItem.IsSelectedProperty, true);
+                }
+
+                ItemsPanelRoot?.InvalidateArrange();
+            };
+        }
+
+        /// <summary>
+        /// Gets or sets the easing of the items' moves.
+        /// </summary>
+        public EasingFunctionBase EasingFunction
+        {
+            get => (EasingFunctionBase)GetValue(EasingFunctionProperty);
+            set => SetValue(EasingFunctionProperty, value);
+        }
+
+        protected override DependencyObject GetContainerForItemOverride() => new CarouselItem();
+
+        protected override bool IsItemItsOwnContainerOverride(object item) => item is CarouselItem;
+
+        protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
+        {
+            base.PrepareContainerForItemOverride(element, item);
+            (element as SelectorItem)?.SetValue(SelectorItem.IsSelectedProperty, Equals(item, SelectedItem));
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	/// </summary>
 	internal class _OrbitView_63ce8e618564b0b8ef337813ac6061e2_OrbitViewRDSC2
 	{
-		public global::Android.Views.View Build(object __ResourceOwner_46)
+		public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_46, global::Uno.UI.TemplateMaterializationSettings __settings)
 		{
 			global::Microsoft.UI.Xaml.NameScope nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			global::Microsoft.UI.Xaml.Controls.Grid __rootInstance = new global::Microsoft.UI.Xaml.Controls.Grid
@@ -22,15 +22,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				Name = "ContentPresenter",
 				RenderTransform = /* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.Media.CompositeTransform(), (c6) =>
 				{
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(c6, __settings);
 					nameScope.RegisterName(@"Transform", c6);
 					_Transform.ElementInstance = c6;
 				}),
 			};
 			children_59.Add(/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(globalControl_60, (c7) =>
 			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(c7, __settings);
 				nameScope.RegisterName(@"ContentPresenter", c7);
 				_ContentPresenter.ElementInstance = c7;
-				((global::Uno.UI.Controls.BindableView)c7).SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding
+				c7.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Path = (global::Microsoft.UI.Xaml.PropertyPath)@"Content",
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -39,22 +41,22 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			}));
 			global::Microsoft.UI.Xaml.Controls.Grid __resultInstance = /* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(__rootInstance, (c8) =>
 			{
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(c8, __settings);
 				nameScope.RegisterName(@"RootGrid", c8);
 				_RootGrid.ElementInstance = c8;
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(c8, new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.VisualStateGroup>(1)
 				{
 					/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 					{
-						Name = @"CommonStates",
 						States = 
 						{
-							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = @"Normal", }, (c9) =>
+							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), (c9) =>
 							{
 								nameScope.RegisterName(@"Normal", c9);
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(c9, "Normal");
 								_Normal.ElementInstance = c9;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c9, () =>
 								{
-									c9.Name = "Normal";
 									global::Microsoft.UI.Xaml.VisualState __that = c9;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard_11 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children_12 = storyboard_11.Children;
@@ -94,13 +96,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									__that.Storyboard = storyboard_11;
 								});
 							}),
-							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = @"PointerOver", }, (c15) =>
+							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), (c15) =>
 							{
 								nameScope.RegisterName(@"PointerOver", c15);
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(c15, "PointerOver");
 								_PointerOver.ElementInstance = c15;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c15, () =>
 								{
-									c15.Name = "PointerOver";
 									global::Microsoft.UI.Xaml.VisualState __that = c15;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard_21 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children_22 = storyboard_21.Children;
@@ -140,13 +142,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									__that.Storyboard = storyboard_21;
 								});
 							}),
-							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState { Name = @"Pressed", }, (c21) =>
+							/* __StandardXamlApply__ */OrbitView_63ce8e618564b0b8ef337813ac6061e2XamlApplyExtensions.OrbitView_63ce8e618564b0b8ef337813ac6061e2_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), (c21) =>
 							{
 								nameScope.RegisterName(@"Pressed", c21);
+								global::Uno.UI.Helpers.MarkupHelper.SetXName(c21, "Pressed");
 								_Pressed.ElementInstance = c21;
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c21, () =>
 								{
-									c21.Name = "Pressed";
 									global::Microsoft.UI.Xaml.VisualState __that = c21;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard_31 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children_32 = storyboard_31.Children;
@@ -193,6 +195,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					}, (c27) =>
 					{
 						nameScope.RegisterName(@"CommonStates", c27);
+						global::Uno.UI.Helpers.MarkupHelper.SetXName(c27, "CommonStates");
 						_CommonStates.ElementInstance = c27;
 					})
 				});
