@@ -48,13 +48,15 @@ namespace Uno.UI.Runtime.Headless
 			Pump();
 		}
 
-		/// <summary>Runs queued dispatcher work (layout and loading included) until nothing is left.</summary>
+		/// <summary>Runs queued dispatcher work (layout and loading included) until nothing is left, for 100 rounds at most.</summary>
 		public static void Pump()
 		{
 			Start();
 			for (var round = 0; round < 100; round++)
 			{
-				while (_queue.TryDequeue(out var action))
+				// Only the work queued before this round runs in it, so work that queues itself again (an
+				// animation's next frame, a polling loop) can't keep the pump from returning.
+				for (var count = _queue.Count; count > 0 && _queue.TryDequeue(out var action); count--)
 				{
 					action();
 				}
