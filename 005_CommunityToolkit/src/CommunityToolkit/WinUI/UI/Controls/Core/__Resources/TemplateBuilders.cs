@@ -13,8 +13,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 	/// <summary>Small steps the builders below share.</summary>
 	internal static class __TemplateBuild
 	{
+		/// <summary>The materialization of the template being built on this thread.</summary>
+		[System.ThreadStatic]
+		public static Uno.UI.TemplateMaterializationSettings Settings;
+
 		public static T Named<T>(this T element, NameScope scope, string name) where T : DependencyObject
 		{
+			Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element, Settings);
 			scope.RegisterName(name, element);
 			if (element is FrameworkElement fe)
 			{
@@ -30,6 +35,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 
 		public static T Bind<T>(this T element, DependencyProperty property, string path) where T : DependencyObject
 		{
+			Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element, Settings);
 			BindingOperations.SetBinding(element, property, new Binding { Path = path, RelativeSource = RelativeSource.TemplatedParent });
 			return element;
 		}
@@ -40,12 +46,40 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			return element;
 		}
 
-		public static UIElement Root(UIElement root, NameScope scope, object builder)
+		public static UIElement Root(UIElement root, NameScope scope, object builder, Uno.UI.TemplateMaterializationSettings settings)
 		{
 			NameScope.SetNameScope(root, scope);
 			scope.Owner = root;
 			Uno.UI.FrameworkElementHelper.AddObjectReference(root, builder);
+			Settings = null;
 			return root;
+		}
+
+		/// <summary>
+		/// Runs an Android-format builder as the materialization of settings: each element it passes through its
+		/// _XamlApply helper is told to the materialization before its bindings are set (what a current-format builder
+		/// does for each element), so that its TemplatedParent bindings reach the templated control.
+		/// </summary>
+		public static UIElement Materialize(Uno.UI.TemplateMaterializationSettings settings, System.Func<UIElement> build)
+		{
+			Settings = settings;
+			try
+			{
+				return build();
+			}
+			finally
+			{
+				Settings = null;
+			}
+		}
+
+		/// <summary>Tells the materialization under way, if any, of an element just created.</summary>
+		public static void Created(object element)
+		{
+			if (Settings != null && element is DependencyObject member)
+			{
+				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(member, Settings);
+			}
 		}
 	}
 
@@ -54,7 +88,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		public class __ResDicΞ0_StyΞ4_Set_ValΞ0_ConTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _Loading_80d60442b8c9a8683e3495ea9c9d7334_LoadingRDSC0().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _Loading_80d60442b8c9a8683e3495ea9c9d7334_LoadingRDSC0().Build(__ResourceOwner_1));
 		}
 	}
 
@@ -63,7 +97,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		public class __ResDicΞ0_StyΞ4_Set_ValΞ0_ConTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _RadialProgressBar_a62be65bfa0c98d81a5072c47da51e5c_RadialProgressBarRDSC0().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _RadialProgressBar_a62be65bfa0c98d81a5072c47da51e5c_RadialProgressBarRDSC0().Build(__ResourceOwner_1));
 		}
 	}
 
@@ -72,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		public class __ResDicΞ0_StyΞ1_Set_ValΞ0_ConTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _TileControl_9859da37ce93de2bcb4cfa137304a4e8_TileControlRDSC0().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _TileControl_9859da37ce93de2bcb4cfa137304a4e8_TileControlRDSC0().Build(__ResourceOwner_1));
 		}
 	}
 
@@ -82,7 +116,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		public class __ResDicΞ6_ConTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_MSEdgeNotificationStyleRDSC1().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71_MSEdgeNotificationStyleRDSC1().Build(__ResourceOwner_1));
 		}
 
 		/// <summary>The template of DismissTextBlockButtonStyle (MSEdgeNotificationStyle.xaml).</summary>
@@ -92,6 +126,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
+				__TemplateBuild.Settings = __settings;
 				var context = GlobalStaticResources.ResourceDictionarySingleton__MSEdgeNotificationStyle_596cec8c85d48d79d6aee9b6daca3a71.GetParseContext();
 				var size = (double)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SystemControlMSEdgeNotificationDismissButtonSize", typeof(double), context);
 				var text = new ContentPresenter().Named(_scope, "Text")
@@ -113,8 +148,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				disabled.Storyboard.Children.Add(KeyFrames("Text", "Background", "HyperlinkButtonBackgroundDisabled", context));
 				disabled.Storyboard.Children.Add(KeyFrames("Text", "BorderBrush", "HyperlinkButtonBorderBrushDisabled", context));
 				states.States.Add(disabled);
-				VisualStateManager.GetVisualStateGroups(root).Add(states);
-				return __TemplateBuild.Root(root, _scope, this);
+				VisualStateManager.SetVisualStateGroups(root, new System.Collections.Generic.List<VisualStateGroup> { states });
+				return __TemplateBuild.Root(root, _scope, this, __settings);
 			}
 
 			private VisualState BackgroundState(string name, string target, DependencyProperty property, string key, object context)
@@ -142,21 +177,21 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		public class __ResDicΞ0_StyΞ14_Set_ValΞ0_ConTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC0().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC0().Build(__ResourceOwner_1));
 		}
 
 		/// <summary>The items panel of Menu.</summary>
 		public class __ResDicΞ2_StyΞ2_Set_ValΞ0_ItePanTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC1().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC1().Build(__ResourceOwner_1));
 		}
 
 		/// <summary>The template of Menu.</summary>
 		public class __ResDicΞ2_StyΞ3_Set_ValΞ0_ConTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC2().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC2().Build(__ResourceOwner_1));
 		}
 
 		/// <summary>The template of MenuItem: the one MenuItem.xaml builds.</summary>
@@ -173,6 +208,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
+				__TemplateBuild.Settings = __settings;
 				var presenter = new ContentPresenter().Named(_scope, "ContentPresenter")
 					.Bind(ContentPresenter.ContentProperty, "Content")
 					.Bind(ContentPresenter.ContentTemplateProperty, "ContentTemplate")
@@ -183,7 +219,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 					.Bind(Border.BackgroundProperty, "Background")
 					.Bind(Border.BorderBrushProperty, "BorderBrush")
 					.Bind(Border.BorderThicknessProperty, "BorderThickness");
-				return __TemplateBuild.Root(root, _scope, this);
+				return __TemplateBuild.Root(root, _scope, this, __settings);
 			}
 		}
 	}
@@ -197,6 +233,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
+				__TemplateBuild.Settings = __settings;
 				var context = GlobalStaticResources.ResourceDictionarySingleton__TextToolbar_414b4428422008032840d5bc7fc59aae.GetParseContext();
 				var commandBar = new CommandBar { HorizontalAlignment = HorizontalAlignment.Left, Background = null, IsTabStop = false }.Named(_scope, "Root");
 				commandBar.Style = (Style)Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SimpleCommandBar", typeof(Style), context);
@@ -215,7 +252,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 					.Bind(Control.HorizontalContentAlignmentProperty, "HorizontalContentAlignment")
 					.Bind(Control.VerticalContentAlignmentProperty, "VerticalContentAlignment")
 					.Bind(Control.BackgroundProperty, "Background");
-				return __TemplateBuild.Root(root, _scope, this);
+				return __TemplateBuild.Root(root, _scope, this, __settings);
 			}
 		}
 
@@ -226,6 +263,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
+				__TemplateBuild.Settings = __settings;
 				var context = GlobalStaticResources.ResourceDictionarySingleton__TextToolbar_414b4428422008032840d5bc7fc59aae.GetParseContext();
 				var content = new ContentControl { IsTabStop = false }.Named(_scope, "ContentControl")
 					.Bind(FrameworkElement.HorizontalAlignmentProperty, "HorizontalContentAlignment")
@@ -265,7 +303,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 					.Bind(Panel.BackgroundProperty, "Background")
 					.Theme(FrameworkElement.MinHeightProperty, "AppBarThemeCompactHeight", context);
 				var root = new Grid { Children = { contentRoot } }.Named(_scope, "LayoutRoot");
-				return __TemplateBuild.Root(root, _scope, this);
+				return __TemplateBuild.Root(root, _scope, this, __settings);
 			}
 		}
 	}
@@ -279,10 +317,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
+				__TemplateBuild.Settings = __settings;
 				var context = GlobalStaticResources.ResourceDictionarySingleton__ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49.GetParseContext();
 				var rule = new Rectangle { Width = 1, Height = 20, Margin = new Thickness(4), HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Center }
 					.Theme(Shape.FillProperty, "SystemControlForegroundBaseLowBrush", context);
-				return __TemplateBuild.Root(new Grid { Children = { rule } }, _scope, this);
+				return __TemplateBuild.Root(new Grid { Children = { rule } }, _scope, this, __settings);
 			}
 		}
 	}
@@ -299,6 +338,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
 			{
+				__TemplateBuild.Settings = __settings;
 				var context = GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBar_953a6c4400ed7e86618cad098a9530da.GetParseContext();
 				var tabs = new ItemsRepeater { Layout = new StackLayout { Orientation = Orientation.Horizontal } }.Named(_scope, "TopNavMenuItemsHost");
 				var tabsHost = new ItemsRepeaterScrollHost
@@ -342,7 +382,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 					RowDefinitions = { new RowDefinition { Height = GridLength.Auto }, new RowDefinition { Height = new GridLength(1, GridUnitType.Star) } },
 					Children = { topNavArea, contentBorder },
 				}.Named(_scope, "RootGrid");
-				return __TemplateBuild.Root(root, _scope, this);
+				return __TemplateBuild.Root(root, _scope, this, __settings);
 			}
 		}
 	}
@@ -356,7 +396,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 		public partial class __ResDicΞ9_StyΞ15_Set_ValΞ0_ConTem
 		{
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new _TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_TabbedCommandBarItemRDSC2().Build(__ResourceOwner_1);
+				=> __TemplateBuild.Materialize(__settings, () => new _TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_TabbedCommandBarItemRDSC2().Build(__ResourceOwner_1));
 		}
 	}
 }

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CommunityToolkit.WinUI.UI.Controls;
+using CommunityToolkit.WinUI.UI.Controls.TextToolbarButtons;
+using Microsoft.UI.Xaml;
+using Microsoft.UI.Xaml.Automation.Peers;
+using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
+using Uno.UI.Runtime.Headless;
+using Xunit;
+using Core = CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources;
+
+[Collection("UI")]
+public class Part005Tests
+{
+	public Part005Tests()
+	{
+		HeadlessHost.Start();
+		// The host's App does not initialize this part yet; as an app head does, initialize it before use.
+		Core.Initialize();
+		Core.RegisterDefaultStyles();
+		Core.RegisterResourceDictionariesBySource();
+	}
+
+	static T Show<T>(T control) where T : FrameworkElement
+	{
+		HeadlessHost.Show(control);
+		return control;
+	}
+
+	static IEnumerable<DependencyObject> Tree(DependencyObject root)
+	{
+		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
+		{
+			var child = VisualTreeHelper.GetChild(root, i);
+			yield return child;
+			foreach (var grandChild in Tree(child))
+			{
+				yield return grandChild;
+			}
+		}
+	}
+
+	static T Part<T>(FrameworkElement control, string name) where T : FrameworkElement
+		=> Tree(control).OfType<T>().First(e => e.Name == name);
+
+	static string State(Control control, string group)
+		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).Single(g => g.Name == group).CurrentState?.Name;
+
+	[Theory]
+	[InlineData(typeof(CameraPreview), "FrameSourceGroupButton")]
+	[InlineData(typeof(DropShadowPanel), "ShadowElement")]
+	[InlineData(typeof(ImageEx), "PlaceholderImage Image")]
+	[InlineData(typeof(InAppNotification), "RootGrid PART_Presenter PART_DismissButton")]
+	[InlineData(typeof(Loading), "RootGrid ContentGrid")]
+	[InlineData(typeof(Menu), "")]
+	[InlineData(typeof(MetadataControl), "TextContainer")]
+	[InlineData(typeof(RadialProgressBar), "")]
+	[InlineData(typeof(RotatorTile), "Scroller Stack Current Next")]
+	[InlineData(typeof(TabbedCommandBar), "TopNavMenuItemsHost PART_TabbedCommandBarContentBorder PART_TabbedCommandBarContent")]
+	[InlineData(typeof(TextToolbar), "Root PrimaryItemsControl")]
+	[InlineData(typeof(ToolbarButton), "Root ToggleGrid Content")]
+	[InlineData(typeof(TileControl), "RootElement ContainerElement")]
+	public void Control_gets_its_template_and_parts_from_this_library(Type type, string parts)
+	{
+		var control = (Control)Activator.CreateInstance(type);
+		control.Visibility = Visibility.Visible;
+		(control as TabbedCommandBar)?.MenuItems.Add(new TabbedCommandBarItem { Header = "Home" });
+		Show(control);
+		Assert.Equal("CommunityToolkit.WinUI.UI.Controls.Core", HeadlessHost.TemplateBuilderAssembly(control));
+		Assert.Empty(parts.Split(' ', StringSplitOptions.RemoveEmptyEntries).Except(Tree(control).OfType<FrameworkElement>().Select(e => e.Name)));
+	}
+
+	[Fact]
+	public void InAppNotification_Show_moves_to_Visible_and_the_dismiss_button_to_Collapsed()
+	{
+		var notification = Show(new InAppNotification());
+		notification.Show("saved");
+		HeadlessHost.Pump();
+		Assert.Equal("Visible", State(notification, "State"));
+		Assert.Equal("saved", Part<ContentPresenter>(notification, "PART_Presenter").Content);
+		new ButtonAutomationPeer(Part<Button>(notification, "PART_DismissButton")).Invoke();
+		HeadlessHost.Pump();
+		Assert.Equal("Collapsed", State(notification, "State"));
+	}
+
+	[Fact]
+	public void InAppNotification_ShowDismissButton_false_hides_the_dismiss_button()
+	{
+		var notification = Show(new InAppNotification { ShowDismissButton = false });
+		notification.Show();
+		HeadlessHost.Pump();
+		Assert.Equal(Visibility.Collapsed, Part<Button>(notification, "PART_DismissButton").Visibility);
+	}
+
+	[Fact]
+	public void Loading_IsLoading_moves_between_LoadingIn_and_LoadingOut()
+	{
+		var loading = Show(new Loading { IsLoading = true });
+		Assert.Equal("LoadingIn", State(loading, "CommonStates"));
+		loading.IsLoading = false;
+		Assert.Equal("LoadingOut", State(loading, "CommonStates"));
+	}
+
+	[Fact]
+	public void MetadataControl_joins_the_labels_with_the_separator_and_shows_nothing_for_no_items()
+	{
+		var metadata = Show(new MetadataControl { Separator = " | ", Items = new[] { new MetadataItem { Label = "2024" }, new MetadataItem { Label = "PG" } } });
+		Assert.Equal("2024 | PG", Part<TextBlock>(metadata, "TextContainer").Text);
+		metadata.Items = new MetadataItem[0];
+		Assert.Equal("", Part<TextBlock>(metadata, "TextContainer").Text);
+	}
+
+	[Fact]
+	public void RadialProgressBar_draws_the_bar_arc_to_the_value_share_clamped_to_the_range()
+	{
+		var bar = Show(new RadialProgressBar { Width = 100, Height = 100, Thickness = 10, Minimum = 0, Maximum = 100, Value = 25 });
+		var arc = (Microsoft.UI.Xaml.Media.ArcSegment)bar.GetType().GetField("_barArc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(bar);
+		Assert.Equal(95, arc.Point.X, 3);
+		Assert.Equal(50, arc.Point.Y, 3);
+		bar.Value = 250;
+		Assert.True(arc.IsLargeArc);
+		Assert.Equal(50, arc.Point.X, 1);
+	}
+
+	[Fact]
+	public void CameraPreview_button_follows_IsFrameSourceGroupButtonVisible()
+	{
+		var preview = Show(new CameraPreview { IsFrameSourceGroupButtonVisible = false });
+		Assert.Equal(Visibility.Collapsed, Part<Button>(preview, "FrameSourceGroupButton").Visibility);
+		preview.IsFrameSourceGroupButtonVisible = true;
+		Assert.Equal(Visibility.Visible, Part<Button>(preview, "FrameSourceGroupButton").Visibility);
+	}
+
+	[Fact]
+	public void ImageEx_shows_its_source_in_the_Image_part_and_no_source_as_Unloaded()
+	{
+		var source = new Microsoft.UI.Xaml.Media.Imaging.WriteableBitmap(4, 4);
+		var image = Show(new ImageEx { Source = source });
+		Assert.Same(source, Part<Image>(image, "Image").Source);
+		image.Source = null;
+		Assert.Null(Part<Image>(image, "Image").Source);
+		Assert.Equal("Unloaded", State(image, "CommonStates"));
+	}
+
+	[Fact]
+	public void MenuItem_opens_its_items_in_a_flyout()
+	{
+		var file = new MenuItem { Header = "File", Items = { "Open", "Save" } };
+		Show(new Menu { Items = { file } });
+		file.ShowMenu();
+		HeadlessHost.Pump();
+		Assert.True(file.IsOpened);
+		Assert.Equal(new[] { "Open", "Save" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
+		file.HideMenu();
+		HeadlessHost.Pump();
+		Assert.False(file.IsOpened);
+	}
+
+	[Fact]
+	public void RotatorTile_shows_the_first_item_then_rotates_to_the_next()
+	{
+		var tile = Show(new RotatorTile { RotationDelay = TimeSpan.FromMilliseconds(50), ExtraRandomDuration = TimeSpan.Zero, ItemsSource = new[] { "first", "second" } });
+		var current = Part<ContentControl>(tile, "Current");
+		Assert.Equal("first", current.Content);
+		for (var i = 0; i < 100 && (string)current.Content == "first"; i++)
+		{
+			System.Threading.Thread.Sleep(20);
+			HeadlessHost.Pump();
+		}
+		Assert.Equal("second", current.Content);
+	}
+
+	[Fact]
+	public void TabbedCommandBar_shows_the_selected_tab_in_its_content_part()
+	{
+		var home = new TabbedCommandBarItem { Header = "Home" };
+		var insert = new TabbedCommandBarItem { Header = "Insert" };
+		var bar = Show(new TabbedCommandBar { MenuItems = { home, insert } });
+		var content = Part<ContentControl>(bar, "PART_TabbedCommandBarContent");
+		Assert.Same(home, content.Content);
+		bar.SelectedItem = insert;
+		HeadlessHost.Pump();
+		Assert.Same(insert, content.Content);
+	}
+
+	[Fact]
+	public void TextToolbar_shows_default_buttons_less_hidden_ones_and_custom_buttons()
+	{
+		var custom = new ToolbarButton { Name = "Custom", Position = 0 };
+		var toolbar = new TextToolbar { Editor = new RichEditBox() };
+		toolbar.ButtonModifications.Add(new DefaultButton { Type = ButtonType.Bold, IsVisible = false });
+		toolbar.CustomButtons.Add(custom);
+		Show(toolbar);
+		var names = Part<CommandBar>(toolbar, "Root").PrimaryCommands.OfType<FrameworkElement>().Select(b => b.Name).ToList();
+		Assert.Equal("Custom", names[0]);
+		Assert.DoesNotContain("Bold", names);
+		Assert.Contains("Italics", names);
+	}
+}
