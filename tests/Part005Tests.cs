@@ -198,4 +198,17 @@ public class Part005Tests
 		Assert.DoesNotContain("Bold", names);
 		Assert.Contains("Italics", names);
 	}
+
+	[Fact]
+	public void TextToolbar_Bold_button_toggles_bold_on_the_editor_selection_through_the_formatter()
+	{
+		var editor = new RichEditBox();
+		var toolbar = Show(new TextToolbar { Editor = editor });
+		var bold = Part<CommandBar>(toolbar, "Root").PrimaryCommands.OfType<ToolbarButton>().Single(b => b.Name == "Bold");
+		new ButtonAutomationPeer(bold).Invoke();
+		Assert.Equal(Microsoft.UI.Text.FormatEffect.On, editor.Document.Selection.CharacterFormat.Bold);
+		Assert.True(bold.IsToggled);
+		new ButtonAutomationPeer(bold).Invoke();
+		Assert.Equal(Microsoft.UI.Text.FormatEffect.Off, editor.Document.Selection.CharacterFormat.Bold);
+	}
 }
