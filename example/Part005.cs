@@ -11,11 +11,6 @@ static partial class Controls
 {
 	static partial void Part005(List<FrameworkElement> list)
 	{
-		// The host's App does not initialize this part yet; as an app head does, initialize it before use.
-		global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.Initialize();
-		global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.RegisterDefaultStyles();
-		global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.RegisterResourceDictionariesBySource();
-
 		list.Add(new CameraPreview { Height = 40 });
 		list.Add(new DropShadowPanel { BlurRadius = 8, OffsetX = 2, OffsetY = 2, Content = new TextBlock { Text = "shadowed" } });
 		list.Add(new ImageEx { Width = 40, Height = 40 });

@@ -9,19 +9,11 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Runtime.Headless;
 using Xunit;
-using Core = CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources;
 
 [Collection("UI")]
 public class Part005Tests
 {
-	public Part005Tests()
-	{
-		HeadlessHost.Start();
-		// The host's App does not initialize this part yet; as an app head does, initialize it before use.
-		Core.Initialize();
-		Core.RegisterDefaultStyles();
-		Core.RegisterResourceDictionariesBySource();
-	}
+	public Part005Tests() => HeadlessHost.Start();
 
 	static T Show<T>(T control) where T : FrameworkElement
 	{
@@ -70,6 +62,14 @@ public class Part005Tests
 		Show(control);
 		Assert.Equal("CommunityToolkit.WinUI.UI.Controls.Core", HeadlessHost.TemplateBuilderAssembly(control));
 		Assert.Empty(parts.Split(' ', StringSplitOptions.RemoveEmptyEntries).Except(Tree(control).OfType<FrameworkElement>().Select(e => e.Name)));
+	}
+
+	[Fact]
+	public void DropShadowPanel_presents_its_content()
+	{
+		var text = new TextBlock { Text = "shadowed" };
+		Show(new DropShadowPanel { BlurRadius = 8, OffsetX = 2, Content = text });
+		Assert.True(text.ActualWidth > 0 && text.ActualHeight > 0);
 	}
 
 	[Fact]

@@ -17,16 +17,19 @@ namespace Uno.UI.Runtime.Headless
 			// register their default styles, then all register their dictionaries by source.
 			global::CommunityToolkit.WinUI.UI.Controls.Primitives.GlobalStaticResources.Initialize();
 			global::CommunityToolkit.WinUI.UI.Controls.Media.GlobalStaticResources.Initialize();
+			global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.Initialize();
 			global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.Initialize();
 			global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.Initialize();
 			global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.Initialize();
 			global::CommunityToolkit.WinUI.UI.Controls.Primitives.GlobalStaticResources.RegisterDefaultStyles();
 			global::CommunityToolkit.WinUI.UI.Controls.Media.GlobalStaticResources.RegisterDefaultStyles();
+			global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.RegisterDefaultStyles();
 			global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.RegisterDefaultStyles();
 			global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.RegisterDefaultStyles();
 			global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.RegisterDefaultStyles();
 			global::CommunityToolkit.WinUI.UI.Controls.Primitives.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			global::CommunityToolkit.WinUI.UI.Controls.Media.GlobalStaticResources.RegisterResourceDictionariesBySource();
+			global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.RegisterResourceDictionariesBySource();
 			global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.RegisterResourceDictionariesBySource();

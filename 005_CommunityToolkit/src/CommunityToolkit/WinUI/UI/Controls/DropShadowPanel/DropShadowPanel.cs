@@ -66,7 +66,8 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 			base.OnApplyTemplate();
 			_border = GetTemplateChild(PartShadow) as Border;
-			if (_border != null)
+			// Uno's compositor has no drop shadow (CreateDropShadow throws there): the content is then shown without one.
+			if (_border != null && Windows.Foundation.Metadata.ApiInformation.IsMethodPresent("Microsoft.UI.Composition.Compositor", "CreateDropShadow"))
 			{
 				var compositor = ElementCompositionPreview.GetElementVisual(_border).Compositor;
 				DropShadow ??= compositor.CreateDropShadow();
