@@ -196,7 +196,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			}
 
 			/// <summary>
-			/// Each component property stores its element in a holder created with isExpected true.
+			/// Each component property stores its element in a holder created with isWeak true.
 			/// The getter casts what the holder returns back to the element type.
 			/// </summary>
 			private global::Microsoft.UI.Xaml.Shapes.Rectangle _component_0
@@ -492,7 +492,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 
 			
 			/// <summary>
-			/// These subjects are created with isExpected false, unlike the component holders.
+			/// These subjects are created with isRuntimeBound false.
 			/// </summary>
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundRectangleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "BackgroundRectangle");
 

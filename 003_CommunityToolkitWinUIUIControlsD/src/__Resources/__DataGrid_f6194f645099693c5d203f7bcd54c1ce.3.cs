@@ -49,7 +49,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			/// <summary>
 			/// One holder exists per resource-bound component, 0 through 15. Each is created with
-			/// isTopLevel set to true.
+			/// isWeak set to true.
 			/// </summary>
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
@@ -84,8 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 
 			/// <summary>
-			/// All name subjects are built with isRequired set to false, so a name that is never
-			/// registered does not make the template fail.
+			/// All name subjects are built with isRuntimeBound set to false.
 			/// </summary>
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BottomRightCornerSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "BottomRightCorner");
 

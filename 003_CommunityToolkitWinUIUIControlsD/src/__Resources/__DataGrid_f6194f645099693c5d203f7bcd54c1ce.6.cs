@@ -257,8 +257,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			
 			
 			/// <summary>
-			/// Each subject is created with isRequired set to false, so a name that never gets an
-			/// element stays null instead of failing.
+			/// Each subject is created with isRuntimeBound set to false.
 			/// </summary>
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BackgroundRectangleSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "BackgroundRectangle");
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _CommonStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "CommonStates");
@@ -285,8 +284,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _UnfocusedSelectedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "UnfocusedSelected");
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _ValidationStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, "ValidationStates");
 			/// <summary>
-			/// Each holder is created with prepareComponents set to true, so the elements it holds
-			/// are prepared when they are stored.
+			/// Each holder is created with isWeak set to true.
 			/// </summary>
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
