@@ -151,7 +151,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		/// <summary>The type of the items: the element type the collection declares, else the first item's type.</summary>
 		private static Type ItemType(IEnumerable source, List<object> items)
 		{
-			var declared = source?.GetType().GetInterfaces().Prepend(source.GetType())
+			var declared = source?.GetType().GetInterfaces()
 				.FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0];
 			return declared != null && declared != typeof(object) ? declared : items.FirstOrDefault(i => i != null)?.GetType();
 		}

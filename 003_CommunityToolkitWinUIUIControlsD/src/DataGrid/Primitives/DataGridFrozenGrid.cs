@@ -11,8 +11,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Primitives
 		public static readonly DependencyProperty IsFrozenProperty =
 			DependencyProperty.RegisterAttached("IsFrozen", typeof(bool), typeof(DataGridFrozenGrid), new PropertyMetadata(false));
 
-		public static bool GetIsFrozen(DependencyObject element) => (bool)element.GetValue(IsFrozenProperty);
-
 		public static void SetIsFrozen(DependencyObject element, bool value) => element.SetValue(IsFrozenProperty, value);
 	}
 }
