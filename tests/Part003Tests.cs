@@ -35,12 +35,12 @@ public class Part003Tests
 	[Fact]
 	public void Grid_shows_a_header_per_property_and_a_row_of_cells_per_item_in_aligned_columns()
 	{
-		var grid = Show(new List<Person> { new("Ada", 36, "London"), new("Grace", 85, "Arlington") });
+		var grid = Show(new List<Person> { new("Ada", 36, "London"), new("Grace", 85, null) });
 		var headers = Find<DataGridColumnHeader>(grid).Where(h => h.Name != "TopLeftCornerHeader").ToList();
 		Assert.Equal(new object[] { "Name", "Age", "City" }, headers.Select(h => h.Content));
 		var rows = Find<DataGridRow>(grid).Select(r => Find<DataGridCell>(r).ToList()).ToList();
 		Assert.Equal(new object[] { "Ada", 36, "London" }, rows[0].Select(c => c.Content));
-		Assert.Equal(new object[] { "Grace", 85, "Arlington" }, rows[1].Select(c => c.Content));
+		Assert.Equal(new object[] { "Grace", 85, null }, rows[1].Select(c => c.Content));
 		Assert.Equal(headers.Select(X), rows[1].Select(X));
 		Assert.Equal(headers.Select(h => h.ActualWidth), rows[0].Select(c => c.ActualWidth));
 	}
@@ -75,13 +75,6 @@ public class Part003Tests
 		HeadlessHost.Pump();
 		var row = Assert.Single(Find<DataGridRow>(grid));
 		Assert.Equal("Grace", Find<DataGridCell>(row).First().Content);
-	}
-
-	[Fact]
-	public void A_null_property_value_leaves_its_cell_empty_and_the_other_cells_in_place()
-	{
-		var grid = Show(new List<Person> { new(null, 1, "Oslo") });
-		Assert.Equal(new object[] { null, 1, "Oslo" }, Find<DataGridCell>(grid).Select(c => c.Content));
 	}
 
 	static DataGrid Show(System.Collections.IEnumerable items)
