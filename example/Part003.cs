@@ -19,7 +19,7 @@ static partial class Controls
 		list.Add(new DataGridRow());
 		list.Add(new DataGridCell { Content = "cell" });
 		list.Add(new DataGridColumnHeader { Content = "header" });
-		list.Add(new DataGridRowHeader());
+		list.Add(new DataGridRowHeader { Content = "1" });
 		list.Add(new DataGridRowGroupHeader());
 	}
 }
