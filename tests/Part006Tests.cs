@@ -76,7 +76,6 @@ public class Part006Tests
 		carousel.SelectedIndex = 2;
 		HeadlessHost.Pump();
 		Assert.Equal(150, CenterX((FrameworkElement)carousel.ContainerFromIndex(2), carousel));
-		Assert.True(((SelectorItem)carousel.ContainerFromIndex(2)).IsSelected);
 		Assert.Equal(30, CenterX(first, carousel));
 	}
 

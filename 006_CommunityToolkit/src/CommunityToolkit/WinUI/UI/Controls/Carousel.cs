@@ -21,20 +21,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
         {
             DefaultStyleKey = typeof(Carousel);
             // The panel lays the items out around the selected one: a new selection moves them.
-            SelectionChanged += (s, e) =>
-            {
-                foreach (var item in e.RemovedItems)
-                {
-                    (ContainerFromItem(item) as SelectorItem)?.SetValue(SelectorItem.IsSelectedProperty, false);
-                }
-
-                foreach (var item in e.AddedItems)
-                {
-                    (ContainerFromItem(item) as SelectorItem)?.SetValue(SelectorItem.IsSelectedProperty, true);
-                }
-
-                ItemsPanelRoot?.InvalidateArrange();
-            };
+            SelectionChanged += (s, e) => ItemsPanelRoot?.InvalidateArrange();
         }
 
         /// <summary>
@@ -49,11 +36,5 @@ namespace CommunityToolkit.WinUI.UI.Controls
         protected override DependencyObject GetContainerForItemOverride() => new CarouselItem();
 
         protected override bool IsItemItsOwnContainerOverride(object item) => item is CarouselItem;
-
-        protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
-        {
-            base.PrepareContainerForItemOverride(element, item);
-            (element as SelectorItem)?.SetValue(SelectorItem.IsSelectedProperty, Equals(item, SelectedItem));
-        }
     }
 }

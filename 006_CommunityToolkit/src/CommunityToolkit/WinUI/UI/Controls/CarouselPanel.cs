@@ -10,7 +10,8 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// <summary>
     /// Carousel panel to host <see cref="Carousel"/>
     /// </summary>
-    /// <remarks>A Panel: Uno's ItemsPresenter does not lay out a VirtualizingPanel, and does not fill one.</remarks>
+    /// <remarks>A Panel: Uno's ItemsPresenter arranges a VirtualizingPanel through a layouter that only Uno's own
+    /// panels can supply (GetLayouterCore is private protected); any other VirtualizingPanel throws NotSupportedException.</remarks>
     public partial class CarouselPanel : Panel
     {
         protected override Size MeasureOverride(Size availableSize)
