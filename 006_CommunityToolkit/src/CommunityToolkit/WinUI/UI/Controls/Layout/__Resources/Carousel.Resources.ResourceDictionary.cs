@@ -289,7 +289,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			}
 			global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			/// <summary>
-			/// Each subject holds its element strongly (isWeak: false), so a state stays reachable
+			/// Each subject holds its element, so a state stays reachable
 			/// through its property even when nothing else in the tree refers to it. One subject
 			/// exists per registered name, and the name string must match the RegisterName call
 			/// exactly.

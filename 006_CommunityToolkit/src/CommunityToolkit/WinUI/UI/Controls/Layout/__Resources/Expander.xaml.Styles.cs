@@ -12,8 +12,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			/// <summary>
 			/// One holder exists per component slot, numbered from 0 to 22. They are declared in
-			/// string order, so 10 through 19 come before 2. Each holder is created with isRoot set
-			/// to true.
+			/// string order, so 10 through 19 come before 2.
 			/// </summary>
 			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);

@@ -39,7 +39,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 
 			private object __ResourceOwner_1;
 			/// <summary>
-			/// The static holders keep the lazily built setters reachable for the resource update
+			/// The holders hand the lazily built setters to the resource update
 			/// on Loading.
 			/// </summary>
 			private global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);

@@ -430,8 +430,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			}
 			global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			/// <summary>
-			/// isOptional false means each of these names is required to resolve to an element in
-			/// this template.
+			/// Each subject resolves one of these names to its element in this template.
 			/// </summary>
 			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _BladeModeStatesSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "BladeModeStates");
 			readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _FullScreenSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "FullScreen");
@@ -647,7 +646,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									// This button is also kept in a component holder, so its style
 									// resource can be resolved again on Loading.
 									__that._component_0 = __p1;
-								__nameScope.RegisterName("EnlargeButton", __p1);
+									__nameScope.RegisterName("EnlargeButton", __p1);
 									__that.EnlargeButton = __p1;
 									// Column 1 places the button just left of the close button in
 									// column 2.
@@ -700,7 +699,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									// Kept in a component holder for the same re-resolution on
 									// Loading as the enlarge button.
 									__that._component_1 = __p1;
-								__nameScope.RegisterName("CloseButton", __p1);
+									__nameScope.RegisterName("CloseButton", __p1);
 									__that.CloseButton = __p1;
 									global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 									global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(
@@ -1076,8 +1075,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			}
 			global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 			/// <summary>
-			/// IsComponentOwner true makes these holders own the buttons they hold, keeping them
-			/// reachable for the Loading handler.
+			/// These holders hand the buttons they hold to the Loading handler.
 			/// </summary>
 			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
 			global::Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);
