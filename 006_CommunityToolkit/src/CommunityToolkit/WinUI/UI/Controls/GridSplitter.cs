@@ -92,7 +92,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
         /// <summary>
         /// Takes the current size of the resized column or row as the start of a drag.
         /// </summary>
-        internal void StartResize()
+        private void StartResize()
         {
             var grid = Parent as Grid;
             var index = (ResizesColumns ? Grid.GetColumn(this) : Grid.GetRow(this)) - 1;
@@ -104,7 +104,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
         /// <summary>
         /// Sizes the column or row before the splitter to its size at the drag's start plus the drag's distance.
         /// </summary>
-        internal void Resize(double distance)
+        private void Resize(double distance)
         {
             if (Parent is not Grid grid)
             {
