@@ -69,7 +69,7 @@ public class Part002Tests
 	[Fact]
 	public void RangeSelector_places_thumbs_at_the_range_and_a_dragged_thumb_moves_its_end()
 	{
-		var range = new RangeSelector { Minimum = 0, Maximum = 100, RangeStart = 20, RangeEnd = 80, StepFrequency = 1, Width = 300 };
+		var range = new RangeSelector { Minimum = 0, Maximum = 100, RangeStart = 20, RangeEnd = 80, Width = 300 };
 		HeadlessHost.Show(range);
 		var min = Part<Thumb>(range, "MinThumb");
 		var max = Part<Thumb>(range, "MaxThumb");
@@ -78,9 +78,9 @@ public class Part002Tests
 		Assert.Equal(0.8 * track, Canvas.GetLeft(max), 3);
 		Assert.Equal(0.6 * track, Part<Rectangle>(range, "ActiveRectangle").Width, 3);
 		Drag(max, track / 10, () => Assert.Equal("MaxPressed", State(range, "CommonStates")));
-		Assert.Equal(90, range.RangeEnd);
+		Assert.Equal(90, range.RangeEnd, 3);
 		Drag(min, track, null);
-		Assert.Equal(90, range.RangeStart); // a thumb stops at the other one
+		Assert.Equal(90, range.RangeStart, 3); // a thumb stops at the other one
 		Assert.Equal("Normal", State(range, "CommonStates"));
 	}
 

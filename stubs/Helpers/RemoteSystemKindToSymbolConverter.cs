@@ -10,18 +10,16 @@ namespace CommunityToolkit.WinUI.UI.Converters
 	{
 		public object Convert(object value, Type targetType, object parameter, string language)
 		{
-			var symbol = (value?.ToString() ?? string.Empty).ToLowerInvariant() switch
+			return (value?.ToString() ?? string.Empty).ToLowerInvariant() switch
 			{
-				"desktop" or "laptop" => Symbol.GoToStart,
+				"desktop" => Symbol.GoToStart,
 				"phone" => Symbol.CellPhone,
 				"xbox" => Symbol.Play,
 				"holographic" => Symbol.View,
 				"hub" => Symbol.People,
 				"iot" => Symbol.Remote,
-				"tablet" => Symbol.Page2,
 				_ => Symbol.Help,
 			};
-			return targetType == typeof(string) ? symbol.ToString() : symbol;
 		}
 
 		public object ConvertBack(object value, Type targetType, object parameter, string language)

@@ -48,15 +48,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			set => SetValue(RangeEndProperty, value);
 		}
 
-		public static readonly DependencyProperty StepFrequencyProperty = DependencyProperty.Register(
-			nameof(StepFrequency), typeof(double), typeof(RangeSelector), new PropertyMetadata(1.0));
-
-		public double StepFrequency
-		{
-			get => (double)GetValue(StepFrequencyProperty);
-			set => SetValue(StepFrequencyProperty, value);
-		}
-
 		private Canvas _canvas;
 		private Rectangle _activeRectangle;
 		private Thumb _minThumb;
@@ -222,7 +213,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			VisualStateManager.GoToState(this, "Normal", true);
 		}
 
-		/// <summary>Moves a thumb by a horizontal distance: the value under it follows, in steps of StepFrequency.</summary>
+		/// <summary>Moves a thumb by a horizontal distance: the value under it follows.</summary>
 		private void DragThumb(Thumb thumb, double horizontalChange)
 		{
 			if (Track <= 0)
@@ -231,13 +222,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			}
 
 			_dragOffset += horizontalChange;
-			var value = _dragStartValue + (_dragOffset / Track * (Maximum - Minimum));
-			if (StepFrequency > 0)
-			{
-				value = Minimum + (Math.Round((value - Minimum) / StepFrequency) * StepFrequency);
-			}
-
-			value = Math.Clamp(value, Minimum, Maximum);
+			var value = Math.Clamp(_dragStartValue + (_dragOffset / Track * (Maximum - Minimum)), Minimum, Maximum);
 			if (thumb == _minThumb)
 			{
 				RangeStart = Math.Min(value, RangeEnd);

@@ -21,21 +21,13 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		private ProgressRing _progress;
 
 		public RemoteDevicePicker()
-			: this(RemoteDeviceDiscovery.Default)
-		{
-		}
-
-		internal RemoteDevicePicker(RemoteDeviceDiscovery discovery)
 		{
 			DefaultStyleKey = typeof(RemoteDevicePicker);
-			_discovery = discovery;
+			_discovery = RemoteDeviceDiscovery.Default;
 			Content = _devices;
 			Loaded += (s, e) => _discovery.Devices.CollectionChanged += OnDevicesChanged;
 			Unloaded += (s, e) => _discovery.Devices.CollectionChanged -= OnDevicesChanged;
 		}
-
-		/// <summary>Gets the device chosen in the device list.</summary>
-		public RemoteDevice SelectedDevice => _devices.SelectedItem as RemoteDevice;
 
 		protected override void OnApplyTemplate()
 		{

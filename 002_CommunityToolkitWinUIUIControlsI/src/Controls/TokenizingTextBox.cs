@@ -72,13 +72,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			Items.Add(_textEntry);
 		}
 
-		/// <summary>Gets the text being typed in the text-entry item.</summary>
-		public string Text
-		{
-			get => _textEntry.Text;
-			set => _textEntry.Text = value;
-		}
-
 		/// <summary>
 		/// Adds the text as a token before the text-entry item and clears the entry; text that is empty once trimmed
 		/// adds nothing.

@@ -12,7 +12,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.ColorPickerConverters
 	/// </summary>
 	public class ContrastBrushConverter : IValueConverter
 	{
-		public byte AlphaThreshold { get; set; } = 128;
+		private const byte AlphaThreshold = 128;
 
 		public object Convert(object value, Type targetType, object parameter, string language)
 		{
