@@ -110,8 +110,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			get
 			{
 				var range = Maximum - Minimum;
-				var value = Math.Clamp(Value, Minimum, Maximum);
-				return range > 0 ? MinAngle + ((value - Minimum) / range * (MaxAngle - MinAngle)) : MinAngle;
+				return range > 0 ? MinAngle + ((Value - Minimum) / range * (MaxAngle - MinAngle)) : MinAngle;
 			}
 		}
 
@@ -130,7 +129,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 			if (_valueText != null)
 			{
-				_valueText.Text = Math.Clamp(Value, Minimum, Maximum).ToString("0.##");
+				_valueText.Text = Value.ToString("0.##");
 			}
 		}
 

@@ -18,7 +18,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		{
 			private global::Uno.UI.TemplateMaterializationSettings __settings;
 			private TemplateMemberHandlers _handlers;
-			private bz _states;
 
 			private __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem __that => this;
 
@@ -70,7 +69,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Bind(e, FrameworkElement.FocusVisualMarginProperty, "FocusVisualMargin");
 				Control.SetIsTemplateFocusTarget(e, true);
 
-				var b = _states = new bz { ady = this, __that = this, __settings = s };
+				var b = new bz { ady = this, __that = this, __settings = s };
 				VisualStateManager.SetVisualStateGroups(e, new[]
 				{
 					Group(b.ApplyFocusStatesGroup, null, null, State(b.ApplyFocusedState), State(b.ApplyUnfocusedState)),
