@@ -24,7 +24,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 				{
 					if (_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary is null)
 					{
-						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary = Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(12);
+						_ColorPicker_afac15630a6935f66e650284682cd88e_ResourceDictionary = Microsoft.UI.Xaml.ResourceDictionary.CreateWithCapacity(10);
 						// IsParsing stays true while entries are added and is closed by
 						// CreationComplete below. Adding entries after CreationComplete would
 						// bypass that bracket.

@@ -57,7 +57,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(2, 0, 0, 2)
 			}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c2 =>
 			{
-				nameScope.RegisterName("CheckeredBackgroundBorder", c2); global::Uno.UI.Helpers.MarkupHelper.SetXName(c2, "CheckeredBackgroundBorder");
+				nameScope.RegisterName("CheckeredBackgroundBorder", c2);
 				instance.CheckeredBackgroundBorder = c2;
 				c2.CreationComplete();
 			});
@@ -88,7 +88,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Name = "ContentPresenter"
 			}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c4 =>
 			{
-				nameScope.RegisterName("ContentPresenter", c4); global::Uno.UI.Helpers.MarkupHelper.SetXName(c4, "ContentPresenter");
+				nameScope.RegisterName("ContentPresenter", c4);
 				instance.ContentPresenter = c4;
 				c4.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.HorizontalContentAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
@@ -123,7 +123,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			// PreviewBorder is registered only after its child and brush are assigned.
 			element2_Children1.Add(element4.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c5 =>
 			{
-				nameScope.RegisterName("PreviewBorder", c5); global::Uno.UI.Helpers.MarkupHelper.SetXName(c5, "PreviewBorder");
+				nameScope.RegisterName("PreviewBorder", c5);
 				instance.PreviewBorder = c5;
 				c5.CreationComplete();
 			}));
@@ -142,7 +142,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Text = "\uE70D"
 			}.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c6 =>
 			{
-				nameScope.RegisterName("ChevronTextBlock", c6); global::Uno.UI.Helpers.MarkupHelper.SetXName(c6, "ChevronTextBlock");
+				nameScope.RegisterName("ChevronTextBlock", c6);
 				instance.ChevronTextBlock = c6;
 				// The chevron goes into the auto-width column, which is column 1.
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c6, 1);
@@ -155,7 +155,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			// recolor InnerGrid's BorderBrush.
 			element1_Children.Add(element2.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c7 =>
 			{
-				nameScope.RegisterName("InnerGrid", c7); global::Uno.UI.Helpers.MarkupHelper.SetXName(c7, "InnerGrid");
+				nameScope.RegisterName("InnerGrid", c7);
 				instance.InnerGrid = c7;
 				c7.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
@@ -181,7 +181,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			}));
 			element1.ColorPickerButton_3961a986e641a3d7409df7bfb766bda2_XamlApply(c8 =>
 			{
-				nameScope.RegisterName("RootGrid", c8); global::Uno.UI.Helpers.MarkupHelper.SetXName(c8, "RootGrid");
+				nameScope.RegisterName("RootGrid", c8);
 				instance.RootGrid = c8;
 				// RootGrid carries the button's Background and CornerRadius. The Disabled,
 				// PointerOver and Pressed states override this Background while they are active.
