@@ -1,9 +1,13 @@
 namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 {
+	[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+	[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 	internal partial class __TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1
 	{
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2026", Justification = "Generated code")]
 		[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ9_StyΞ15_Set_ValΞ0_ConTem
 		{
 			internal sealed partial class de

@@ -34,7 +34,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._BorderSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderBrush")
-						}, "SplitButtonBorderBrushChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBorderBrushChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@v
 						=
 						aox;
@@ -46,10 +46,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						d; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_64
-						, alv.__nameScope); d.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); d.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@b
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						e
 						,
 						@v
@@ -62,7 +62,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._PrimaryBackgroundGridSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Background")
-						}, "SplitButtonBackgroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBackgroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@do
 						=
 						aoy;
@@ -74,10 +74,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						p; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_65
-						, alv.__nameScope); p.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); p.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@x
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						z
 						,
 						@do
@@ -90,7 +90,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._PrimaryButtonSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Foreground")
-						}, "SplitButtonForegroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonForegroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@or
 						=
 						aoz;
@@ -102,10 +102,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						s; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_66
-						, alv.__nameScope); s.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); s.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@dp
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@in
 						,
 						@or
@@ -118,7 +118,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._SecondaryBackgroundGridSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Background")
-						}, "SplitButtonBackgroundCheckedPointerOver", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBackgroundCheckedPointerOver", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						bep
 						=
 						apa;
@@ -130,10 +130,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						y; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_67
-						, alv.__nameScope); y.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundCheckedPointerOver", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); y.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundCheckedPointerOver", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@sb
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@and
 						,
 						bep
@@ -146,7 +146,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._SecondaryButtonSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderBrush")
-						}, "SplitButtonBorderBrushCheckedPointerOver", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBorderBrushCheckedPointerOver", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@bev
 						=
 						apb;
@@ -158,10 +158,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						@as; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_68
-						, alv.__nameScope); @as.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushCheckedPointerOver", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); @as.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushCheckedPointerOver", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@beq
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@bes
 						,
 						@bev
@@ -174,7 +174,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._SecondaryButtonSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Foreground")
-						}, "SplitButtonForegroundCheckedPointerOver", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonForegroundCheckedPointerOver", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@bfb
 						=
 						apc;
@@ -186,10 +186,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						by; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_69
-						, alv.__nameScope); by.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundCheckedPointerOver", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); by.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundCheckedPointerOver", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@bew
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@bey
 						,
 						@bfb
@@ -212,7 +212,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._BorderSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderBrush")
-						}, "SplitButtonBorderBrushChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBorderBrushChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@v
 						=
 						ape;
@@ -224,10 +224,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						d; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_70
-						, alv.__nameScope); d.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); d.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@b
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						e
 						,
 						@v
@@ -240,7 +240,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._PrimaryBackgroundGridSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Background")
-						}, "SplitButtonBackgroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBackgroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@do
 						=
 						apf;
@@ -252,10 +252,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						p; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_71
-						, alv.__nameScope); p.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); p.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@x
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						z
 						,
 						@do
@@ -268,7 +268,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._PrimaryButtonSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Foreground")
-						}, "SplitButtonForegroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonForegroundChecked", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@or
 						=
 						apg;
@@ -280,10 +280,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						s; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_72
-						, alv.__nameScope); s.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); s.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundChecked", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@dp
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@in
 						,
 						@or
@@ -296,7 +296,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._SecondaryBackgroundGridSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Background")
-						}, "SplitButtonBackgroundCheckedPressed", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBackgroundCheckedPressed", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						bep
 						=
 						aph;
@@ -308,10 +308,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						y; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_73
-						, alv.__nameScope); y.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundCheckedPressed", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); y.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBackgroundCheckedPressed", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@sb
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@and
 						,
 						bep
@@ -324,7 +324,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._SecondaryButtonSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderBrush")
-						}, "SplitButtonBorderBrushCheckedPressed", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonBorderBrushCheckedPressed", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@bev
 						=
 						api;
@@ -336,10 +336,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						@as; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_74
-						, alv.__nameScope); @as.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushCheckedPressed", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); @as.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonBorderBrushCheckedPressed", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@beq
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@bes
 						,
 						@bev
@@ -352,7 +352,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)alv._SecondaryButtonSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Foreground")
-						}, "SplitButtonForegroundCheckedPressed", global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
+						}, "SplitButtonForegroundCheckedPressed", global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext(), true, false);TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.XamlApplyHandler2
 						@bfb
 						=
 						apj;
@@ -364,10 +364,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 						=
 						by; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that.
 						_component_75
-						, alv.__nameScope); by.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundCheckedPressed", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
+						, alv.__nameScope); by.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SplitButtonForegroundCheckedPressed", typeof(object), global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.ResourceDictionarySingleton__TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1.GetParseContext()); };
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)
 						@bew
-						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
+						).Add(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						@bey
 						,
 						@bfb

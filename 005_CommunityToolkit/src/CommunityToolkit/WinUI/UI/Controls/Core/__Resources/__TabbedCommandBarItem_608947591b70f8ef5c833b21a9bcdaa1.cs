@@ -1,3 +1,4 @@
+using CommunityToolkit.WinUI.UI.Controls.Core.Themes;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Automation.Peers;
@@ -16,6 +17,8 @@ using System.Diagnostics.CodeAnalysis;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
 using Windows.UI.Text;
+using static CommunityToolkit.WinUI.UI.Controls.Core.__Resources.CommunityToolkit_WinUI_UI_Controls_Core_ResourceDictionary;
+using static CommunityToolkit.WinUI.UI.Controls.Core.__Resources.CommunityToolkit_WinUI_UI_Controls_Core_Themes_Generic_ResourceDictionary;
 namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 {
 	internal partial class __TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1
