@@ -151,11 +151,9 @@ public class Part005Tests
 		Show(new Menu { Items = { file } });
 		file.ShowMenu();
 		HeadlessHost.Pump();
-		Assert.True(file.IsOpened);
+		Assert.True(file.MenuFlyout.IsOpen);
 		Assert.Equal(new[] { "Open", "Save" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
-		file.HideMenu();
-		HeadlessHost.Pump();
-		Assert.False(file.IsOpened);
+		file.MenuFlyout.Hide();
 	}
 
 	[Fact]

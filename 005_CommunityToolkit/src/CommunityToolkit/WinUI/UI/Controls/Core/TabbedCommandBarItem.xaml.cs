@@ -15,17 +15,17 @@ internal sealed partial class TabbedCommandBarItemRootGridStates
     private readonly INameScope _nameScope;
     private readonly object _contentPresenter;
 
-    /// <summary>
-    /// Initializes a new instance of the <see cref="TabbedCommandBarItemRootGridStates"/> class.
-    /// </summary>
-    /// <param name="nameScope">The name scope of the template.</param>
-    /// <param name="contentPresenter">The content presenter targeted by the pointer over state.</param>
     partial void OnThirdStateCreated(VisualState state);
 
     partial void OnFourthStateCreated(VisualState state);
 
     partial void OnCommonStatesCreated(VisualStateGroup commonStates);
 
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TabbedCommandBarItemRootGridStates"/> class.
+    /// </summary>
+    /// <param name="nameScope">The name scope of the template.</param>
+    /// <param name="contentPresenter">The content presenter targeted by the pointer over state.</param>
     public TabbedCommandBarItemRootGridStates(INameScope nameScope, object contentPresenter)
     {
         _nameScope = nameScope;

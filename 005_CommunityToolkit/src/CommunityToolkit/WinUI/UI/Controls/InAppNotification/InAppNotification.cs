@@ -23,7 +23,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		private const string ContentPresenterPart = "PART_Presenter";
 
 		private ButtonBase _dismissButton;
-		private DispatcherTimer _dismissTimer;
 		private bool _isOpen;
 
 		public static readonly DependencyProperty AnimationDurationProperty = DependencyProperty.Register(
@@ -37,9 +36,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 		public static readonly DependencyProperty ShowDismissButtonProperty = DependencyProperty.Register(
 			nameof(ShowDismissButton), typeof(bool), typeof(InAppNotification), new PropertyMetadata(true, (d, e) => ((InAppNotification)d).UpdateDismissButton()));
-
-		public static readonly DependencyProperty StackModeProperty = DependencyProperty.Register(
-			nameof(StackMode), typeof(StackMode), typeof(InAppNotification), new PropertyMetadata(StackMode.Replace));
 
 		/// <summary>Attached to a key frame, sets its KeyTime: the templates bind it to AnimationDuration.</summary>
 		public static readonly DependencyProperty KeyFrameDurationProperty = DependencyProperty.RegisterAttached(
@@ -57,8 +53,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		public double HorizontalOffset { get => (double)GetValue(HorizontalOffsetProperty); set => SetValue(HorizontalOffsetProperty, value); }
 
 		public bool ShowDismissButton { get => (bool)GetValue(ShowDismissButtonProperty); set => SetValue(ShowDismissButtonProperty, value); }
-
-		public StackMode StackMode { get => (StackMode)GetValue(StackModeProperty); set => SetValue(StackModeProperty, value); }
 
 		public static TimeSpan GetKeyFrameDuration(DependencyObject obj) => (TimeSpan)obj.GetValue(KeyFrameDurationProperty);
 
@@ -82,32 +76,24 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			VisualStateManager.GoToState(this, _isOpen ? StateContentVisible : StateContentCollapsed, false);
 		}
 
-		/// <summary>Shows the notification; with a duration in milliseconds above 0, dismisses it after that time.</summary>
-		public void Show(int duration = 0)
+		/// <summary>Shows the notification.</summary>
+		public void Show()
 		{
-			_dismissTimer?.Stop();
 			_isOpen = true;
 			Visibility = Visibility.Visible;
 			VisualStateManager.GoToState(this, StateContentVisible, true);
-			if (duration > 0)
-			{
-				_dismissTimer = new DispatcherTimer { Interval = TimeSpan.FromMilliseconds(duration) };
-				_dismissTimer.Tick += (s, e) => Dismiss();
-				_dismissTimer.Start();
-			}
 		}
 
 		/// <summary>Shows the notification with the given content.</summary>
-		public void Show(object content, int duration = 0)
+		public void Show(object content)
 		{
 			Content = content;
-			Show(duration);
+			Show();
 		}
 
 		/// <summary>Dismisses the notification.</summary>
 		public void Dismiss()
 		{
-			_dismissTimer?.Stop();
 			if (!_isOpen)
 			{
 				return;

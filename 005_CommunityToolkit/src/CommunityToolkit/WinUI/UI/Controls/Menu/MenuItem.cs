@@ -8,8 +8,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 	/// <summary>An entry of a Menu: shows Header, and on a tap opens its items in a flyout below it.</summary>
 	public partial class MenuItem : ItemsControl
 	{
-		private MenuFlyout _menuFlyout;
-
 		public static readonly DependencyProperty HeaderProperty = DependencyProperty.Register(
 			nameof(Header), typeof(object), typeof(MenuItem), new PropertyMetadata(null));
 
@@ -25,11 +23,8 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 		public DataTemplate HeaderTemplate { get => (DataTemplate)GetValue(HeaderTemplateProperty); set => SetValue(HeaderTemplateProperty, value); }
 
-		/// <summary>Gets whether the flyout of this item is open.</summary>
-		public bool IsOpened { get; private set; }
-
 		/// <summary>The flyout that shows the items, once opened.</summary>
-		public MenuFlyout MenuFlyout => _menuFlyout;
+		public MenuFlyout MenuFlyout { get; private set; }
 
 		internal Menu ParentMenu { get; set; }
 
@@ -42,35 +37,18 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		/// <summary>Opens the flyout that lists this item's items.</summary>
 		public void ShowMenu()
 		{
-			_menuFlyout = new MenuFlyout { Placement = FlyoutPlacementMode.Bottom };
+			MenuFlyout = new MenuFlyout { Placement = FlyoutPlacementMode.Bottom };
 			if (ParentMenu?.MenuFlyoutStyle != null)
 			{
-				_menuFlyout.MenuFlyoutPresenterStyle = ParentMenu.MenuFlyoutStyle;
+				MenuFlyout.MenuFlyoutPresenterStyle = ParentMenu.MenuFlyoutStyle;
 			}
 
 			foreach (var item in Items)
 			{
-				_menuFlyout.Items.Add(item as MenuFlyoutItemBase ?? new MenuFlyoutItem { Text = item?.ToString() });
+				MenuFlyout.Items.Add(item as MenuFlyoutItemBase ?? new MenuFlyoutItem { Text = item?.ToString() });
 			}
 
-			_menuFlyout.Closed += (s, e) =>
-			{
-				IsOpened = false;
-				if (ParentMenu != null && ParentMenu.SelectedMenuItem == this)
-				{
-					ParentMenu.SelectedMenuItem = null;
-				}
-			};
-			IsOpened = true;
-			if (ParentMenu != null)
-			{
-				ParentMenu.SelectedMenuItem = this;
-			}
-
-			_menuFlyout.ShowAt(this);
+			MenuFlyout.ShowAt(this);
 		}
-
-		/// <summary>Closes the flyout.</summary>
-		public void HideMenu() => _menuFlyout?.Hide();
 	}
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.UI.Xaml;
-using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Controls;
 
 namespace CommunityToolkit.WinUI.UI.Controls
@@ -16,9 +15,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		public static readonly DependencyProperty SeparatorProperty = DependencyProperty.Register(
 			nameof(Separator), typeof(string), typeof(MetadataControl), new PropertyMetadata(" • ", OnPropertyChanged));
 
-		public static readonly DependencyProperty AccessibleSeparatorProperty = DependencyProperty.Register(
-			nameof(AccessibleSeparator), typeof(string), typeof(MetadataControl), new PropertyMetadata(", ", OnPropertyChanged));
-
 		public static readonly DependencyProperty ItemsProperty = DependencyProperty.Register(
 			nameof(Items), typeof(IEnumerable<MetadataItem>), typeof(MetadataControl), new PropertyMetadata(null, OnPropertyChanged));
 
@@ -31,8 +27,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		}
 
 		public string Separator { get => (string)GetValue(SeparatorProperty); set => SetValue(SeparatorProperty, value); }
-
-		public string AccessibleSeparator { get => (string)GetValue(AccessibleSeparatorProperty); set => SetValue(AccessibleSeparatorProperty, value); }
 
 		public IEnumerable<MetadataItem> Items { get => (IEnumerable<MetadataItem>)GetValue(ItemsProperty); set => SetValue(ItemsProperty, value); }
 
@@ -54,9 +48,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 				return;
 			}
 
-			var items = Items?.ToList() ?? new List<MetadataItem>();
-			_textContainer.Text = string.Join(Separator, items.Select(i => i.Label));
-			AutomationProperties.SetName(_textContainer, string.Join(AccessibleSeparator, items.Select(i => i.AccessibleLabel ?? i.Label)));
+			_textContainer.Text = string.Join(Separator, (Items ?? Enumerable.Empty<MetadataItem>()).Select(i => i.Label));
 		}
 	}
 }

@@ -5,8 +5,5 @@ namespace CommunityToolkit.WinUI.UI.Controls
 	{
 		/// <summary>Gets or sets the text shown for the entry.</summary>
 		public string Label { get; set; }
-
-		/// <summary>Gets or sets the text read by assistive technology in place of Label.</summary>
-		public string AccessibleLabel { get; set; }
 	}
 }

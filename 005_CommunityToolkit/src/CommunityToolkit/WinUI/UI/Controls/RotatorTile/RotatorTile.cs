@@ -33,15 +33,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		private DispatcherTimer _timer;
 		private int _currentIndex = -1;
 
-		/// <summary>The direction the tile moves in.</summary>
-		public enum RotateDirection
-		{
-			Up,
-			Left,
-			Down,
-			Right
-		}
-
 		public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register(
 			nameof(ItemsSource), typeof(object), typeof(RotatorTile), new PropertyMetadata(null, (d, e) => ((RotatorTile)d).Reset()));
 
@@ -56,9 +47,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 		public static readonly DependencyProperty ExtraRandomDurationProperty = DependencyProperty.Register(
 			nameof(ExtraRandomDuration), typeof(TimeSpan), typeof(RotatorTile), new PropertyMetadata(TimeSpan.FromSeconds(5)));
-
-		public static readonly DependencyProperty DirectionProperty = DependencyProperty.Register(
-			nameof(Direction), typeof(RotateDirection), typeof(RotatorTile), new PropertyMetadata(RotateDirection.Up));
 
 		public RotatorTile()
 		{
@@ -77,8 +65,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		public TimeSpan RotationDelay { get => (TimeSpan)GetValue(RotationDelayProperty); set => SetValue(RotationDelayProperty, value); }
 
 		public TimeSpan ExtraRandomDuration { get => (TimeSpan)GetValue(ExtraRandomDurationProperty); set => SetValue(ExtraRandomDurationProperty, value); }
-
-		public RotateDirection Direction { get => (RotateDirection)GetValue(DirectionProperty); set => SetValue(DirectionProperty, value); }
 
 		protected override void OnApplyTemplate()
 		{

@@ -12,12 +12,6 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		public static readonly DependencyProperty IsContextualProperty = DependencyProperty.Register(
 			nameof(IsContextual), typeof(bool), typeof(TabbedCommandBarItem), new PropertyMetadata(false));
 
-		public static readonly DependencyProperty OverflowButtonAlignmentProperty = DependencyProperty.Register(
-			nameof(OverflowButtonAlignment), typeof(HorizontalAlignment), typeof(TabbedCommandBarItem), new PropertyMetadata(HorizontalAlignment.Left));
-
-		public static readonly DependencyProperty CommandAlignmentProperty = DependencyProperty.Register(
-			nameof(CommandAlignment), typeof(HorizontalAlignment), typeof(TabbedCommandBarItem), new PropertyMetadata(HorizontalAlignment.Stretch));
-
 		public TabbedCommandBarItem()
 		{
 			DefaultStyleKey = typeof(TabbedCommandBarItem);
@@ -27,9 +21,5 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 		/// <summary>Gets or sets whether the tab is contextual (shown with the contextual tab template).</summary>
 		public bool IsContextual { get => (bool)GetValue(IsContextualProperty); set => SetValue(IsContextualProperty, value); }
-
-		public HorizontalAlignment OverflowButtonAlignment { get => (HorizontalAlignment)GetValue(OverflowButtonAlignmentProperty); set => SetValue(OverflowButtonAlignmentProperty, value); }
-
-		public HorizontalAlignment CommandAlignment { get => (HorizontalAlignment)GetValue(CommandAlignmentProperty); set => SetValue(CommandAlignmentProperty, value); }
 	}
 }

@@ -6,11 +6,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.TextToolbarButtons
 		Bold,
 		Italics,
 		Strikethrough,
-		Code,
-		Quote,
-		Link,
 		List,
-		OrderedList,
-		Headers
+		OrderedList
 	}
 }

@@ -1,12 +1,11 @@
 using System;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
-using Windows.System;
 
 namespace CommunityToolkit.WinUI.UI.Controls.TextToolbarButtons
 {
 	/// <summary>
-	/// A toolbar button: a click runs Activation (ShiftActivation with Shift held); its ToggleGrid part shows while
+	/// A toolbar button: a click runs Activation; its ToggleGrid part shows while
 	/// IsToggled is true.
 	/// </summary>
 	public partial class ToolbarButton : AppBarButton, IToolbarItem
@@ -20,14 +19,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.TextToolbarButtons
 		public ToolbarButton()
 		{
 			DefaultStyleKey = typeof(ToolbarButton);
-			Click += (s, e) => Activate(false);
+			Click += (s, e) => Activation?.Invoke(this);
 		}
 
 		/// <summary>Gets or sets what a click does.</summary>
 		public Action<ToolbarButton> Activation { get; set; }
-
-		/// <summary>Gets or sets what a click with Shift held does; Activation when null.</summary>
-		public Action<ToolbarButton> ShiftActivation { get; set; }
 
 		/// <summary>Gets or sets the tooltip text.</summary>
 		public string ToolTip
@@ -36,22 +32,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.TextToolbarButtons
 			set => ToolTipService.SetToolTip(this, value);
 		}
 
-		/// <summary>Gets or sets the key that, with Control, activates the button.</summary>
-		public VirtualKey? ShortcutKey { get; set; }
-
-		public string ShortcutFancyName { get; set; }
-
 		public int Position { get; set; } = -1;
 
 		public bool IsToggled { get => (bool)GetValue(IsToggledProperty); set => SetValue(IsToggledProperty, value); }
 
 		/// <summary>Gets the visibility of the ToggleGrid part, following IsToggled.</summary>
 		public Visibility Toggled { get => (Visibility)GetValue(ToggledProperty); private set => SetValue(ToggledProperty, value); }
-
-		/// <summary>Runs the button's action.</summary>
-		public void Activate(bool shiftHeld)
-		{
-			(shiftHeld ? ShiftActivation ?? Activation : Activation)?.Invoke(this);
-		}
 	}
 }
