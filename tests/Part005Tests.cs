@@ -37,6 +37,26 @@ public class Part005Tests
 	static T Part<T>(FrameworkElement control, string name) where T : FrameworkElement
 		=> Tree(control).OfType<T>().First(e => e.Name == name);
 
+	static void PumpUntil(Func<bool> done)
+	{
+		for (var i = 0; i < 100 && !done(); i++)
+		{
+			System.Threading.Thread.Sleep(20);
+			HeadlessHost.Pump();
+		}
+	}
+
+	/// <summary>A 10x10 PNG file. The host stand-in registers no image codec: Skia's is registered here so bitmaps load.</summary>
+	static Uri Png()
+	{
+		const System.Reflection.BindingFlags Static = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+		var codec = typeof(Uno.UI.Composition.Skia.SkiaBackend).GetMethod("CreateImageDecoder", Static).Invoke(null, null);
+		Type.GetType("Uno.UI.Composition.Drawing.ImageEncoderDecoder, Uno.UI.Composition.Drawing").GetMethod("RegisterDefault", Static).Invoke(null, new[] { codec });
+		var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "part005-tile.png");
+		System.IO.File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAoAAAAKCAYAAACNMs+9AAAAFElEQVR4nGP4z8DwnxjMMKqQvgoBksPHOas6/LEAAAAASUVORK5CYII="));
+		return new Uri(path);
+	}
+
 	static string State(Control control, string group)
 		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).Single(g => g.Name == group).CurrentState?.Name;
 
@@ -134,14 +154,31 @@ public class Part005Tests
 	}
 
 	[Fact]
-	public void ImageEx_shows_its_source_in_the_Image_part_and_no_source_as_Unloaded()
+	public void ImageEx_loads_its_source_into_the_Image_part_and_a_missing_file_as_Failed_no_source_as_Unloaded()
 	{
-		var source = new Microsoft.UI.Xaml.Media.Imaging.WriteableBitmap(4, 4);
-		var image = Show(new ImageEx { Source = source });
-		Assert.Same(source, Part<Image>(image, "Image").Source);
+		var image = Show(new ImageEx { Source = Png() });
+		Assert.Equal("Loading", State(image, "CommonStates"));
+		PumpUntil(() => State(image, "CommonStates") != "Loading");
+		Assert.Equal("Loaded", State(image, "CommonStates"));
+		Assert.NotNull(Part<Image>(image, "Image").Source);
+		image.Source = new Uri(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "part005-missing.png"));
+		PumpUntil(() => State(image, "CommonStates") != "Loading");
+		Assert.Equal("Failed", State(image, "CommonStates"));
 		image.Source = null;
 		Assert.Null(Part<Image>(image, "Image").Source);
 		Assert.Equal("Unloaded", State(image, "CommonStates"));
+	}
+
+	[Fact]
+	public void TileControl_tiles_its_image_over_its_area_shifted_by_the_offsets()
+	{
+		var tile = Show(new TileControl { Width = 35, Height = 25, ImageSource = Png() });
+		var tiles = Part<Canvas>(tile, "ContainerElement").Children;
+		PumpUntil(() => tiles.Count > 1);
+		Assert.Equal(5 * 4, tiles.Count);
+		Assert.Equal(-10, Canvas.GetLeft(tiles[0]));
+		tile.OffsetX = 3;
+		Assert.Equal(-7, Canvas.GetLeft(tiles[0]));
 	}
 
 	[Fact]
@@ -162,11 +199,7 @@ public class Part005Tests
 		var tile = Show(new RotatorTile { RotationDelay = TimeSpan.FromMilliseconds(50), ExtraRandomDuration = TimeSpan.Zero, ItemsSource = new[] { "first", "second" } });
 		var current = Part<ContentControl>(tile, "Current");
 		Assert.Equal("first", current.Content);
-		for (var i = 0; i < 100 && (string)current.Content == "first"; i++)
-		{
-			System.Threading.Thread.Sleep(20);
-			HeadlessHost.Pump();
-		}
+		PumpUntil(() => (string)current.Content != "first");
 		Assert.Equal("second", current.Content);
 	}
 

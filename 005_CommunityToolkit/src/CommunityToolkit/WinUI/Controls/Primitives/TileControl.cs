@@ -95,8 +95,15 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			}
 
 			_containerElement.Children.Clear();
-			if (_bitmap == null || _tileWidth <= 0 || _tileHeight <= 0)
+			if (_bitmap == null)
 			{
+				return;
+			}
+
+			if (_tileWidth <= 0 || _tileHeight <= 0)
+			{
+				// The bitmap loads once an Image shows it; its size then lays out the tiles.
+				_containerElement.Children.Add(new Image { Source = _bitmap });
 				return;
 			}
 
