@@ -93,7 +93,7 @@ public class Part005Tests
 	}
 
 	[Fact]
-	public void InAppNotification_Show_moves_to_Visible_and_the_dismiss_button_to_Collapsed()
+	public void InAppNotification_Show_moves_to_Visible_and_the_dismiss_button_or_Dismiss_to_Collapsed_in_both_styles()
 	{
 		var notification = Show(new InAppNotification());
 		notification.Show("saved");
@@ -101,6 +101,14 @@ public class Part005Tests
 		Assert.Equal("Visible", State(notification, "State"));
 		Assert.Equal("saved", Part<ContentPresenter>(notification, "PART_Presenter").Content);
 		new ButtonAutomationPeer(Part<Button>(notification, "PART_DismissButton")).Invoke();
+		HeadlessHost.Pump();
+		Assert.Equal("Collapsed", State(notification, "State"));
+		var vsCode = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/InAppNotification/Styles/VSCodeNotificationStyle.xaml"));
+		notification = Show(new InAppNotification { Style = (Style)vsCode["VSCodeNotificationStyle"] });
+		notification.Show("saved");
+		HeadlessHost.Pump();
+		Assert.Equal("Visible", State(notification, "State"));
+		notification.Dismiss();
 		HeadlessHost.Pump();
 		Assert.Equal("Collapsed", State(notification, "State"));
 	}
@@ -204,11 +212,14 @@ public class Part005Tests
 	}
 
 	[Fact]
-	public void TabbedCommandBar_shows_the_selected_tab_in_its_content_part()
+	public void TabbedCommandBar_shows_each_item_as_a_tab_contextual_ones_by_their_template_and_the_selected_one_in_its_content_part()
 	{
 		var home = new TabbedCommandBarItem { Header = "Home" };
-		var insert = new TabbedCommandBarItem { Header = "Insert" };
+		var insert = new TabbedCommandBarItem { Header = "Insert", IsContextual = true };
 		var bar = Show(new TabbedCommandBar { MenuItems = { home, insert } });
+		var tabs = Tree(bar).OfType<NavigationViewItem>().ToList();
+		Assert.Equal(new object[] { "Home", "Insert" }, tabs.Select(t => t.Content));
+		Assert.NotEqual(tabs[0].Background, tabs[1].Background);
 		var content = Part<ContentControl>(bar, "PART_TabbedCommandBarContent");
 		Assert.Same(home, content.Content);
 		bar.SelectedItem = insert;
