@@ -144,7 +144,7 @@ public class Part005Tests
 	public void RadialProgressBar_draws_the_bar_arc_to_the_value_share_clamped_to_the_range()
 	{
 		var bar = Show(new RadialProgressBar { Width = 100, Height = 100, Thickness = 10, Minimum = 0, Maximum = 100, Value = 25 });
-		var arc = (Microsoft.UI.Xaml.Media.ArcSegment)bar.GetType().GetField("_barArc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(bar);
+		var arc = (ArcSegment)((PathGeometry)Tree(bar).OfType<Microsoft.UI.Xaml.Shapes.Path>().Last().Data).Figures[0].Segments[0];
 		Assert.Equal(95, arc.Point.X, 3);
 		Assert.Equal(50, arc.Point.Y, 3);
 		bar.Value = 250;
