@@ -440,7 +440,7 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(c22,
 									new global::Microsoft.UI.Xaml.VisualState()
 									{									},
 									c23 => {
-__nameScope.RegisterName("Normal", c23); global::Uno.UI.Helpers.MarkupHelper.SetXName(c23, "Normal"); global::Uno.UI.Helpers.MarkupHelper.SetXName(c23, "Normal");
+__nameScope.RegisterName("Normal", c23); global::Uno.UI.Helpers.MarkupHelper.SetXName(c23, "Normal");
 __that.Normal = c23;
 }),
 									global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
@@ -550,7 +550,7 @@ global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c36, () => { global::Uno.
 							},
 						},
 							c37 => { 
-__nameScope.RegisterName("CommonStates", c37); global::Uno.UI.Helpers.MarkupHelper.SetXName(c37, "CommonStates"); global::Uno.UI.Helpers.MarkupHelper.SetXName(c37, "CommonStates");
+__nameScope.RegisterName("CommonStates", c37); global::Uno.UI.Helpers.MarkupHelper.SetXName(c37, "CommonStates");
 __that.CommonStates = c37; }),
 					global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(
 						new global::Microsoft.UI.Xaml.VisualStateGroup()
@@ -719,7 +719,7 @@ global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(c41,
 										new global::Microsoft.UI.Xaml.VisualState()
 										{										},
 										c42 => {
-__nameScope.RegisterName("Normal", c42); global::Uno.UI.Helpers.MarkupHelper.SetXName(c42, "Normal"); global::Uno.UI.Helpers.MarkupHelper.SetXName(c42, "Normal");
+__nameScope.RegisterName("Normal", c42); global::Uno.UI.Helpers.MarkupHelper.SetXName(c42, "Normal");
 __that.Normal = c42;
 global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c42, () => { global::Uno.UI.Helpers.MarkupHelper.SetXName(c42, "Normal"); c42.Storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard() { Children = { global::CommunityToolkit.WinUI.UI.Controls.Core.__Resources.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1XamlApplyExtensions.TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation(), c43 => { global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(c43, "RootGrid"); global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(c43, _RootGridSubject); }) } }; });
 }),
@@ -750,7 +750,7 @@ global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c48, () => { global::Uno.
 								},
 							},
 							c49 => {
-__nameScope.RegisterName("CommonStates", c49); global::Uno.UI.Helpers.MarkupHelper.SetXName(c49, "CommonStates"); global::Uno.UI.Helpers.MarkupHelper.SetXName(c49, "CommonStates");
+__nameScope.RegisterName("CommonStates", c49); global::Uno.UI.Helpers.MarkupHelper.SetXName(c49, "CommonStates");
 __that.CommonStates = c49; })});
 global::Uno.UI.FrameworkElementHelper.SetBaseUri(c41, __baseUri_TabbedCommandBarItem_608947591b70f8ef5c833b21a9bcdaa1);
 c41.CreationComplete();
