@@ -190,10 +190,12 @@ public class Part005Tests
 	}
 
 	[Fact]
-	public void MenuItem_opens_its_items_in_a_flyout()
+	public void Menu_shows_its_items_headers_in_the_WrapPanel_and_an_item_opens_its_items_in_a_flyout()
 	{
 		var file = new MenuItem { Header = "File", Items = { "Open", "Save" } };
 		Show(new Menu { Items = { file } });
+		Assert.IsType<CommunityToolkit.WinUI.UI.Controls.WrapPanel>(VisualTreeHelper.GetParent(file));
+		Assert.Contains(Tree(file).OfType<TextBlock>(), t => t.Text == "File");
 		file.ShowMenu();
 		HeadlessHost.Pump();
 		Assert.True(file.MenuFlyout.IsOpen);
