@@ -37,6 +37,26 @@ public class Part005Tests
 	static T Part<T>(FrameworkElement control, string name) where T : FrameworkElement
 		=> Tree(control).OfType<T>().First(e => e.Name == name);
 
+	static void PumpUntil(Func<bool> done)
+	{
+		for (var i = 0; i < 100 && !done(); i++)
+		{
+			System.Threading.Thread.Sleep(20);
+			HeadlessHost.Pump();
+		}
+	}
+
+	/// <summary>A 10x10 PNG file. The host stand-in registers no image codec: Skia's is registered here so bitmaps load.</summary>
+	static Uri Png()
+	{
+		const System.Reflection.BindingFlags Static = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+		var codec = typeof(Uno.UI.Composition.Skia.SkiaBackend).GetMethod("CreateImageDecoder", Static).Invoke(null, null);
+		Type.GetType("Uno.UI.Composition.Drawing.ImageEncoderDecoder, Uno.UI.Composition.Drawing").GetMethod("RegisterDefault", Static).Invoke(null, new[] { codec });
+		var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "part005-tile.png");
+		System.IO.File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAoAAAAKCAYAAACNMs+9AAAAFElEQVR4nGP4z8DwnxjMMKqQvgoBksPHOas6/LEAAAAASUVORK5CYII="));
+		return new Uri(path);
+	}
+
 	static string State(Control control, string group)
 		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).Single(g => g.Name == group).CurrentState?.Name;
 
@@ -73,7 +93,7 @@ public class Part005Tests
 	}
 
 	[Fact]
-	public void InAppNotification_Show_moves_to_Visible_and_the_dismiss_button_to_Collapsed()
+	public void InAppNotification_Show_moves_to_Visible_and_the_dismiss_button_or_Dismiss_to_Collapsed_in_both_styles()
 	{
 		var notification = Show(new InAppNotification());
 		notification.Show("saved");
@@ -81,6 +101,14 @@ public class Part005Tests
 		Assert.Equal("Visible", State(notification, "State"));
 		Assert.Equal("saved", Part<ContentPresenter>(notification, "PART_Presenter").Content);
 		new ButtonAutomationPeer(Part<Button>(notification, "PART_DismissButton")).Invoke();
+		HeadlessHost.Pump();
+		Assert.Equal("Collapsed", State(notification, "State"));
+		var vsCode = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/InAppNotification/Styles/VSCodeNotificationStyle.xaml"));
+		notification = Show(new InAppNotification { Style = (Style)vsCode["VSCodeNotificationStyle"] });
+		notification.Show("saved");
+		HeadlessHost.Pump();
+		Assert.Equal("Visible", State(notification, "State"));
+		notification.Dismiss();
 		HeadlessHost.Pump();
 		Assert.Equal("Collapsed", State(notification, "State"));
 	}
@@ -116,7 +144,7 @@ public class Part005Tests
 	public void RadialProgressBar_draws_the_bar_arc_to_the_value_share_clamped_to_the_range()
 	{
 		var bar = Show(new RadialProgressBar { Width = 100, Height = 100, Thickness = 10, Minimum = 0, Maximum = 100, Value = 25 });
-		var arc = (Microsoft.UI.Xaml.Media.ArcSegment)bar.GetType().GetField("_barArc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(bar);
+		var arc = (ArcSegment)((PathGeometry)Tree(bar).OfType<Microsoft.UI.Xaml.Shapes.Path>().Last().Data).Figures[0].Segments[0];
 		Assert.Equal(95, arc.Point.X, 3);
 		Assert.Equal(50, arc.Point.Y, 3);
 		bar.Value = 250;
@@ -134,28 +162,45 @@ public class Part005Tests
 	}
 
 	[Fact]
-	public void ImageEx_shows_its_source_in_the_Image_part_and_no_source_as_Unloaded()
+	public void ImageEx_loads_its_source_into_the_Image_part_and_a_missing_file_as_Failed_no_source_as_Unloaded()
 	{
-		var source = new Microsoft.UI.Xaml.Media.Imaging.WriteableBitmap(4, 4);
-		var image = Show(new ImageEx { Source = source });
-		Assert.Same(source, Part<Image>(image, "Image").Source);
+		var image = Show(new ImageEx { Source = Png() });
+		Assert.Equal("Loading", State(image, "CommonStates"));
+		PumpUntil(() => State(image, "CommonStates") != "Loading");
+		Assert.Equal("Loaded", State(image, "CommonStates"));
+		Assert.NotNull(Part<Image>(image, "Image").Source);
+		image.Source = new Uri(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "part005-missing.png"));
+		PumpUntil(() => State(image, "CommonStates") != "Loading");
+		Assert.Equal("Failed", State(image, "CommonStates"));
 		image.Source = null;
 		Assert.Null(Part<Image>(image, "Image").Source);
 		Assert.Equal("Unloaded", State(image, "CommonStates"));
 	}
 
 	[Fact]
-	public void MenuItem_opens_its_items_in_a_flyout()
+	public void TileControl_tiles_its_image_over_its_area_shifted_by_the_offsets()
+	{
+		var tile = Show(new TileControl { Width = 35, Height = 25, ImageSource = Png() });
+		var tiles = Part<Canvas>(tile, "ContainerElement").Children;
+		PumpUntil(() => tiles.Count > 1);
+		Assert.Equal(5 * 4, tiles.Count);
+		Assert.Equal(-10, Canvas.GetLeft(tiles[0]));
+		tile.OffsetX = 3;
+		Assert.Equal(-7, Canvas.GetLeft(tiles[0]));
+	}
+
+	[Fact]
+	public void Menu_shows_its_items_headers_in_the_WrapPanel_and_an_item_opens_its_items_in_a_flyout()
 	{
 		var file = new MenuItem { Header = "File", Items = { "Open", "Save" } };
 		Show(new Menu { Items = { file } });
+		Assert.IsType<CommunityToolkit.WinUI.UI.Controls.WrapPanel>(VisualTreeHelper.GetParent(file));
+		Assert.Contains(Tree(file).OfType<TextBlock>(), t => t.Text == "File");
 		file.ShowMenu();
 		HeadlessHost.Pump();
-		Assert.True(file.IsOpened);
+		Assert.True(file.MenuFlyout.IsOpen);
 		Assert.Equal(new[] { "Open", "Save" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
-		file.HideMenu();
-		HeadlessHost.Pump();
-		Assert.False(file.IsOpened);
+		file.MenuFlyout.Hide();
 	}
 
 	[Fact]
@@ -164,20 +209,19 @@ public class Part005Tests
 		var tile = Show(new RotatorTile { RotationDelay = TimeSpan.FromMilliseconds(50), ExtraRandomDuration = TimeSpan.Zero, ItemsSource = new[] { "first", "second" } });
 		var current = Part<ContentControl>(tile, "Current");
 		Assert.Equal("first", current.Content);
-		for (var i = 0; i < 100 && (string)current.Content == "first"; i++)
-		{
-			System.Threading.Thread.Sleep(20);
-			HeadlessHost.Pump();
-		}
+		PumpUntil(() => (string)current.Content != "first");
 		Assert.Equal("second", current.Content);
 	}
 
 	[Fact]
-	public void TabbedCommandBar_shows_the_selected_tab_in_its_content_part()
+	public void TabbedCommandBar_shows_each_item_as_a_tab_contextual_ones_by_their_template_and_the_selected_one_in_its_content_part()
 	{
 		var home = new TabbedCommandBarItem { Header = "Home" };
-		var insert = new TabbedCommandBarItem { Header = "Insert" };
+		var insert = new TabbedCommandBarItem { Header = "Insert", IsContextual = true };
 		var bar = Show(new TabbedCommandBar { MenuItems = { home, insert } });
+		var tabs = Tree(bar).OfType<NavigationViewItem>().ToList();
+		Assert.Equal(new object[] { "Home", "Insert" }, tabs.Select(t => t.Content));
+		Assert.NotEqual(tabs[0].Background, tabs[1].Background);
 		var content = Part<ContentControl>(bar, "PART_TabbedCommandBarContent");
 		Assert.Same(home, content.Content);
 		bar.SelectedItem = insert;
