@@ -46,12 +46,9 @@ public class Part005Tests
 		}
 	}
 
-	/// <summary>A 10x10 PNG file. The host stand-in registers no image codec: Skia's is registered here so bitmaps load.</summary>
+	/// <summary>A 10x10 PNG file.</summary>
 	static Uri Png()
 	{
-		const System.Reflection.BindingFlags Static = System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
-		var codec = typeof(Uno.UI.Composition.Skia.SkiaBackend).GetMethod("CreateImageDecoder", Static).Invoke(null, null);
-		Type.GetType("Uno.UI.Composition.Drawing.ImageEncoderDecoder, Uno.UI.Composition.Drawing").GetMethod("RegisterDefault", Static).Invoke(null, new[] { codec });
 		var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "part005-tile.png");
 		System.IO.File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAoAAAAKCAYAAACNMs+9AAAAFElEQVR4nGP4z8DwnxjMMKqQvgoBksPHOas6/LEAAAAASUVORK5CYII="));
 		return new Uri(path);

@@ -1,6 +1,6 @@
 // Stand-in for Uno's desktop runtime host (not served here): a headless host. It runs Uno's dispatcher on a
 // queue of its own, pumped on the calling thread, gives windows a fixed size without a screen, and registers
-// Skia's font and geometry providers so that text and shapes measure. Nothing is rendered.
+// Skia's font, geometry and image providers so that text and shapes measure and bitmaps load. Nothing is rendered.
 using System;
 using System.Collections.Concurrent;
 using System.Reflection;
@@ -43,6 +43,7 @@ namespace Uno.UI.Runtime.Headless
 			ApiExtensibility.Register(typeof(INativeWindowFactoryExtension), _ => new WindowFactory());
 			FontProvider.RegisterDefault(SkiaBackend.CreateFontProvider());
 			GeometryFactory.RegisterDefault(SkiaBackend.CreateGeometryFactory());
+			ImageEncoderDecoder.RegisterDefault(SkiaBackend.CreateImageDecoder());
 
 			Application.Start(_ => new App());
 			Pump();
