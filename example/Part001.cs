@@ -10,11 +10,12 @@ static partial class Controls
 
 	static partial void Part001(List<FrameworkElement> list)
 	{
-		// Five 60x20 boxes in 200 wide: two rows of three and two, the last one stretched to the row's end.
+		// Five boxes 20 high in 200 wide: two rows, three 56 wide and two, the last one (no fixed width) stretched to the
+		// row's end.
 		var wrap = new WrapPanel { Width = 200, HorizontalAlignment = HorizontalAlignment.Left, HorizontalSpacing = 10, VerticalSpacing = 5, Padding = new Thickness(4), StretchChild = StretchChild.Last };
 		for (var i = 0; i < 5; i++)
 		{
-			wrap.Children.Add(Box(56, 20));
+			wrap.Children.Add(i < 4 ? Box(56, 20) : new Border { Height = 20 });
 		}
 		list.Add(wrap);
 

@@ -22,7 +22,6 @@ static partial class Controls
 	static void Main()
 	{
 		HeadlessHost.Start();
-		Console.WriteLine($"Primitives initialized: {(global::CommunityToolkit.WinUI.GlobalStaticResources.Initialized)}");
 		var media = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Media/Themes/Generic.xaml"));
 		Console.WriteLine($"Media Themes/Generic.xaml: {media.MergedDictionaries.Count} merged dictionaries");
 

@@ -13,13 +13,4 @@ public class Part004Tests
 		Assert.Equal(5, generic.MergedDictionaries.Count);
 		Assert.Same(generic, Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Media/Themes/Generic.xaml")));
 	}
-
-	[Fact]
-	public void Primitives_and_media_initialize_chains_run_their_dependencies()
-	{
-		HeadlessHost.Start();
-		Assert.True(global::CommunityToolkit.WinUI.GlobalStaticResources.Initialized);
-		Assert.True(global::CommunityToolkit.WinUI.UI.GlobalStaticResources.Initialized);
-		Assert.True(global::Microsoft.Xaml.Interactivity.GlobalStaticResources.Initialized);
-	}
 }

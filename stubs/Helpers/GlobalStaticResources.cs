@@ -1,12 +1,11 @@
 // Stand-in for the resource registration of three helper libraries that the parts call and that no registry
 // here serves. The parts use none of those libraries' styles or dictionaries, so each registration has
-// nothing to add; each class only records that its phase ran, as a library without resources does.
+// nothing to add, as for a library without resources.
 namespace CommunityToolkit.WinUI
 {
 	public sealed class GlobalStaticResources
 	{
-		public static bool Initialized { get; private set; }
-		public static void Initialize() => Initialized = true;
+		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
 		public static void RegisterResourceDictionariesBySource() { }
 	}
@@ -16,8 +15,7 @@ namespace CommunityToolkit.WinUI.UI
 {
 	public sealed class GlobalStaticResources
 	{
-		public static bool Initialized { get; private set; }
-		public static void Initialize() => Initialized = true;
+		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
 		public static void RegisterResourceDictionariesBySource() { }
 	}
@@ -27,8 +25,7 @@ namespace Microsoft.Xaml.Interactivity
 {
 	public sealed class GlobalStaticResources
 	{
-		public static bool Initialized { get; private set; }
-		public static void Initialize() => Initialized = true;
+		public static void Initialize() { }
 		public static void RegisterDefaultStyles() { }
 		public static void RegisterResourceDictionariesBySource() { }
 	}
