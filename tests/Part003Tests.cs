@@ -48,18 +48,23 @@ public class Part003Tests
 	[Fact]
 	public void Clicking_a_row_selects_its_item_and_shows_the_row_selected()
 	{
-		var items = new List<Person> { new("Ada", 36, "London"), new("Grace", 85, "Arlington") };
+		var items = new List<Person> { new("Ada", 36, "London"), new("Grace", 85, "Arlington"), new("Alan", 41, "Wilmslow") };
 		var grid = Show(items);
-		var row = Find<DataGridRow>(grid).Last();
-		var at = row.TransformToVisual(null).TransformPoint(new Windows.Foundation.Point(20, 10));
-		var injector = InputInjector.TryCreate();
-		injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { DeltaX = (int)at.X, DeltaY = (int)at.Y, MouseOptions = InjectedInputMouseOptions.Move | InjectedInputMouseOptions.Absolute } });
-		injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { MouseOptions = InjectedInputMouseOptions.LeftDown } });
-		injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { MouseOptions = InjectedInputMouseOptions.LeftUp } });
-		HeadlessHost.Pump();
-		Assert.Same(items[1], grid.SelectedItem);
-		Assert.Equal("NormalSelected", CommonState(row));
-		Assert.Equal("Normal", CommonState(Find<DataGridRow>(grid).First()));
+		var rows = Find<DataGridRow>(grid).ToList();
+		foreach (var row in rows.Skip(1))
+		{
+			var at = row.TransformToVisual(null).TransformPoint(new Windows.Foundation.Point(20, 10));
+			var injector = InputInjector.TryCreate();
+			injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { DeltaX = (int)at.X, DeltaY = (int)at.Y, MouseOptions = InjectedInputMouseOptions.Move | InjectedInputMouseOptions.Absolute } });
+			injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { MouseOptions = InjectedInputMouseOptions.LeftDown } });
+			injector.InjectMouseInput(new[] { new InjectedInputMouseInfo { MouseOptions = InjectedInputMouseOptions.LeftUp } });
+			HeadlessHost.Pump();
+		}
+		Assert.Same(items[2], grid.SelectedItem);
+		Assert.Equal(new[] { "Normal", "Normal", "NormalSelected" }, rows.Select(CommonState));
+		// Only the selected row's background shows a colour; the others keep the theme's transparent one.
+		var alphas = rows.Select(r => ((SolidColorBrush)Find<Microsoft.UI.Xaml.Shapes.Rectangle>(r).First(e => e.Name == "BackgroundRectangle").Fill).Color.A);
+		Assert.Equal(new byte[] { 0, 0, 0xFF }, alphas);
 	}
 
 	[Fact]

@@ -1,4 +1,4 @@
-// The XAML generator's linker hints (missing from the first commit): the resource dictionary asks whether each
+// The XAML generator's linker hints: the resource dictionary asks whether each
 // control type it styles is present; every one of them is part of this assembly.
 namespace CommunityToolkit.WinUI.UI.Controls.DG
 {

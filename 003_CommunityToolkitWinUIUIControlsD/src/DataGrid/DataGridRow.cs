@@ -2,6 +2,8 @@ using CommunityToolkit.WinUI.UI.Controls.Primitives;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
+using Microsoft.UI.Xaml.Media;
+using Microsoft.UI.Xaml.Shapes;
 
 namespace CommunityToolkit.WinUI.UI.Controls
 {
@@ -25,6 +27,12 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		protected override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();
+			// The selection states animate the background's brush, so each row paints with a brush of its own
+			// (the theme brush's colour) rather than the theme brush that every other user shares.
+			if (GetTemplateChild("BackgroundRectangle") is Rectangle background && background.Fill is SolidColorBrush brush)
+			{
+				background.Fill = new SolidColorBrush(brush.Color);
+			}
 			CellsPresenter = GetTemplateChild("CellsPresenter") as DataGridCellsPresenter;
 			if (CellsPresenter != null && OwningGrid != null)
 			{

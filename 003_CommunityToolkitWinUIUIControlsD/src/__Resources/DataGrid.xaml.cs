@@ -88,8 +88,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                     // A span of 2 covers columns 0 and 1. It must change if the column count
                     // changes.
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
-                    // The transparent fill is a theme resource. It is also the brush whose colour
-                    // the PointerOver animation changes.
+                    // The transparent fill is a theme resource. The row swaps it for a brush of its
+                    // own in the same colour, whose colour the state animations change.
                     global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "SystemControlTransparentBrush", isThemeResourceExtension: true, isHotReloadSupported: false, global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
                     // CreationComplete is called last, after name, layout, fill and base URI are

@@ -11,8 +11,8 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 		global::Microsoft.UI.Xaml.Shapes.Rectangle _component_0 { get => (global::Microsoft.UI.Xaml.Shapes.Rectangle)_component_0_Holder.Instance; set => _component_0_Holder.Instance = value; }
 		
 		/// <summary>
-		/// Every holder is flagged for visual-state use, because the objects it holds belong to
-		/// visual states. Each property reads and writes through its holder, and the holder is
+		/// Every holder is created weak, so it does not by itself keep the object it holds alive.
+		/// Each property reads and writes through its holder, and the holder is
 		/// created with the instance, so it already exists before Build assigns it.
 		/// </summary>
 		private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new global::Microsoft.UI.Xaml.Markup.ComponentHolder(isWeak: true);

@@ -1,4 +1,4 @@
-// The XAML generator's apply-extension class that the template builders call (missing from the first commit):
+// The XAML generator's apply-extension class that the template builders call:
 // one handler delegate per element type; each method runs its handler on the instance and returns it.
 namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 {
