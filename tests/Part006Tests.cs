@@ -61,6 +61,12 @@ public class Part006Tests
 		Click(Part<Button>(blade, "EnlargeButton"));
 		Assert.False(blade.IsExpanded);
 		Assert.Equal("Collapsed", State(blade, "ExpandedStates"));
+		var titleBar = (FrameworkElement)VisualTreeHelper.GetParent(Part<ContentPresenter>(blade, "TitleBar"));
+		Assert.Equal(titleBar.DesiredSize.Width + 2, blade.ActualWidth); // its border: 1 each side
+		Assert.InRange(blade.ActualWidth, 1, 319);
+		Assert.Equal(blade.ActualWidth, other.TransformToVisual(blade).TransformPoint(default).X);
+		Click(Part<Button>(blade, "EnlargeButton"));
+		Assert.Equal(320, other.TransformToVisual(blade).TransformPoint(default).X);
 		Click(Part<Button>(blade, "CloseButton"));
 		Assert.False(blade.IsOpen);
 		Assert.Equal(Visibility.Collapsed, blade.Visibility);
@@ -69,14 +75,15 @@ public class Part006Tests
 	[Fact]
 	public void Carousel_centers_the_selected_item_and_moves_the_others_when_the_selection_moves()
 	{
-		var carousel = new Carousel { Width = 300, Height = 50, SelectedIndex = 0, ItemTemplate = null, Items = { new Border { Width = 60 }, new Border { Width = 60 }, new Border { Width = 60 } } };
+		var carousel = new Carousel { Width = 300, Height = 50, SelectedIndex = 0, ItemTemplate = null, Items = { new Border { Width = 20 }, new Border { Width = 100 }, new Border { Width = 60 } } };
 		HeadlessHost.Show(carousel);
-		var first = (FrameworkElement)carousel.ContainerFromIndex(0);
-		Assert.Equal(150, CenterX(first, carousel));
+		var items = Enumerable.Range(0, 3).Select(i => (FrameworkElement)carousel.ContainerFromIndex(i)).ToList();
+		Assert.Equal(150, CenterX(items[0], carousel));
+		Assert.All(Enumerable.Range(1, 2), i => Assert.True(Left(items[i - 1], carousel) + items[i - 1].ActualWidth <= Left(items[i], carousel)));
 		carousel.SelectedIndex = 2;
 		HeadlessHost.Pump();
-		Assert.Equal(150, CenterX((FrameworkElement)carousel.ContainerFromIndex(2), carousel));
-		Assert.Equal(30, CenterX(first, carousel));
+		Assert.Equal(150, CenterX(items[2], carousel));
+		Assert.Equal(-50, CenterX(items[0], carousel));
 	}
 
 	[Fact]
@@ -146,6 +153,16 @@ public class Part006Tests
 		Assert.Equal((20d, 80d), (control.ActualWidth, control.ActualHeight));
 		var bounds = child.TransformToVisual(control).TransformBounds(new Windows.Foundation.Rect(0, 0, 80, 20));
 		Assert.Equal(new Windows.Foundation.Rect(0, 0, 20, 80), bounds);
+		((RotateTransform)control.Transform).Angle = 0;
+		HeadlessHost.Pump();
+		Assert.Equal((80d, 20d), (control.ActualWidth, control.ActualHeight));
+		Assert.Equal(new Windows.Foundation.Rect(0, 0, 80, 20), child.TransformToVisual(control).TransformBounds(new Windows.Foundation.Rect(0, 0, 80, 20)));
+		var scale = new ScaleTransform();
+		control.Transform = new TransformGroup { Children = { scale } };
+		HeadlessHost.Pump();
+		scale.ScaleY = 2;
+		HeadlessHost.Pump();
+		Assert.Equal((80d, 40d), (control.ActualWidth, control.ActualHeight));
 	}
 
 	[Fact]
@@ -163,6 +180,16 @@ public class Part006Tests
 		view.Width = 500;
 		HeadlessHost.Pump();
 		Assert.Equal("HasSelectionNarrow", State(view, "SelectionStates"));
+		Assert.True(Shown(Part<ContentPresenter>(view, "DetailsPresenter")));
+		Assert.Equal(500, Part<ContentPresenter>(view, "DetailsPresenter").ActualWidth);
+		Assert.False(Shown(Part<ListView>(view, "MainList")));
+		var back = Part<Button>(view, "ListDetailsBackButton");
+		Assert.Equal(Visibility.Visible, back.Visibility);
+		Click(back);
+		Assert.Null(view.SelectedItem);
+		Assert.True(Shown(Part<ListView>(view, "MainList")));
+		Assert.Equal(500, Part<ListView>(view, "MainList").ActualWidth);
+		Assert.False(Shown(Part<ContentPresenter>(view, "DetailsPresenter")));
 	}
 
 	[Fact]
@@ -194,6 +221,10 @@ public class Part006Tests
 	}
 
 	static double CenterX(FrameworkElement element, UIElement relativeTo) => element.TransformToVisual(relativeTo).TransformPoint(new Windows.Foundation.Point(element.ActualWidth / 2, 0)).X;
+
+	static bool Shown(UIElement element) => element == null || (element.Visibility == Visibility.Visible && Shown(VisualTreeHelper.GetParent(element) as UIElement));
+
+	static double Left(FrameworkElement element, UIElement relativeTo) => element.TransformToVisual(relativeTo).TransformPoint(default).X;
 
 	static double Distance(FrameworkElement a, FrameworkElement b)
 	{

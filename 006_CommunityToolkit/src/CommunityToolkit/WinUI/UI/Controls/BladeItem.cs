@@ -35,6 +35,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         private Button _enlargeButton;
         private Button _closeButton;
+        private double _expandedWidth = double.NaN;
 
         public bool IsOpen
         {
@@ -104,11 +105,22 @@ namespace CommunityToolkit.WinUI.UI.Controls
         private void OnIsOpenChanged() => Visibility = IsOpen ? Visibility.Visible : Visibility.Collapsed;
 
         /// <summary>
-        /// The blade's template has the ExpandedStates group (Expanded, Collapsed).
+        /// The blade's template has the ExpandedStates group (Expanded, Collapsed). A collapsed blade narrows to its
+        /// title bar; expanding gives it its width back.
         /// </summary>
         protected override void UpdateDisplayState(bool useTransitions)
         {
             VisualStateManager.GoToState(this, IsExpanded ? "Expanded" : "Collapsed", useTransitions);
+            if (!IsExpanded && !double.IsNaN(Width))
+            {
+                _expandedWidth = Width;
+                Width = double.NaN;
+            }
+            else if (IsExpanded && !double.IsNaN(_expandedWidth))
+            {
+                Width = _expandedWidth;
+                _expandedWidth = double.NaN;
+            }
         }
     }
 }

@@ -14,6 +14,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// panels can supply (GetLayouterCore is private protected); any other VirtualizingPanel throws NotSupportedException.</remarks>
     public partial class CarouselPanel : Panel
     {
+        /// <summary>
+        /// Width of one slot: the widest item's, so that items of different widths don't overlap.
+        /// </summary>
+        private double _slotWidth;
+
         protected override Size MeasureOverride(Size availableSize)
         {
             double width = 0, height = 0;
@@ -24,11 +29,12 @@ namespace CommunityToolkit.WinUI.UI.Controls
                 height = System.Math.Max(height, child.DesiredSize.Height);
             }
 
+            _slotWidth = width;
             return new Size(double.IsInfinity(availableSize.Width) ? width : availableSize.Width, double.IsInfinity(availableSize.Height) ? height : availableSize.Height);
         }
 
         /// <summary>
-        /// Centers the selected item and places the others side by side, before and after it.
+        /// Centers the selected item and places the others side by side, before and after it, each centered in its slot.
         /// </summary>
         protected override Size ArrangeOverride(Size finalSize)
         {
@@ -42,7 +48,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
             {
                 var child = Children[i];
                 var size = child.DesiredSize;
-                var x = ((finalSize.Width - size.Width) / 2) + ((i - selectedIndex) * size.Width);
+                var x = ((finalSize.Width - size.Width) / 2) + ((i - selectedIndex) * _slotWidth);
                 child.Arrange(new Rect(x, (finalSize.Height - size.Height) / 2, size.Width, size.Height));
             }
 

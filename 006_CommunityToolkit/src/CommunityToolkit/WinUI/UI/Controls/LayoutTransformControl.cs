@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
@@ -23,11 +25,12 @@ namespace CommunityToolkit.WinUI.UI.Controls
             DependencyProperty.Register(nameof(Child), typeof(UIElement), typeof(LayoutTransformControl), new PropertyMetadata(null, (d, e) => ((LayoutTransformControl)d).OnChildChanged((UIElement)e.OldValue)));
 
         public static readonly DependencyProperty TransformProperty =
-            DependencyProperty.Register(nameof(Transform), typeof(Transform), typeof(LayoutTransformControl), new PropertyMetadata(null, (d, e) => ((LayoutTransformControl)d).InvalidateMeasure()));
+            DependencyProperty.Register(nameof(Transform), typeof(Transform), typeof(LayoutTransformControl), new PropertyMetadata(null, (d, e) => ((LayoutTransformControl)d).OnTransformChanged()));
 
         private Panel _layoutRoot;
         private MatrixTransform _matrixTransform;
         private Matrix _matrix = Matrix.Identity;
+        private Action _unwatchTransform;
 
         public UIElement Child
         {
@@ -69,6 +72,45 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
             InvalidateMeasure();
         }
+
+        private void OnTransformChanged()
+        {
+            _unwatchTransform?.Invoke();
+            _unwatchTransform = null;
+            Watch(Transform);
+            InvalidateMeasure();
+        }
+
+        /// <summary>
+        /// Lays the control out again when a value of the transform (Angle, ScaleX, ...) or of a TransformGroup's
+        /// children changes.
+        /// </summary>
+        private void Watch(Transform transform)
+        {
+            if (transform == null)
+            {
+                return;
+            }
+
+            foreach (var property in transform.GetType().GetProperties(BindingFlags.Public | BindingFlags.Static).Where(p => p.PropertyType == typeof(DependencyProperty)))
+            {
+                var dependencyProperty = (DependencyProperty)property.GetValue(null);
+                var token = transform.RegisterPropertyChangedCallback(dependencyProperty, (s, e) => OnTransformChanged());
+                _unwatchTransform += () => transform.UnregisterPropertyChangedCallback(dependencyProperty, token);
+            }
+
+            if (transform is TransformGroup group)
+            {
+                group.Children.CollectionChanged += OnTransformChildrenChanged;
+                _unwatchTransform += () => group.Children.CollectionChanged -= OnTransformChildrenChanged;
+                foreach (var child in group.Children)
+                {
+                    Watch(child);
+                }
+            }
+        }
+
+        private void OnTransformChildrenChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) => OnTransformChanged();
 
         /// <summary>
         /// The transform's matrix, read off the points it maps (a Transform exposes no matrix of its own).

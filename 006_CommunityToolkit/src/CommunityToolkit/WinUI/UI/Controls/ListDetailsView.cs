@@ -10,6 +10,8 @@ namespace CommunityToolkit.WinUI.UI.Controls
     /// </summary>
     [TemplatePart(Name = "MainList", Type = typeof(ListView))]
     [TemplatePart(Name = "DetailsPresenter", Type = typeof(ContentPresenter))]
+    [TemplatePart(Name = "RootPanel", Type = typeof(TwoPaneView))]
+    [TemplatePart(Name = "ListDetailsBackButton", Type = typeof(Button))]
     [TemplateVisualState(Name = "NoSelectionWide", GroupName = "SelectionStates")]
     [TemplateVisualState(Name = "HasSelectionWide", GroupName = "SelectionStates")]
     [TemplateVisualState(Name = "NoSelectionNarrow", GroupName = "SelectionStates")]
@@ -19,6 +21,8 @@ namespace CommunityToolkit.WinUI.UI.Controls
     public partial class ListDetailsView : ItemsControl
     {
         private ContentPresenter _detailsPresenter;
+        private TwoPaneView _rootPanel;
+        private Button _backButton;
 
         public ListDetailsView()
         {
@@ -167,6 +171,18 @@ namespace CommunityToolkit.WinUI.UI.Controls
         {
             base.OnApplyTemplate();
             _detailsPresenter = GetTemplateChild("DetailsPresenter") as ContentPresenter;
+            _rootPanel = GetTemplateChild("RootPanel") as TwoPaneView;
+            if (_backButton != null)
+            {
+                _backButton.Click -= BackButton_Click;
+            }
+
+            _backButton = GetTemplateChild("ListDetailsBackButton") as Button;
+            if (_backButton != null)
+            {
+                _backButton.Click += BackButton_Click;
+            }
+
             OnSelectedItemChanged();
             UpdateItemsState();
         }
@@ -187,10 +203,25 @@ namespace CommunityToolkit.WinUI.UI.Controls
             UpdateSelectionState();
         }
 
+        private void BackButton_Click(object sender, RoutedEventArgs e) => SelectedItem = null;
+
+        /// <summary>
+        /// In narrow mode with a selection, the details take the single pane and the back button shows.
+        /// </summary>
         private void UpdateSelectionState()
         {
             var state = (SelectedItem == null ? "NoSelection" : "HasSelection") + (IsNarrow ? "Narrow" : "Wide");
             VisualStateManager.GoToState(this, state, true);
+            var detailsOnly = SelectedItem != null && IsNarrow;
+            if (_rootPanel != null)
+            {
+                _rootPanel.PanePriority = detailsOnly ? TwoPaneViewPriority.Pane2 : TwoPaneViewPriority.Pane1;
+            }
+
+            if (_backButton != null)
+            {
+                _backButton.Visibility = detailsOnly ? Visibility.Visible : Visibility.Collapsed;
+            }
         }
 
         private void UpdateItemsState()
