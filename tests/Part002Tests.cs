@@ -25,7 +25,7 @@ public class Part002Tests
 	{
 		{ () => new ColorPicker(), new[] { "ColorPanelSelector", "SpectrumListBoxItem", "ContentContainer", "ColorSpectrumControl", "ColorPreviewGrid", "PreviewBorder", "N1PreviewBorder", "P2PreviewBorder" } },
 		{ () => new ColorPickerButton(), new[] { "RootGrid", "CheckeredBackgroundBorder", "PreviewBorder", "ChevronTextBlock" } },
-		{ () => new ColorPickerSlider(), new[] { "HorizontalTrackRect", "HorizontalThumb" } },
+		{ () => new ColorPickerSlider(), new[] { "HorizontalTrackRect", "HorizontalThumb", "VerticalTrackRect", "VerticalThumb" } },
 		{ () => new RadialGauge(), new[] { "PART_Container", "PART_Scale", "PART_Trail", "PART_ValueText" } },
 		{ () => new RangeSelector(), new[] { "ContainerCanvas", "ActiveRectangle", "MinThumb", "MaxThumb", "ToolTipText" } },
 		{ () => new RemoteDevicePicker(), new[] { "Title", "PART_ProgressRing", "PART_ListDeviceTypes", "AdvancedFiltersGrid", "Button1Host" } },
@@ -125,6 +125,13 @@ public class Part002Tests
 		var selector = Part<ListBox>(picker, "ColorPanelSelector");
 		var content = Part<SwitchPresenter>(picker, "ContentContainer");
 		Assert.Contains(Find<ColorSpectrum>(picker), s => s.Name == "ColorSpectrumControl");
+		var upright = Part<ColorPickerSlider>(picker, "ColorSpectrumThirdDimensionSlider");
+		var thumb = Part<Thumb>(upright, "VerticalThumb");
+		Assert.True(upright.ActualWidth >= 20 && thumb.ActualHeight > 0 && thumb.Visibility == Visibility.Visible);
+		Assert.Equal(0, Top(thumb, upright), 3); // red has full value: the thumb at the top
+		upright.Value = 20;
+		HeadlessHost.Pump();
+		Assert.Equal((upright.ActualHeight - thumb.ActualHeight) * 0.8, Top(thumb, upright), 3);
 
 		selector.SelectedIndex = 1;
 		HeadlessHost.Pump();
@@ -137,6 +144,12 @@ public class Part002Tests
 		HeadlessHost.Pump();
 		Assert.Equal(new[] { "0", "0", "255" }, new[] { "Channel1TextBox", "Channel2TextBox", "Channel3TextBox" }.Select(n => Part<TextBox>(picker, n).Text));
 		Assert.Equal("0000FF", Part<TextBox>(picker, "HexInputTextBox").Text);
+		foreach (var channel in new[] { "Channel1", "Channel2", "Channel3" })
+		{
+			var label = Part<TextBlock>(picker, channel + "TextBlock");
+			Assert.Equal(Part<TextBox>(picker, channel + "TextBox").ActualHeight, ((Border)label.Parent).ActualHeight, 3);
+			Assert.True(label.ActualHeight > 0);
+		}
 		Part<ColorPickerSlider>(picker, "Channel1Slider").Value = 128;
 		Assert.Equal(Color.FromArgb(255, 128, 0, 255), picker.Color);
 		Assert.Equal(Color.FromArgb(255, 128, 0, 255), ((SolidColorBrush)Part<Border>(picker, "PreviewBorder").Background).Color);
@@ -189,8 +202,10 @@ public class Part002Tests
 		Assert.True(Part<ProgressRing>(picker, "PART_ProgressRing").IsActive);
 		devices.Add(new RemoteDevice("Office PC", "Desktop"));
 		devices.Add(new RemoteDevice("Pocket", "Phone"));
+		devices.Add(new RemoteDevice("Studio PC", "Desktop"));
+		HeadlessHost.Pump();
 		var list = Assert.IsType<ListView>(picker.Content);
-		Assert.Equal(2, list.Items.Count);
+		Assert.Equal(new[] { "Office PC", "Pocket", "Studio PC" }, Find<ListViewItem>(list).Where(r => r.ActualHeight > 0).Select(r => Find<TextBlock>(Part<ContentPresenter>(r, "ContentPresenter")).Single().Text));
 		var types = Part<ComboBox>(picker, "PART_ListDeviceTypes");
 		types.SelectedItem = "Phone";
 		Assert.Equal("Pocket", ((RemoteDevice)Assert.Single(list.Items)).DisplayName);
@@ -217,6 +232,8 @@ public class Part002Tests
 		Invoke(thumb, "RaiseDragCompleted", false);
 		HeadlessHost.Pump();
 	}
+
+	static double Top(UIElement element, UIElement within) => element.TransformToVisual(within).TransformPoint(default).Y;
 
 	static void Submit(AutoSuggestBox box) => new ButtonAutomationPeer(Part<Button>(box, "QueryButton")).Invoke();
 

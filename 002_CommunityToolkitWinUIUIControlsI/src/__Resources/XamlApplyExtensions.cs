@@ -20,12 +20,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input
 			handler(instance);
 			return instance;
 		}
-
-		public static T ColorPickerSlider_ca08dbca069e7ce005b9f9925a20f214_XamlApply<T>(this T instance, global::System.Action<T> handler)
-		{
-			handler(instance);
-			return instance;
-		}
 	}
 
 	internal static partial class RadialGauge_9bb2c2276b91a764cefd07027b38d79cXamlApplyExtensions

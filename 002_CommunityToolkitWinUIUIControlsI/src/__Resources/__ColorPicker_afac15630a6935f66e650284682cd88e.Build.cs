@@ -255,6 +255,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						border.Name = frameName;
 					}
 					grid.Children.Add(Apply(border, frame));
+					// The frame takes its row's height, the box's: Uno doesn't update the frame's binding to the box's ActualHeight after layout.
+					border.ClearValue(FrameworkElement.HeightProperty);
 					grid.Children.Add(Apply(new TextBox { IsParsing = true, Name = name + "TextBox", MaxLength = 3 }, box));
 					grid.Children.Add(Apply(new ColorPickerSlider { IsParsing = true, Name = name + "Slider", Minimum = 0, Maximum = 255, VerticalAlignment = VerticalAlignment.Center }, slider));
 				}

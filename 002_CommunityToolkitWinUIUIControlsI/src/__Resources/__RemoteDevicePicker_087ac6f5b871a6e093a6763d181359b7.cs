@@ -53,7 +53,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					filters.Children.Add(box);
 				}
 
-				var content = new ScrollContentPresenter { Name = "Content" };
+				// A ContentPresenter where the xaml has a ScrollContentPresenter (its base, as in Uno's own ContentDialog
+				// template): Uno's ScrollContentPresenter throws in its measure outside a ScrollViewer, so shows nothing.
+				var content = new ContentPresenter { Name = "Content" };
 				Grid.SetRow(content, 3);
 				Theme(content, FrameworkElement.MarginProperty, "ContentDialogContentMargin");
 				Bind(content, ContentPresenter.ForegroundProperty, "Foreground");
