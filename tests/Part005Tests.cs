@@ -89,6 +89,15 @@ public class Part005Tests
 		Assert.True(text.ActualWidth > 0 && text.ActualHeight > 0);
 	}
 
+	/// <summary>Pumps past the notification's AnimationDuration, then checks that its banner and the control are gone.</summary>
+	static void AssertGoneAfterAnimation(InAppNotification notification)
+	{
+		var rootGrid = Part<Grid>(notification, "RootGrid");
+		PumpUntil(() => rootGrid.Visibility == Visibility.Collapsed && notification.ActualHeight == 0);
+		Assert.Equal(Visibility.Collapsed, rootGrid.Visibility);
+		Assert.Equal(0, notification.ActualHeight);
+	}
+
 	[Fact]
 	public void InAppNotification_Show_moves_to_Visible_and_the_dismiss_button_or_Dismiss_to_Collapsed_in_both_styles()
 	{
@@ -97,9 +106,11 @@ public class Part005Tests
 		HeadlessHost.Pump();
 		Assert.Equal("Visible", State(notification, "State"));
 		Assert.Equal("saved", Part<ContentPresenter>(notification, "PART_Presenter").Content);
+		Assert.True(notification.ActualHeight > 0);
 		new ButtonAutomationPeer(Part<Button>(notification, "PART_DismissButton")).Invoke();
 		HeadlessHost.Pump();
 		Assert.Equal("Collapsed", State(notification, "State"));
+		AssertGoneAfterAnimation(notification);
 		var vsCode = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/InAppNotification/Styles/VSCodeNotificationStyle.xaml"));
 		notification = Show(new InAppNotification { Style = (Style)vsCode["VSCodeNotificationStyle"] });
 		notification.Show("saved");
@@ -108,6 +119,7 @@ public class Part005Tests
 		notification.Dismiss();
 		HeadlessHost.Pump();
 		Assert.Equal("Collapsed", State(notification, "State"));
+		AssertGoneAfterAnimation(notification);
 	}
 
 	[Fact]

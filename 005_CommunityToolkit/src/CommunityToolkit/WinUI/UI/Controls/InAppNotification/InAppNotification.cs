@@ -8,7 +8,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 {
 	/// <summary>
 	/// A notification shown inside the app: Show moves it to the Visible state, Dismiss (or its dismiss button) to
-	/// the Collapsed state.
+	/// the Collapsed state and, after AnimationDuration, collapses the control.
 	/// </summary>
 	[TemplateVisualState(Name = StateContentVisible, GroupName = GroupContent)]
 	[TemplateVisualState(Name = StateContentCollapsed, GroupName = GroupContent)]
@@ -24,6 +24,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 		private ButtonBase _dismissButton;
 		private bool _isOpen;
+		private DispatcherTimer _collapseTimer;
 
 		public static readonly DependencyProperty AnimationDurationProperty = DependencyProperty.Register(
 			nameof(AnimationDuration), typeof(TimeSpan), typeof(InAppNotification), new PropertyMetadata(TimeSpan.FromMilliseconds(100)));
@@ -101,9 +102,27 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 			_isOpen = false;
 			VisualStateManager.GoToState(this, StateContentCollapsed, true);
+			if (_collapseTimer == null)
+			{
+				_collapseTimer = new DispatcherTimer();
+				_collapseTimer.Tick += CollapseTimer_Tick;
+			}
+
+			_collapseTimer.Interval = AnimationDuration;
+			_collapseTimer.Start();
 		}
 
 		private void DismissButton_Click(object sender, RoutedEventArgs e) => Dismiss();
+
+		/// <summary>Once the Collapsed state has hidden the banner, the dismissed notification takes no space.</summary>
+		private void CollapseTimer_Tick(object sender, object e)
+		{
+			_collapseTimer.Stop();
+			if (!_isOpen)
+			{
+				Visibility = Visibility.Collapsed;
+			}
+		}
 
 		private void UpdateDismissButton()
 		{

@@ -55,21 +55,35 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			return root;
 		}
 
+		/// <summary>The visual states created by the materialization under way on this thread.</summary>
+		[System.ThreadStatic]
+		private static System.Collections.Generic.List<VisualState> _states;
+
 		/// <summary>
 		/// Runs an Android-format builder as the materialization of settings: each element it passes through its
 		/// _XamlApply helper is told to the materialization before its bindings are set (what a current-format builder
-		/// does for each element), so that its TemplatedParent bindings reach the templated control.
+		/// does for each element), so that its TemplatedParent bindings reach the templated control. The storyboards
+		/// that the builder leaves to be built lazily are built before the materialization ends (reading a state's
+		/// Storyboard builds it), so that their elements are told to it too.
 		/// </summary>
 		public static UIElement Materialize(Uno.UI.TemplateMaterializationSettings settings, System.Func<UIElement> build)
 		{
 			Settings = settings;
+			_states = new System.Collections.Generic.List<VisualState>();
 			try
 			{
-				return build();
+				var root = build();
+				foreach (var state in _states)
+				{
+					_ = state.Storyboard;
+				}
+
+				return root;
 			}
 			finally
 			{
 				Settings = null;
+				_states = null;
 			}
 		}
 
@@ -79,6 +93,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			if (Settings != null && element is DependencyObject member)
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(member, Settings);
+				if (member is VisualState state)
+				{
+					_states?.Add(state);
+				}
 			}
 		}
 	}

@@ -246,9 +246,9 @@ global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(c31, global::Microso
 			__nameScope.RegisterName("Collapsed", c33); global::Uno.UI.Helpers.MarkupHelper.SetXName(c33, "Collapsed");
 			
 				__that.Collapsed = c33;
-				// Each storyboard is built only when its state is first needed, so all bindings
-				// inside it resolve against the templated parent at that point rather than while
-				// the tree is being parsed.
+				// Each storyboard is left to be built lazily; the template's materialization builds
+				// it before it ends, so that the bindings inside it resolve against the templated
+				// parent.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c33, () =>
 				{
 					// Storyboard
