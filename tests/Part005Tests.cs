@@ -215,9 +215,12 @@ public class Part005Tests
 	[Fact]
 	public void RotatorTile_shows_the_first_item_then_rotates_to_the_next()
 	{
-		var tile = Show(new RotatorTile { RotationDelay = TimeSpan.FromMilliseconds(50), ExtraRandomDuration = TimeSpan.Zero, ItemsSource = new[] { "first", "second" } });
+		var tile = Show(new RotatorTile { Width = 220, Height = 60, RotationDelay = TimeSpan.FromMilliseconds(50), ExtraRandomDuration = TimeSpan.Zero, ItemsSource = new[] { "first", "second" } });
 		var current = Part<ContentControl>(tile, "Current");
 		Assert.Equal("first", current.Content);
+		Assert.Equal((220d, 60d), (current.ActualWidth, current.ActualHeight));
+		Assert.Equal(60, Part<ContentControl>(tile, "Next").TransformToVisual(tile).TransformPoint(default).Y);
+		Assert.Equal(new Windows.Foundation.Rect(0, 0, 220, 60), Part<Canvas>(tile, "Scroller").Clip.Rect);
 		PumpUntil(() => (string)current.Content != "first");
 		Assert.Equal("second", current.Content);
 	}

@@ -27,6 +27,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
 		private static readonly Random Randomizer = new Random();
 
+		private FrameworkElement _scroller;
 		private ContentControl _currentElement;
 		private ContentControl _nextElement;
 		private TranslateTransform _translate;
@@ -53,6 +54,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 			DefaultStyleKey = typeof(RotatorTile);
 			Unloaded += (s, e) => _timer?.Stop();
 			Loaded += (s, e) => Start();
+			SizeChanged += (s, e) => UpdateSize(e.NewSize);
 		}
 
 		public object ItemsSource { get => GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
@@ -69,10 +71,30 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		protected override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();
+			_scroller = GetTemplateChild(ScrollerPartName) as FrameworkElement;
 			_currentElement = GetTemplateChild(CurrentPartName) as ContentControl;
 			_nextElement = GetTemplateChild(NextPartName) as ContentControl;
 			_translate = GetTemplateChild(TranslatePartName) as TranslateTransform;
+			UpdateSize(new Windows.Foundation.Size(ActualWidth, ActualHeight));
 			Reset();
+		}
+
+		/// <summary>Gives Current and Next the tile's size and clips the Scroller to the tile, so that one item shows.</summary>
+		private void UpdateSize(Windows.Foundation.Size size)
+		{
+			foreach (var element in new[] { _currentElement, _nextElement })
+			{
+				if (element != null)
+				{
+					element.Width = size.Width;
+					element.Height = size.Height;
+				}
+			}
+
+			if (_scroller != null)
+			{
+				_scroller.Clip = new RectangleGeometry { Rect = new Windows.Foundation.Rect(0, 0, size.Width, size.Height) };
+			}
 		}
 
 		private List<object> Items => (ItemsSource as IEnumerable)?.Cast<object>().ToList() ?? new List<object>();
