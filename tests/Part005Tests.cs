@@ -201,14 +201,18 @@ public class Part005Tests
 	[Fact]
 	public void Menu_shows_its_items_headers_in_the_WrapPanel_and_an_item_opens_its_items_in_a_flyout()
 	{
-		var file = new MenuItem { Header = "File", Items = { "Open", "Save" } };
+		var exit = new MenuFlyoutItem { Text = "Exit" };
+		var file = new MenuItem { Header = "File", Items = { "Open", "Save", exit } };
 		Show(new Menu { Items = { file } });
 		Assert.IsType<CommunityToolkit.WinUI.UI.Controls.WrapPanel>(VisualTreeHelper.GetParent(file));
-		Assert.Contains(Tree(file).OfType<TextBlock>(), t => t.Text == "File");
+		Assert.Equal(new[] { "File" }, Tree(file).OfType<TextBlock>().Select(t => t.Text));
+		Assert.Equal(40, file.ActualHeight);
 		file.ShowMenu();
 		HeadlessHost.Pump();
 		Assert.True(file.MenuFlyout.IsOpen);
-		Assert.Equal(new[] { "Open", "Save" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
+		Assert.Equal(new[] { "Open", "Save", "Exit" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
+		Assert.DoesNotContain(exit, Tree(file));
+		Assert.True(exit.ActualWidth > 0);
 		file.MenuFlyout.Hide();
 	}
 

@@ -12,6 +12,8 @@ namespace CommunityToolkit.WinUI.UI.Controls
 		public Menu()
 		{
 			DefaultStyleKey = typeof(Menu);
+			// The items of the bar take the MenuItem style of Menu.xaml (header only, 40 high), not MenuItem.xaml's.
+			ItemContainerStyle = (Style)Core.GlobalStaticResources.Menu_038f8027b4890b28a99a23c1f164fbd5_ResourceDictionary[typeof(MenuItem)];
 		}
 
 		/// <summary>Gets or sets the style of the flyouts that show the items' entries.</summary>

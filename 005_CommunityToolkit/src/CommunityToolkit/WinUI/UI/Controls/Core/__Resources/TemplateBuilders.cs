@@ -212,11 +212,26 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				=> __TemplateBuild.Materialize(__settings, () => new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC2().Build(__ResourceOwner_1));
 		}
 
-		/// <summary>The template of MenuItem: the one MenuItem.xaml builds.</summary>
+		/// <summary>The template of MenuItem in a Menu bar: its header only, over its background and border.</summary>
 		public class __ResDicΞ3_StyΞ9_Set_ValΞ0_ConTem
 		{
+			private readonly NameScope _scope = new NameScope();
+
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new __MenuItem_0b6a1d588f5252754d1e19af43911109.__ResDicΞ0_StyΞ1_Set_ValΞ0_ConTem().Build(__ResourceOwner_1, __settings);
+			{
+				__TemplateBuild.Settings = __settings;
+				var header = new ContentPresenter()
+					.Bind(ContentPresenter.ContentProperty, "Header")
+					.Bind(ContentPresenter.ContentTemplateProperty, "HeaderTemplate")
+					.Bind(FrameworkElement.MarginProperty, "Padding")
+					.Bind(FrameworkElement.HorizontalAlignmentProperty, "HorizontalContentAlignment")
+					.Bind(FrameworkElement.VerticalAlignmentProperty, "VerticalContentAlignment");
+				var root = new Border { Child = header }
+					.Bind(Border.BackgroundProperty, "Background")
+					.Bind(Border.BorderBrushProperty, "BorderBrush")
+					.Bind(Border.BorderThicknessProperty, "BorderThickness");
+				return __TemplateBuild.Root(root, _scope, this, __settings);
+			}
 		}
 
 		/// <summary>The template of MenuButtonBase: its content over its background and border.</summary>
