@@ -89,6 +89,15 @@ public class Part005Tests
 		Assert.True(text.ActualWidth > 0 && text.ActualHeight > 0);
 	}
 
+	/// <summary>Pumps past the notification's AnimationDuration, then checks that its banner and the control are gone.</summary>
+	static void AssertGoneAfterAnimation(InAppNotification notification)
+	{
+		var rootGrid = Part<Grid>(notification, "RootGrid");
+		PumpUntil(() => rootGrid.Visibility == Visibility.Collapsed && notification.ActualHeight == 0);
+		Assert.Equal(Visibility.Collapsed, rootGrid.Visibility);
+		Assert.Equal(0, notification.ActualHeight);
+	}
+
 	[Fact]
 	public void InAppNotification_Show_moves_to_Visible_and_the_dismiss_button_or_Dismiss_to_Collapsed_in_both_styles()
 	{
@@ -97,9 +106,11 @@ public class Part005Tests
 		HeadlessHost.Pump();
 		Assert.Equal("Visible", State(notification, "State"));
 		Assert.Equal("saved", Part<ContentPresenter>(notification, "PART_Presenter").Content);
+		Assert.True(notification.ActualHeight > 0);
 		new ButtonAutomationPeer(Part<Button>(notification, "PART_DismissButton")).Invoke();
 		HeadlessHost.Pump();
 		Assert.Equal("Collapsed", State(notification, "State"));
+		AssertGoneAfterAnimation(notification);
 		var vsCode = Uno.UI.ResourceResolver.RetrieveDictionaryForSource(new Uri("ms-appx:///CommunityToolkit.WinUI.UI.Controls.Core/InAppNotification/Styles/VSCodeNotificationStyle.xaml"));
 		notification = Show(new InAppNotification { Style = (Style)vsCode["VSCodeNotificationStyle"] });
 		notification.Show("saved");
@@ -108,6 +119,7 @@ public class Part005Tests
 		notification.Dismiss();
 		HeadlessHost.Pump();
 		Assert.Equal("Collapsed", State(notification, "State"));
+		AssertGoneAfterAnimation(notification);
 	}
 
 	[Fact]
@@ -189,23 +201,30 @@ public class Part005Tests
 	[Fact]
 	public void Menu_shows_its_items_headers_in_the_WrapPanel_and_an_item_opens_its_items_in_a_flyout()
 	{
-		var file = new MenuItem { Header = "File", Items = { "Open", "Save" } };
+		var exit = new MenuFlyoutItem { Text = "Exit" };
+		var file = new MenuItem { Header = "File", Items = { "Open", "Save", exit } };
 		Show(new Menu { Items = { file } });
 		Assert.IsType<CommunityToolkit.WinUI.UI.Controls.WrapPanel>(VisualTreeHelper.GetParent(file));
-		Assert.Contains(Tree(file).OfType<TextBlock>(), t => t.Text == "File");
+		Assert.Equal(new[] { "File" }, Tree(file).OfType<TextBlock>().Select(t => t.Text));
+		Assert.Equal(40, file.ActualHeight);
 		file.ShowMenu();
 		HeadlessHost.Pump();
 		Assert.True(file.MenuFlyout.IsOpen);
-		Assert.Equal(new[] { "Open", "Save" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
+		Assert.Equal(new[] { "Open", "Save", "Exit" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
+		Assert.DoesNotContain(exit, Tree(file));
+		Assert.True(exit.ActualWidth > 0);
 		file.MenuFlyout.Hide();
 	}
 
 	[Fact]
 	public void RotatorTile_shows_the_first_item_then_rotates_to_the_next()
 	{
-		var tile = Show(new RotatorTile { RotationDelay = TimeSpan.FromMilliseconds(50), ExtraRandomDuration = TimeSpan.Zero, ItemsSource = new[] { "first", "second" } });
+		var tile = Show(new RotatorTile { Width = 220, Height = 60, RotationDelay = TimeSpan.FromMilliseconds(50), ExtraRandomDuration = TimeSpan.Zero, ItemsSource = new[] { "first", "second" } });
 		var current = Part<ContentControl>(tile, "Current");
 		Assert.Equal("first", current.Content);
+		Assert.Equal((220d, 60d), (current.ActualWidth, current.ActualHeight));
+		Assert.Equal(60, Part<ContentControl>(tile, "Next").TransformToVisual(tile).TransformPoint(default).Y);
+		Assert.Equal(new Windows.Foundation.Rect(0, 0, 220, 60), Part<Canvas>(tile, "Scroller").Clip.Rect);
 		PumpUntil(() => (string)current.Content != "first");
 		Assert.Equal("second", current.Content);
 	}

@@ -55,21 +55,35 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			return root;
 		}
 
+		/// <summary>The visual states created by the materialization under way on this thread.</summary>
+		[System.ThreadStatic]
+		private static System.Collections.Generic.List<VisualState> _states;
+
 		/// <summary>
 		/// Runs an Android-format builder as the materialization of settings: each element it passes through its
 		/// _XamlApply helper is told to the materialization before its bindings are set (what a current-format builder
-		/// does for each element), so that its TemplatedParent bindings reach the templated control.
+		/// does for each element), so that its TemplatedParent bindings reach the templated control. The storyboards
+		/// that the builder leaves to be built lazily are built before the materialization ends (reading a state's
+		/// Storyboard builds it), so that their elements are told to it too.
 		/// </summary>
 		public static UIElement Materialize(Uno.UI.TemplateMaterializationSettings settings, System.Func<UIElement> build)
 		{
 			Settings = settings;
+			_states = new System.Collections.Generic.List<VisualState>();
 			try
 			{
-				return build();
+				var root = build();
+				foreach (var state in _states)
+				{
+					_ = state.Storyboard;
+				}
+
+				return root;
 			}
 			finally
 			{
 				Settings = null;
+				_states = null;
 			}
 		}
 
@@ -79,6 +93,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 			if (Settings != null && element is DependencyObject member)
 			{
 				Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(member, Settings);
+				if (member is VisualState state)
+				{
+					_states?.Add(state);
+				}
 			}
 		}
 	}
@@ -194,11 +212,26 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				=> __TemplateBuild.Materialize(__settings, () => new _Menu_038f8027b4890b28a99a23c1f164fbd5_MenuRDSC2().Build(__ResourceOwner_1));
 		}
 
-		/// <summary>The template of MenuItem: the one MenuItem.xaml builds.</summary>
+		/// <summary>The template of MenuItem in a Menu bar: its header only, over its background and border.</summary>
 		public class __ResDicΞ3_StyΞ9_Set_ValΞ0_ConTem
 		{
+			private readonly NameScope _scope = new NameScope();
+
 			public UIElement Build(object __ResourceOwner_1, Uno.UI.TemplateMaterializationSettings __settings)
-				=> new __MenuItem_0b6a1d588f5252754d1e19af43911109.__ResDicΞ0_StyΞ1_Set_ValΞ0_ConTem().Build(__ResourceOwner_1, __settings);
+			{
+				__TemplateBuild.Settings = __settings;
+				var header = new ContentPresenter()
+					.Bind(ContentPresenter.ContentProperty, "Header")
+					.Bind(ContentPresenter.ContentTemplateProperty, "HeaderTemplate")
+					.Bind(FrameworkElement.MarginProperty, "Padding")
+					.Bind(FrameworkElement.HorizontalAlignmentProperty, "HorizontalContentAlignment")
+					.Bind(FrameworkElement.VerticalAlignmentProperty, "VerticalContentAlignment");
+				var root = new Border { Child = header }
+					.Bind(Border.BackgroundProperty, "Background")
+					.Bind(Border.BorderBrushProperty, "BorderBrush")
+					.Bind(Border.BorderThicknessProperty, "BorderThickness");
+				return __TemplateBuild.Root(root, _scope, this, __settings);
+			}
 		}
 
 		/// <summary>The template of MenuButtonBase: its content over its background and border.</summary>
