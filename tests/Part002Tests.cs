@@ -12,6 +12,7 @@ using Microsoft.UI.Xaml.Shapes;
 using Uno.UI.Runtime.Headless;
 using Windows.UI;
 using Xunit;
+using static UiTree;
 using CommunityToolkit.WinUI.Helpers;
 using ColorPicker = CommunityToolkit.WinUI.UI.Controls.ColorPicker;
 using ColorPickerSlider = CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider;
@@ -239,26 +240,4 @@ public class Part002Tests
 
 	static void Invoke(object target, string method, params object[] args)
 		=> target.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public)!.Invoke(target, args);
-
-	static string State(Control control, string group)
-		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).First(g => g.Name == group).CurrentState?.Name;
-
-	static T Part<T>(DependencyObject root, string name) where T : FrameworkElement
-		=> Find<T>(root).First(e => e.Name == name);
-
-	static IEnumerable<T> Find<T>(DependencyObject element) where T : DependencyObject
-	{
-		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
-		{
-			var child = VisualTreeHelper.GetChild(element, i);
-			if (child is T found)
-			{
-				yield return found;
-			}
-			foreach (var inner in Find<T>(child))
-			{
-				yield return inner;
-			}
-		}
-	}
 }

@@ -10,6 +10,7 @@ using Microsoft.UI.Xaml.Media;
 using Uno.UI.Runtime.Headless;
 using Windows.UI.Input.Preview.Injection;
 using Xunit;
+using static UiTree;
 
 [Collection("UI")]
 public class Part003Tests
@@ -93,21 +94,5 @@ public class Part003Tests
 	static double X(FrameworkElement element) => element.TransformToVisual(null).TransformPoint(default).X;
 
 	static string CommonState(DataGridRow row)
-		=> VisualStateManager.GetVisualStateGroups(Find<FrameworkElement>(row).First(e => e.Name == "RowRoot")).First(g => g.Name == "CommonStates").CurrentState?.Name;
-
-	static IEnumerable<T> Find<T>(DependencyObject element) where T : DependencyObject
-	{
-		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
-		{
-			var child = VisualTreeHelper.GetChild(element, i);
-			if (child is T found)
-			{
-				yield return found;
-			}
-			foreach (var inner in Find<T>(child))
-			{
-				yield return inner;
-			}
-		}
-	}
+		=> VisualStateManager.GetVisualStateGroups(Part<FrameworkElement>(row, "RowRoot")).First(g => g.Name == "CommonStates").CurrentState?.Name;
 }

@@ -9,6 +9,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Runtime.Headless;
 using Xunit;
+using static UiTree;
 
 [Collection("UI")]
 public class Part005Tests
@@ -20,22 +21,6 @@ public class Part005Tests
 		HeadlessHost.Show(control);
 		return control;
 	}
-
-	static IEnumerable<DependencyObject> Tree(DependencyObject root)
-	{
-		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(root); i++)
-		{
-			var child = VisualTreeHelper.GetChild(root, i);
-			yield return child;
-			foreach (var grandChild in Tree(child))
-			{
-				yield return grandChild;
-			}
-		}
-	}
-
-	static T Part<T>(FrameworkElement control, string name) where T : FrameworkElement
-		=> Tree(control).OfType<T>().First(e => e.Name == name);
 
 	static void PumpUntil(Func<bool> done)
 	{
@@ -53,9 +38,6 @@ public class Part005Tests
 		System.IO.File.WriteAllBytes(path, Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAoAAAAKCAYAAACNMs+9AAAAFElEQVR4nGP4z8DwnxjMMKqQvgoBksPHOas6/LEAAAAASUVORK5CYII="));
 		return new Uri(path);
 	}
-
-	static string State(Control control, string group)
-		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).Single(g => g.Name == group).CurrentState?.Name;
 
 	[Theory]
 	[InlineData(typeof(CameraPreview), "FrameSourceGroupButton")]
@@ -78,7 +60,7 @@ public class Part005Tests
 		(control as TabbedCommandBar)?.MenuItems.Add(new TabbedCommandBarItem { Header = "Home" });
 		Show(control);
 		Assert.Equal("CommunityToolkit.WinUI.UI.Controls.Core", HeadlessHost.TemplateBuilderAssembly(control));
-		Assert.Empty(parts.Split(' ', StringSplitOptions.RemoveEmptyEntries).Except(Tree(control).OfType<FrameworkElement>().Select(e => e.Name)));
+		Assert.Empty(parts.Split(' ', StringSplitOptions.RemoveEmptyEntries).Except(Find<FrameworkElement>(control).Select(e => e.Name)));
 	}
 
 	[Fact]
@@ -153,7 +135,7 @@ public class Part005Tests
 	public void RadialProgressBar_draws_the_bar_arc_to_the_value_share_clamped_to_the_range()
 	{
 		var bar = Show(new RadialProgressBar { Width = 100, Height = 100, Thickness = 10, Minimum = 0, Maximum = 100, Value = 25 });
-		var arc = (ArcSegment)((PathGeometry)Tree(bar).OfType<Microsoft.UI.Xaml.Shapes.Path>().Last().Data).Figures[0].Segments[0];
+		var arc = (ArcSegment)((PathGeometry)Find<Microsoft.UI.Xaml.Shapes.Path>(bar).Last().Data).Figures[0].Segments[0];
 		Assert.Equal(95, arc.Point.X, 3);
 		Assert.Equal(50, arc.Point.Y, 3);
 		bar.Value = 250;
@@ -205,13 +187,13 @@ public class Part005Tests
 		var file = new MenuItem { Header = "File", Items = { "Open", "Save", exit } };
 		Show(new Menu { Items = { file } });
 		Assert.IsType<CommunityToolkit.WinUI.UI.Controls.WrapPanel>(VisualTreeHelper.GetParent(file));
-		Assert.Equal(new[] { "File" }, Tree(file).OfType<TextBlock>().Select(t => t.Text));
+		Assert.Equal(new[] { "File" }, Find<TextBlock>(file).Select(t => t.Text));
 		Assert.Equal(40, file.ActualHeight);
 		file.ShowMenu();
 		HeadlessHost.Pump();
 		Assert.True(file.MenuFlyout.IsOpen);
 		Assert.Equal(new[] { "Open", "Save", "Exit" }, file.MenuFlyout.Items.Cast<MenuFlyoutItem>().Select(i => i.Text));
-		Assert.DoesNotContain(exit, Tree(file));
+		Assert.DoesNotContain(exit, Find<DependencyObject>(file));
 		Assert.True(exit.ActualWidth > 0);
 		file.MenuFlyout.Hide();
 	}
@@ -235,7 +217,7 @@ public class Part005Tests
 		var home = new TabbedCommandBarItem { Header = "Home" };
 		var insert = new TabbedCommandBarItem { Header = "Insert", IsContextual = true };
 		var bar = Show(new TabbedCommandBar { MenuItems = { home, insert } });
-		var tabs = Tree(bar).OfType<NavigationViewItem>().ToList();
+		var tabs = Find<NavigationViewItem>(bar).ToList();
 		Assert.Equal(new object[] { "Home", "Insert" }, tabs.Select(t => t.Content));
 		Assert.NotEqual(tabs[0].Background, tabs[1].Background);
 		var content = Part<ContentControl>(bar, "PART_TabbedCommandBarContent");

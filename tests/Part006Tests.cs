@@ -8,6 +8,7 @@ using Microsoft.UI.Xaml.Controls.Primitives;
 using Microsoft.UI.Xaml.Media;
 using Uno.UI.Runtime.Headless;
 using Xunit;
+using static UiTree;
 using Expander = CommunityToolkit.WinUI.UI.Controls.Expander;
 using ExpandDirection = CommunityToolkit.WinUI.UI.Controls.ExpandDirection;
 
@@ -232,25 +233,4 @@ public class Part006Tests
 		var pb = b.TransformToVisual(null).TransformPoint(new Windows.Foundation.Point(b.ActualWidth / 2, b.ActualHeight / 2));
 		return Math.Sqrt(((pa.X - pb.X) * (pa.X - pb.X)) + ((pa.Y - pb.Y) * (pa.Y - pb.Y)));
 	}
-
-	static string State(Control control, string group)
-		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).First(g => g.Name == group).CurrentState?.Name;
-
-	static IEnumerable<T> Find<T>(DependencyObject element) where T : DependencyObject
-	{
-		for (var i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
-		{
-			var child = VisualTreeHelper.GetChild(element, i);
-			if (child is T found)
-			{
-				yield return found;
-			}
-			foreach (var inner in Find<T>(child))
-			{
-				yield return inner;
-			}
-		}
-	}
-
-	static T Part<T>(DependencyObject element, string name) where T : FrameworkElement => Find<T>(element).First(e => e.Name == name);
 }
