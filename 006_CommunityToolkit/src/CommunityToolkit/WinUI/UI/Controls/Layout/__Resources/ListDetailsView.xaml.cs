@@ -281,13 +281,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
             {
                 var group = new VisualStateGroup();
 
-                // In wide mode, gaining a selection drills the details panel in while the
-                // no-selection content leaves.
-                group.Transitions.Add(CreateTransition("NoSelectionWide", "HasSelectionWide", () =>
+                // In wide mode, gaining a selection fades the details panel in over SlideDuration
+                // while the no-selection content leaves at once. Uno's drill theme animations never
+                // complete, so their transitions would never reach the state's setters.
+                group.Transitions.Add(CreateTransition("NoSelectionWide", "HasSelectionWide", () => new Timeline[]
                 {
-                    var drillIn = new DrillInThemeAnimation { EntranceTargetName = "SelectionDetailsPanel", ExitTargetName = "NoSelectionPresenter" };
-                    Created(drillIn);
-                    return new Timeline[] { drillIn };
+                    CreateAnimation(_SelectionDetailsPanelSubject, "SelectionDetailsPanel", "Opacity", 0, 1, SlideDuration),
+                    CreateAnimation(_NoSelectionPresenterSubject, "NoSelectionPresenter", "Opacity", 1, 0, TimeSpan.Zero),
                 }));
                 // In narrow mode the details panel slides from X = 200 to 0 over SlideDuration
                 // while fading in. The no-selection presenter drops to 0 opacity at once, with
@@ -298,11 +298,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                     CreateAnimation(_SelectionDetailsPanelSubject, "SelectionDetailsPanel", "Opacity", 0, 1, SlideDuration),
                     CreateAnimation(_NoSelectionPresenterSubject, "NoSelectionPresenter", "Opacity", 1, 0, TimeSpan.Zero),
                 }));
-                group.Transitions.Add(CreateTransition("HasSelectionWide", "NoSelectionWide", () =>
+                // Clearing it in wide mode is the mirror: the no-selection content fades in while
+                // the details panel leaves at once.
+                group.Transitions.Add(CreateTransition("HasSelectionWide", "NoSelectionWide", () => new Timeline[]
                 {
-                    var drillOut = new DrillOutThemeAnimation { EntranceTargetName = "NoSelectionPresenter", ExitTargetName = "SelectionDetailsPanel" };
-                    Created(drillOut);
-                    return new Timeline[] { drillOut };
+                    CreateAnimation(_NoSelectionPresenterSubject, "NoSelectionPresenter", "Opacity", 0, 1, SlideDuration),
+                    CreateAnimation(_SelectionDetailsPanelSubject, "SelectionDetailsPanel", "Opacity", 1, 0, TimeSpan.Zero),
                 }));
                 // Clearing a selection in narrow mode brings the list back from X = -200 to 0
                 // while it fades in. This mirrors the details slide, which comes from the other
