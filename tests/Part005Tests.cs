@@ -22,15 +22,6 @@ public class Part005Tests
 		return control;
 	}
 
-	static void PumpUntil(Func<bool> done)
-	{
-		for (var i = 0; i < 100 && !done(); i++)
-		{
-			System.Threading.Thread.Sleep(20);
-			HeadlessHost.Pump();
-		}
-	}
-
 	/// <summary>A 10x10 PNG file.</summary>
 	static Uri Png()
 	{

@@ -178,11 +178,11 @@ public class Part006Tests
 		Assert.Equal("Venus", view.SelectedItem);
 		Assert.Equal("Venus", Part<ContentPresenter>(view, "DetailsPresenter").Content);
 		Assert.Equal("HasSelectionWide", State(view, "SelectionStates"));
-		Settle();
+		PumpUntil(() => !Shown(Part<ContentPresenter>(view, "NoSelectionPresenter")));
 		Assert.True(Shown(Part<ContentPresenter>(view, "DetailsPresenter")));
 		Assert.False(Shown(Part<ContentPresenter>(view, "NoSelectionPresenter")));
 		view.SelectedItem = null;
-		Settle();
+		PumpUntil(() => !Shown(Part<ContentPresenter>(view, "DetailsPresenter")));
 		Assert.Equal("NoSelectionWide", State(view, "SelectionStates"));
 		Assert.False(Shown(Part<ContentPresenter>(view, "DetailsPresenter")));
 		Assert.True(Shown(Part<ContentPresenter>(view, "NoSelectionPresenter")));
@@ -233,13 +233,6 @@ public class Part006Tests
 	}
 
 	static double CenterX(FrameworkElement element, UIElement relativeTo) => element.TransformToVisual(relativeTo).TransformPoint(new Windows.Foundation.Point(element.ActualWidth / 2, 0)).X;
-
-	/// <summary>Lets a visual transition's animations run out (they take 170 ms), then runs what they queued.</summary>
-	static void Settle()
-	{
-		System.Threading.Thread.Sleep(400);
-		HeadlessHost.Pump();
-	}
 
 	static bool Shown(UIElement element) => element == null || (element.Visibility == Visibility.Visible && Shown(VisualTreeHelper.GetParent(element) as UIElement));
 

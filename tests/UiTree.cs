@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Media;
+using Uno.UI.Runtime.Headless;
 
-/// <summary>Reads a shown control's visual tree: its descendants, a named template part, a state group's current state.</summary>
+/// <summary>Reads a shown control's visual tree: its descendants, a named template part, a state group's current state;
+/// and waits, pumping the host, for what timers and animations bring.</summary>
 static class UiTree
 {
 	public static IEnumerable<T> Find<T>(DependencyObject element) where T : DependencyObject
@@ -28,4 +31,13 @@ static class UiTree
 
 	public static string State(Control control, string group)
 		=> VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(control, 0)).First(g => g.Name == group).CurrentState?.Name;
+
+	public static void PumpUntil(Func<bool> done)
+	{
+		for (var i = 0; i < 100 && !done(); i++)
+		{
+			System.Threading.Thread.Sleep(20);
+			HeadlessHost.Pump();
+		}
+	}
 }
