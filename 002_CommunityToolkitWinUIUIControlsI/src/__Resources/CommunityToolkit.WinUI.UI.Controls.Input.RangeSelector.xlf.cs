@@ -12,7 +12,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			var border = new global::Microsoft.UI.Xaml.Controls.Border() { CornerRadius = new global::Microsoft.UI.Xaml.CornerRadius(4.0) };
 
 			border.SetBinding(
-				global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+				global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
 				new global::Microsoft.UI.Xaml.Data.Binding {
 					Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"),
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }
