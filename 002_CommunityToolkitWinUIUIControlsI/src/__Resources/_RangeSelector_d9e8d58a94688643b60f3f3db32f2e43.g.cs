@@ -342,6 +342,7 @@ namespace  CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					}))}}, __rootInstance =>
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__rootInstance, __settings);
+					this._component_5 = __rootInstance;
 					__nameScope.RegisterName("ControlGrid", __rootInstance);
 						this.ControlGrid = __rootInstance;
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__rootInstance, new global::Microsoft.UI.Xaml.VisualStateGroup[]{global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(RangeSelector_d9e8d58a94688643b60f3f3db32f2e43XamlApplyExtensions.RangeSelector_d9e8d58a94688643b60f3f3db32f2e43_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup() {States = {
