@@ -112,6 +112,7 @@ public class Part002Tests
 		Assert.Equal("red", box.Items[0]);
 		Assert.Equal(2, box.Items.Count); // the token and the text-entry item; blank text adds nothing
 		var token = (TokenizingTextBoxItem)box.ContainerFromIndex(0);
+		Assert.Equal(0, Part<Rectangle>(token, "SelectedState").Opacity); // an unselected token shows no selection tint
 		Assert.NotNull(Part<Button>(token, "PART_ClearButton"));
 		new ButtonAutomationPeer(Part<Button>(token, "PART_ClearButton")).Invoke();
 		Assert.Single(box.Items);

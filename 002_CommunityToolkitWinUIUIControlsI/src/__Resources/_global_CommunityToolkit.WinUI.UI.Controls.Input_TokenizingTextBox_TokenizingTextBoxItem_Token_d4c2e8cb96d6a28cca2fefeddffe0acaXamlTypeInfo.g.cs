@@ -183,7 +183,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 				var __child_d4dc = new global::Microsoft.UI.Xaml.Shapes.Rectangle();
 				__child_d4dc.IsParsing = true;
-				__child_d4dc.Opacity = 0.100000000d;
+				__child_d4dc.Opacity = 0d;
 				__child_d4dc.Name = "SelectedState";
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__child_d4dc, __settings);
 				this._component_0 = __child_d4dc;
