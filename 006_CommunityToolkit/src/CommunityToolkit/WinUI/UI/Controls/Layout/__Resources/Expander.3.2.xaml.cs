@@ -432,14 +432,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					Path = "Foreground",
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				});
-				// OneTime binding: IsChecked takes IsExpanded only once, when the template is
-				// built. Later changes to IsExpanded are not pushed to the toggle, and toggling
-				// does not write back through this binding, so keeping the two in sync after that
-				// point rests on the control's own logic.
+				// TwoWay binding: IsChecked follows IsExpanded, and toggling writes the new state
+				// back to IsExpanded, so the two stay in sync.
 				__owner.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton.IsCheckedProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					Path = "IsExpanded",
-					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.OneTime,
+					Mode = global::Microsoft.UI.Xaml.Data.BindingMode.TwoWay,
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				});
 				// Style comes from HeaderStyle. Because this is a binding, a change to HeaderStyle
