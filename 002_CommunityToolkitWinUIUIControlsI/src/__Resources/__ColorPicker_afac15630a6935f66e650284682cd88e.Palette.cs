@@ -60,6 +60,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			{
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, s);
 				__settings = s;
+				_component_7 = e;
 				__nameScope.RegisterName("ContentBorder", e);
 				ContentBorder = e;
 				Bind(e, Panel.BackgroundProperty, "Background");

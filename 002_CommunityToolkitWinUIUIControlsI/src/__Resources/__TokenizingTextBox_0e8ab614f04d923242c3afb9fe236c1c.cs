@@ -392,6 +392,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					}}	,__that =>
 					{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__that, __settings);
+					this._component_4 = __that;
 					this.RootPanel = __that;
 					// CommonStates and FocusStates are separate groups, so a pointer or disabled
 					// state can be active at the same time as a focus state.

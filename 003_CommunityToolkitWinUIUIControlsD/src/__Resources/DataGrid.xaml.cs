@@ -190,6 +190,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 internal void xv(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+                    __that._component_4 = __p1;
                     wm.__nameScope.RegisterName(@"RowRoot", __p1);
                     __that.RowRoot = __p1;
                     var __owner33 = __p1;

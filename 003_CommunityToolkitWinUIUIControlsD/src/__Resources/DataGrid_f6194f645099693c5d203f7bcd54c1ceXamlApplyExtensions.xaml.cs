@@ -132,6 +132,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void	@vh(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
+					this.@__that._component_5 = __p1;
 					@uc.@__nameScope.RegisterName(@"ColumnHeaderRoot", (object)__p1);
 					this.@__that.@ColumnHeaderRoot = __p1;
 					// The array has exactly three slots, one per group built below; adding a group

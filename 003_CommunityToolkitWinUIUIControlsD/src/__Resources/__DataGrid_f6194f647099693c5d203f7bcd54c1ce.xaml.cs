@@ -41,6 +41,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void abi(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					__that._component_2 = __p1;
 					// The name registered here must match the name the row header code looks up in
 					// the template.
 					zf.__nameScope.RegisterName("RowHeaderRoot", __p1);

@@ -89,6 +89,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core.__Resources
 				void __ApplyHandler_1(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					_component_1 = __p1;
 					// The name registered here must match the SetTargetName strings in the
 					// storyboards, or the animations lose their target.
 					__nameScope.RegisterName("RootGrid", __p1);

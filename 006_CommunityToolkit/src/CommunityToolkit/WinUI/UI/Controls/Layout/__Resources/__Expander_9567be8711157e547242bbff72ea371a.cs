@@ -17,6 +17,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void BuildRootGrid(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings );
+					__that._component_1 = __p1;
 					// The name is registered in the template's name scope and also stored on the
 					// owning object, so it can be found both by name lookup and through the field.
 					__nameScopeOwner.__nameScope.RegisterName(@"RootGrid", __p1 as object);
