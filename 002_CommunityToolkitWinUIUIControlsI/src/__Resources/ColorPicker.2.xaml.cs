@@ -4,7 +4,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		public partial class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class bz
+			internal sealed partial class StateBuilders
 			{
 				/// <summary>
 				/// Wires the "Selected" visual state: registers it in the template's name scope,

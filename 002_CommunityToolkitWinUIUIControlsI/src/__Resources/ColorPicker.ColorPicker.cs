@@ -18,7 +18,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 	{
 		public partial class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem {
-			internal sealed partial class bz
+			internal sealed partial class StateBuilders
 				{
 					/// <summary>
 					/// This sets up the "Disabled" state. It is registered in the template name

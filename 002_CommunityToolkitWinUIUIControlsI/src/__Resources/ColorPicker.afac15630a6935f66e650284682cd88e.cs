@@ -6,7 +6,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		public partial class __ResDicΞ9_ConTem
 		{
-			internal sealed partial class cw
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Sets up the hover look of a selected item. The background gets the medium accent

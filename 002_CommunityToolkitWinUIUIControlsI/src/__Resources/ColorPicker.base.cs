@@ -3,7 +3,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 	{
 		public partial class __ResDicΞ6_ConTem		{
-			internal sealed partial class bh
+			internal sealed partial class TemplateMemberHandlers
 			{
 				internal void abx(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
@@ -261,13 +261,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				}
 			}
 
-			internal static class bg
+			internal static class TemplateBuilders
 			{
 				/// <summary>
 				/// These fields hold template builders shared across instances; they start null
 				/// until something assigns them.
 				/// </summary>
-				public static global::Uno.UI.FrameworkTemplateBuilder sw, sx, sy;
+				public static global::Uno.UI.FrameworkTemplateBuilder ListBoxItemsPanel, PaletteItemsPanel, PaletteItemTemplate;
 			}
 		}
 

@@ -21,7 +21,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			#pragma warning disable 0169, 0414
 			/// <summary>
 			/// The name scope is created once per resource dictionary instance, and styles built
-			/// through cw are registered in it.
+			/// through TemplateMemberHandlers are registered in it.
 			/// </summary>
 			private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
 
@@ -304,11 +304,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				
 			}
 
-			internal sealed partial class cw
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Materialization settings are shared by every OnTemplateMemberCreated call made
-				/// from this cw.
+				/// from this TemplateMemberHandlers.
 				/// </summary>
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				/// <summary>
@@ -320,7 +320,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.__ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ9_ConTem aqw;
 				/// <summary>
 				/// Handler fields start out null and are filled lazily by the ?? assignments in asp
-				/// and asx. One cw instance therefore holds at most one delegate per setter or
+				/// and asx. One TemplateMemberHandlers instance therefore holds at most one delegate per setter or
 				/// style.
 				/// </summary>
 				public global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2 fontFamilySetterHandler;
@@ -380,7 +380,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					};
 					// Each setter passes through the apply hook, which runs its creation callback,
 					// and is then wrapped so its properties are preserved. The handler is created
-					// on first use and cached in its field, so repeated calls on the same cw reuse
+					// on first use and cached in its field, so repeated calls on the same TemplateMemberHandlers reuse
 					// a single delegate instead of allocating a new one.
 					instance0.Setters.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Setter>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.Setter()
 					{

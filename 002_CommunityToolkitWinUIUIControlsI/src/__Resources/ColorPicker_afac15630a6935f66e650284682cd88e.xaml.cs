@@ -11,7 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		public partial class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class bz
+			internal sealed partial class StateBuilders
 			{
 				/// <summary>
 				/// Builds the PointerOverSelected visual state of a palette item: registers it

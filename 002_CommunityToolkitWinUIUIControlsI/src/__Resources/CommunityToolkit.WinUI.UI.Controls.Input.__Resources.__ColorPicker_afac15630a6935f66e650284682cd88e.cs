@@ -9,7 +9,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ6_ConTem
 		{
-			internal sealed partial class bh
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Fills in the root grid of the template, which the caller has already created. It

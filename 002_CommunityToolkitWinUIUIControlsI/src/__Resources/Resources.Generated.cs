@@ -4,7 +4,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 {
 		public partial class __ResDicΞ6_ConTem
 		{
-			internal sealed partial class bh
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Finishes a Grid that takes only the base URI and no layout properties.

@@ -17,7 +17,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		public partial class __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class em
+			internal sealed partial class StateBuilders
 			{
 				/// <summary>
 				/// Sets up the Disabled visual state. It registers the state under its name, keeps

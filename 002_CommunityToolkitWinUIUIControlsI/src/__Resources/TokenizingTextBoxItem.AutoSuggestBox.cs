@@ -6,7 +6,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		public partial class __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class eh
+			internal sealed partial class StateBuilders
 			{
 				/// <summary>
 				/// This builds the Pressed state. Its storyboard swaps the grid's Background and

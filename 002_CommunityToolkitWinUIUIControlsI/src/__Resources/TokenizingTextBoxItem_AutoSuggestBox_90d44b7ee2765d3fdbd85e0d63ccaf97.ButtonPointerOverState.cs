@@ -34,7 +34,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		public partial class __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class eh
+			internal sealed partial class StateBuilders
 			{
 				/// <summary>
 				/// Builds the PointerOver visual state of the template. The state is registered,

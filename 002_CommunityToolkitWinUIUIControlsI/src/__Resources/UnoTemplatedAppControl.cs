@@ -29,8 +29,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings) {
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
-				// The pointer-over, pressed and disabled states and their group are set up, with their storyboards, by eh.
-				var __scope = new eh { bhl = this, __that = this, __settings = __settings };
+				// The pointer-over, pressed and disabled states and their group are set up, with their storyboards, by StateBuilders.
+				var __scope = new StateBuilders { bhl = this, __that = this, __settings = __settings };
 
 				__that.__rootInstance = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Grid()

@@ -11,7 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		/// <summary>
 		/// The ColorPicker template ("ColorPickerTemplate"). Its element callbacks, state builders and named parts
-		/// stand in the scopes bh, StateBuilders and TemplateScope; this Build creates the tree that they fill:
+		/// stand in the scopes TemplateMemberHandlers, StateBuilders and TemplateScope; this Build creates the tree that they fill:
 		/// the panel selector (Spectrum, Palette, Channels) over a SwitchPresenter that shows the selected panel,
 		/// and the color preview below.
 		/// </summary>
@@ -113,13 +113,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var states = new StateBuilders { __settings = __settings, __that = this, sz = this };
-				var b = new bh { __settings = __settings, __that = this, sz = this, states = states };
+				var b = new TemplateMemberHandlers { __settings = __settings, __that = this, sz = this, states = states };
 				var t = new TemplateScope { __settings = __settings, __that = this, Owner = this };
 
 				var selector = Apply(new ListBox
 				{
 					IsParsing = true, Name = "ColorPanelSelector", Margin = new Thickness(0, 0, 0, 8),
-					ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, bg.sw ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ1_LisBox_ItePanΞ0_ItePanTem().Build(o, s)),
+					ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, TemplateBuilders.ListBoxItemsPanel ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ1_LisBox_ItePanΞ0_ItePanTem().Build(o, s)),
 					Items =
 					{
 						Item("SpectrumListBoxItem", "\uE790", t.OnSpectrumIconCreated, t.OnSpectrumListBoxItemCreated),
@@ -147,8 +147,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				var palette = Apply(new GridView
 				{
 					IsParsing = true, SelectionMode = ListViewSelectionMode.Single,
-					ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, bg.sx ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ2_SwiPreΞ1_CasΞ0_GriVie_ItePanΞ0_ItePanTem().Build(o, s)),
-					ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, bg.sy ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ2_SwiPreΞ1_CasΞ0_GriVie_IteTemΞ0_DatTem().Build(o, s)),
+					ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, TemplateBuilders.PaletteItemsPanel ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ2_SwiPreΞ1_CasΞ0_GriVie_ItePanΞ0_ItePanTem().Build(o, s)),
+					ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, TemplateBuilders.PaletteItemTemplate ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ2_SwiPreΞ1_CasΞ0_GriVie_IteTemΞ0_DatTem().Build(o, s)),
 				}, b.xb);
 
 				// Channels: the RGB/HSV toggle and the hex box, then one row per channel and the alpha row.
@@ -287,7 +287,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				return element;
 			}
 
-			internal sealed partial class bh
+			internal sealed partial class TemplateMemberHandlers
 			{
 				public __ResDicΞ6_ConTem __that;
 				public __ResDicΞ6_ConTem sz;

@@ -4,7 +4,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		public partial class __ResDicΞ6_ConTem
 		{
-			internal sealed partial class bh
+			internal sealed partial class TemplateMemberHandlers
 			{
 				internal void yj(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{

@@ -11,7 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		/// <summary>
 		/// The palette item template (PaletteGridViewItemStyle): the callbacks that its Build hands each element, joined
-		/// to the element handlers of TemplateMemberHandlers and, for the root, to the states of the bz scope and of
+		/// to the element handlers of TemplateMemberHandlers and, for the root, to the states of the StateBuilders scope and of
 		/// this class, grouped as in the older-format copy of this template.
 		/// </summary>
 		public partial class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem
@@ -70,7 +70,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Bind(e, FrameworkElement.FocusVisualMarginProperty, "FocusVisualMargin");
 				Control.SetIsTemplateFocusTarget(e, true);
 
-				var b = new bz { ady = this, __that = this, __settings = s };
+				var b = new StateBuilders { ady = this, __that = this, __settings = s };
 				VisualStateManager.SetVisualStateGroups(e, new[]
 				{
 					Group(b.ApplyFocusStatesGroup, null, null, State(b.ApplyFocusedState), State(b.ApplyUnfocusedState)),
@@ -116,7 +116,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			private static void Theme(DependencyObject element, DependencyProperty property, string key)
 				=> global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element, property, key, isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 
-			internal sealed partial class bz
+			internal sealed partial class StateBuilders
 			{
 				// The handlers that the states of this scope cache on first use.
 				public X.XamlApplyHandler24 adz, aeh, aej, ael, aen, afe, afg, afi, afk, afm, agx, agy, ahc, ahi, ahk;

@@ -29,7 +29,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// cached apply handlers. Each handler field is created once, on first use, and reused
 			/// for later storyboards built through this instance.
 			/// </summary>
-			internal sealed partial class bz
+			internal sealed partial class StateBuilders
 			{
 				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem ady;
 				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem __that;

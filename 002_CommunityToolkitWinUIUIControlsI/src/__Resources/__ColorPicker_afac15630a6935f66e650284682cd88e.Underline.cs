@@ -19,7 +19,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 			private __ResDicΞ9_ConTem __that => this;
 
-			internal sealed partial class cw
+			internal sealed partial class TemplateMemberHandlers
 			{
 				internal void ata(Rectangle __p1)
 				{

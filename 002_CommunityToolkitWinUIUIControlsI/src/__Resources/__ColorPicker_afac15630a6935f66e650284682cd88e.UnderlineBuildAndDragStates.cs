@@ -35,7 +35,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			{
 				// The closure carries the settings and this instance into the apply handlers,
 				// which run after the elements are constructed.
-				var __closure = new cw();
+				var __closure = new TemplateMemberHandlers();
 				__closure.__settings = __settings;
 				__closure.aqw = this;
 				__closure.__that = this;

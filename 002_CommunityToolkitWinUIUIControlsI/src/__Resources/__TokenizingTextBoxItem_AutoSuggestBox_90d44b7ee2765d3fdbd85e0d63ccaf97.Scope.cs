@@ -9,7 +9,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		/// <summary>
 		/// The scope of one materialization of the token text box template (TokenizingTextBoxItem.Thumb.xaml): the
-		/// callbacks that its Build hands each element, joined to the state builders of the em scope.
+		/// callbacks that its Build hands each element, joined to the state builders of the StateBuilders scope.
 		/// </summary>
 		public partial class __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem
 		{
@@ -17,10 +17,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 			private __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem __that => this;
 
-			internal sealed class ctx
+			internal sealed class TemplateMemberHandlers
 			{
 				private __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem _owner;
-				private em _scope;
+				private StateBuilders _scope;
 
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 
@@ -36,7 +36,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					}
 				}
 
-				private em Scope => _scope ??= new em { bjh = __owner, __that = __that, __settings = __settings };
+				private StateBuilders Scope => _scope ??= new StateBuilders { bjh = __owner, __that = __that, __settings = __settings };
 
 				public void ApplyFirstColumn(ColumnDefinition c) => Created(c);
 
@@ -137,7 +137,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					=> global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element, property, key, isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 			}
 
-			internal sealed partial class em
+			internal sealed partial class StateBuilders
 			{
 				public __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem bjh;
 				public __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem __that;
@@ -163,7 +163,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		public partial class __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem
 		{
 			/// <summary>The scope of the delete button template's state builders.</summary>
-			internal sealed partial class eh
+			internal sealed partial class StateBuilders
 			{
 				public __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem bhl;
 				public __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem __that;

@@ -102,7 +102,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// </summary>
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var context = new ctx() { __settings = __settings, __owner = this, __that = this };
+				var context = new TemplateMemberHandlers() { __settings = __settings, __owner = this, __that = this };
 				// The parameter has the same name as the field, so `this.` is required to store
 				// it. Without it the parameter would be assigned to itself and the field would
 				// stay null.

@@ -10,7 +10,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 	{
 		partial class __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem
 		{
-			partial class em
+			partial class StateBuilders
 			{
 				internal void bkx(Button __p1)
 				{
