@@ -5,7 +5,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		public partial class __ResDicΞ6_ConTem		{
 			internal sealed partial class TemplateMemberHandlers
 			{
-				internal void abx(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnHsvSelectedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Each state builder follows the same order: report creation, register the
 					// name in the template scope, store it on the owner field, then set x:Name.
@@ -128,7 +128,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// The group only registers its name here; its states come from the separate state
 				/// builders, which store each state on the owner as well.
 				/// </summary>
-				internal void ach(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnColorRepresentationSelectedCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("ColorRepresentationSelected", __p1);
@@ -141,7 +141,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// HexInputVisible has no setters: leaving the state removes the Collapsed setter
 				/// from HexInputCollapsed, so the hex grid returns to its template value.
 				/// </summary>
-				internal void aci(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnHexInputVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("HexInputVisible", __p1);
@@ -150,7 +150,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HexInputVisible");
 				}
 
-				internal void acj(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnHexInputCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("HexInputCollapsed", __p1);
@@ -174,7 +174,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					}));
 				}
 
-				internal void acl(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnHexInputVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("HexInputVisibility", __p1);
@@ -183,7 +183,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HexInputVisibility");
 				}
 
-				internal void acm(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnAlphaDisabledCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("AlphaDisabled", __p1);
@@ -242,7 +242,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// AlphaEnabled has no setters, so it shows the alpha controls by undoing the
 				/// AlphaDisabled setters rather than setting Visibility itself.
 				/// </summary>
-				internal void acr(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnAlphaEnabledCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("AlphaEnabled", __p1);
@@ -251,7 +251,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaEnabled");
 				}
 
-				internal void acs(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnAlphaEnabledStateCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("AlphaEnabledState", __p1);

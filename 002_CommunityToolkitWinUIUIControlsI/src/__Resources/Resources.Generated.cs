@@ -9,7 +9,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// <summary>
 				/// Finishes a Grid that takes only the base URI and no layout properties.
 				/// </summary>
-				internal void wz(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnSpectrumGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					// Every builder in this class starts by announcing the new element to the
 					// markup helper with the shared settings, before any property is set on it.
@@ -23,7 +23,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// <summary>
 				/// Only registers the Case with the markup helper; it has no other setup.
 				/// </summary>
-				internal void xa(Case __p1)
+				internal void OnSpectrumCaseCreated(Case __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
@@ -31,7 +31,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Sets up the palette GridView: keeps a reference to it, applies the item style,
 				/// and binds it to the templated parent's palette and color.
 				/// </summary>
-				internal void xb(global::Microsoft.UI.Xaml.Controls.GridView __p1)
+				internal void OnPaletteGridViewCreated(global::Microsoft.UI.Xaml.Controls.GridView __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_4 = __p1;
@@ -53,63 +53,63 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
-				internal void xc(Case __p1)
+				internal void OnPaletteCaseCreated(Case __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xd(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnChannelsColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xe(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnChannelsColumnDefinition2Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xf(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnChannelsColumnDefinition3Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xg(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnChannelsRowDefinition1Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xh(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnChannelsRowDefinition2Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xi(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnChannelsRowDefinition3Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xj(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnChannelsRowDefinition4Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xk(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnChannelsRowDefinition5Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xl(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnChannelsRowDefinition6Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xm(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnChannelsRowDefinition7Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xn(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnTopRowColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xo(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnTopRowColumnDefinition2Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xp(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnTopRowColumnDefinition3Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xq(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnTopRowColumnDefinition4Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
@@ -117,7 +117,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Sets up the RGB mode toggle in column 0, registered by name so the control can
 				/// find it.
 				/// </summary>
-				internal void xr(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton __p1)
+				internal void OnRgbToggleButtonCreated(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_5 = __p1;
@@ -137,7 +137,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Sets up the HSV mode toggle in column 1, beside the RGB toggle and styled the
 				/// same way.
 				/// </summary>
-				internal void xs(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton __p1)
+				internal void OnHsvToggleButtonCreated(global::Microsoft.UI.Xaml.Controls.Primitives.ToggleButton __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_6 = __p1;
@@ -148,11 +148,11 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
-				internal void xt(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnToggleColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
-				internal void xu(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnToggleColumnDefinition2Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
@@ -160,7 +160,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// A label whose foreground is the disabled text brush, applied as a theme resource
 				/// so it tracks the theme.
 				/// </summary>
-				internal void xv(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void OnHexPrefixTextBlockCreated(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_7 = __p1;
@@ -172,7 +172,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Border in column 0 that frames the label cell, with the disabled text box
 				/// background and the standard text control border.
 				/// </summary>
-				internal void xw(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnHexPrefixBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_8 = __p1;
@@ -186,7 +186,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Sets up the hex entry box in column 1 of its grid, named so the control can
 				/// reach it.
 				/// </summary>
-				internal void xx(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
+				internal void OnHexInputTextBoxCreated(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_9 = __p1;
@@ -206,7 +206,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// The grid holding the hex entry sits in column 3 of its parent and is registered
 				/// by name.
 				/// </summary>
-				internal void xy(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnHexInputGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName(@"HexInputGrid", __p1);
@@ -219,7 +219,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Grid placed in row 0, spanning columns 0 to 2, so it runs across the label, text
 				/// box and slider columns used by the channel rows below.
 				/// </summary>
-				internal void xz(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnTopRowGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 0);
@@ -231,7 +231,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// <summary>
 				/// Label for the first channel; named so its text can be changed from the control.
 				/// </summary>
-				internal void ya(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void OnChannel1TextBlockCreated(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_10 = __p1;
@@ -245,7 +245,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Label border for the first channel in row 2, column 0, to the left of its text
 				/// box.
 				/// </summary>
-				internal void yb(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnChannel1BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_11 = __p1;
@@ -263,7 +263,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// <summary>
 				/// Text box for the first channel in row 2, column 1, between its label and slider.
 				/// </summary>
-				internal void yc(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
+				internal void OnChannel1TextBoxCreated(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_12 = __p1;
@@ -285,7 +285,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Slider for the first channel in row 2, column 2, named so the control can drive
 				/// it.
 				/// </summary>
-				internal void yd(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
+				internal void OnChannel1SliderCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_13 = __p1;
@@ -303,7 +303,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// <summary>
 				/// Label for the second channel, set up like the first one.
 				/// </summary>
-				internal void ye(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void OnChannel2TextBlockCreated(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_14 = __p1;
@@ -316,7 +316,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// <summary>
 				/// Label border for the second channel in row 3, column 0.
 				/// </summary>
-				internal void yf(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnChannel2BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_15 = __p1;
@@ -334,7 +334,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// <summary>
 				/// Text box for the second channel in row 3, column 1.
 				/// </summary>
-				internal void yg(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
+				internal void OnChannel2TextBoxCreated(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_16 = __p1;
@@ -353,7 +353,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Slider for the second channel in row 3, column 2, named "Green Channel" like its
 				/// text box.
 				/// </summary>
-				internal void yh(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
+				internal void OnChannel2SliderCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_17 = __p1;
@@ -370,7 +370,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				/// Label for the third channel, set up like the first two; named so the control can
 				/// set its text.
 				/// </summary>
-				internal void yi(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void OnChannel3TextBlockCreated(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_18 = __p1;

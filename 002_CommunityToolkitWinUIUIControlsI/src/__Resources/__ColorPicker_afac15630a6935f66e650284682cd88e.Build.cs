@@ -141,7 +141,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						Apply(new ColorSpectrum { IsParsing = true, Name = "ColorSpectrumControl", MinWidth = 160, MinHeight = 160 }, t.OnColorSpectrumCreated),
 						Apply(new ColorPickerSlider { IsParsing = true, Name = "ColorSpectrumAlphaSlider", Orientation = Orientation.Vertical, MinHeight = 120 }, t.OnAlphaSliderCreated),
 					},
-				}, b.wz);
+				}, b.OnSpectrumGridCreated);
 
 				// Palette: the custom palette colors in CustomPaletteColumnCount columns.
 				var palette = Apply(new GridView
@@ -149,16 +149,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					IsParsing = true, SelectionMode = ListViewSelectionMode.Single,
 					ItemsPanel = global::Uno.UI.Helpers.MarkupHelper.CreateItemsPanelTemplate(__ResourceOwner_1, TemplateBuilders.PaletteItemsPanel ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ2_SwiPreΞ1_CasΞ0_GriVie_ItePanΞ0_ItePanTem().Build(o, s)),
 					ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(__ResourceOwner_1, TemplateBuilders.PaletteItemTemplate ??= (o, s) => new __ResDicΞ6_ConTemΞ0_GriΞ2_SwiPreΞ1_CasΞ0_GriVie_IteTemΞ0_DatTem().Build(o, s)),
-				}, b.xb);
+				}, b.OnPaletteGridViewCreated);
 
 				// Channels: the RGB/HSV toggle and the hex box, then one row per channel and the alpha row.
 				var toggles = new Grid
 				{
-					ColumnDefinitions = { Col(new GridLength(1, GridUnitType.Star), b.xt), Col(new GridLength(1, GridUnitType.Star), b.xu) },
+					ColumnDefinitions = { Col(new GridLength(1, GridUnitType.Star), b.OnToggleColumnDefinition1Created), Col(new GridLength(1, GridUnitType.Star), b.OnToggleColumnDefinition2Created) },
 					Children =
 					{
-						Apply(new ToggleButton { IsParsing = true, Name = "RgbToggleButton", Content = "RGB", HorizontalAlignment = HorizontalAlignment.Stretch, IsChecked = true }, b.xr),
-						Apply(new ToggleButton { IsParsing = true, Name = "HsvToggleButton", Content = "HSV", HorizontalAlignment = HorizontalAlignment.Stretch }, b.xs),
+						Apply(new ToggleButton { IsParsing = true, Name = "RgbToggleButton", Content = "RGB", HorizontalAlignment = HorizontalAlignment.Stretch, IsChecked = true }, b.OnRgbToggleButtonCreated),
+						Apply(new ToggleButton { IsParsing = true, Name = "HsvToggleButton", Content = "HSV", HorizontalAlignment = HorizontalAlignment.Stretch }, b.OnHsvToggleButtonCreated),
 					},
 				};
 				var hex = Apply(new Grid
@@ -167,37 +167,37 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					ColumnDefinitions = { new ColumnDefinition { Width = GridLength.Auto }, new ColumnDefinition { Width = new GridLength(1, GridUnitType.Star) } },
 					Children =
 					{
-						Apply(new Border { IsParsing = true, BorderThickness = new Thickness(1, 1, 0, 1), CornerRadius = new CornerRadius(4, 0, 0, 4), Padding = new Thickness(8, 0, 8, 0), Child = Apply(new TextBlock { IsParsing = true, Text = "#", VerticalAlignment = VerticalAlignment.Center }, b.xv) }, b.xw),
-						Apply(new TextBox { IsParsing = true, Name = "HexInputTextBox", MaxLength = 9 }, b.xx),
+						Apply(new Border { IsParsing = true, BorderThickness = new Thickness(1, 1, 0, 1), CornerRadius = new CornerRadius(4, 0, 0, 4), Padding = new Thickness(8, 0, 8, 0), Child = Apply(new TextBlock { IsParsing = true, Text = "#", VerticalAlignment = VerticalAlignment.Center }, b.OnHexPrefixTextBlockCreated) }, b.OnHexPrefixBorderCreated),
+						Apply(new TextBox { IsParsing = true, Name = "HexInputTextBox", MaxLength = 9 }, b.OnHexInputTextBoxCreated),
 					},
-				}, b.xy);
+				}, b.OnHexInputGridCreated);
 				var topRow = Apply(new Grid
 				{
 					IsParsing = true, ColumnSpacing = 8,
-					ColumnDefinitions = { Col(new GridLength(1, GridUnitType.Star), b.xn), Col(new GridLength(12), b.xo), Col(new GridLength(0), b.xp), Col(new GridLength(1, GridUnitType.Star), b.xq) },
+					ColumnDefinitions = { Col(new GridLength(1, GridUnitType.Star), b.OnTopRowColumnDefinition1Created), Col(new GridLength(12), b.OnTopRowColumnDefinition2Created), Col(new GridLength(0), b.OnTopRowColumnDefinition3Created), Col(new GridLength(1, GridUnitType.Star), b.OnTopRowColumnDefinition4Created) },
 					Children = { toggles, hex },
-				}, b.xz);
+				}, b.OnTopRowGridCreated);
 				var channels = Apply(new Grid
 				{
 					IsParsing = true, ColumnSpacing = 8, RowSpacing = 4,
-					ColumnDefinitions = { Col(new GridLength(40), b.xd), Col(new GridLength(80), b.xe), Col(new GridLength(1, GridUnitType.Star), b.xf) },
+					ColumnDefinitions = { Col(new GridLength(40), b.OnChannelsColumnDefinition1Created), Col(new GridLength(80), b.OnChannelsColumnDefinition2Created), Col(new GridLength(1, GridUnitType.Star), b.OnChannelsColumnDefinition3Created) },
 					RowDefinitions =
 					{
-						Row(GridLength.Auto, b.xg), Row(new GridLength(8), b.xh), Row(GridLength.Auto, b.xi), Row(GridLength.Auto, b.xj),
-						Row(GridLength.Auto, b.xk), Row(GridLength.Auto, b.xl), Row(GridLength.Auto, b.xm),
+						Row(GridLength.Auto, b.OnChannelsRowDefinition1Created), Row(new GridLength(8), b.OnChannelsRowDefinition2Created), Row(GridLength.Auto, b.OnChannelsRowDefinition3Created), Row(GridLength.Auto, b.OnChannelsRowDefinition4Created),
+						Row(GridLength.Auto, b.OnChannelsRowDefinition5Created), Row(GridLength.Auto, b.OnChannelsRowDefinition6Created), Row(GridLength.Auto, b.OnChannelsRowDefinition7Created),
 					},
 					Children = { topRow },
-				}, b.yq);
-				AddChannel(channels, "Channel1", b.ya, b.yb, b.yc, b.yd);
-				AddChannel(channels, "Channel2", b.ye, b.yf, b.yg, b.yh);
-				AddChannel(channels, "Channel3", b.yi, b.yj, b.yk, b.yl);
-				AddChannel(channels, "AlphaChannel", b.ym, b.yn, b.yo, b.yp, "AlphaChannelBorder");
+				}, b.OnChannelsGridCreated);
+				AddChannel(channels, "Channel1", b.OnChannel1TextBlockCreated, b.OnChannel1BorderCreated, b.OnChannel1TextBoxCreated, b.OnChannel1SliderCreated);
+				AddChannel(channels, "Channel2", b.OnChannel2TextBlockCreated, b.OnChannel2BorderCreated, b.OnChannel2TextBoxCreated, b.OnChannel2SliderCreated);
+				AddChannel(channels, "Channel3", b.OnChannel3TextBlockCreated, b.OnChannel3BorderCreated, b.OnChannel3TextBoxCreated, b.OnChannel3SliderCreated);
+				AddChannel(channels, "AlphaChannel", b.OnAlphaChannelTextBlockCreated, b.OnAlphaChannelBorderCreated, b.OnAlphaChannelTextBoxCreated, b.OnAlphaChannelSliderCreated, "AlphaChannelBorder");
 
 				var content = new SwitchPresenter { IsParsing = true, Name = "ContentContainer", MinHeight = 200 };
-				content.SwitchCases.Add(Apply(new Case { Value = "SpectrumListBoxItem", Content = spectrum }, b.xa));
-				content.SwitchCases.Add(Apply(new Case { Value = "PaletteListBoxItem", Content = palette }, b.xc));
-				content.SwitchCases.Add(Apply(new Case { Value = "ChannelsListBoxItem", Content = channels }, b.yr));
-				b.ys(content);
+				content.SwitchCases.Add(Apply(new Case { Value = "SpectrumListBoxItem", Content = spectrum }, b.OnSpectrumCaseCreated));
+				content.SwitchCases.Add(Apply(new Case { Value = "PaletteListBoxItem", Content = palette }, b.OnPaletteCaseCreated));
+				content.SwitchCases.Add(Apply(new Case { Value = "ChannelsListBoxItem", Content = channels }, b.OnChannelsCaseCreated));
+				b.OnContentContainerCreated(content);
 
 				// Preview: the color in the middle, two darker shades on the left and two lighter ones on the right,
 				// each over a checkered background that shows through transparent colors.
@@ -206,23 +206,23 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				preview.Height = 40;
 				__nameScope.RegisterName("ColorPreviewGrid", preview);
 				ColorPreviewGrid = preview;
-				foreach (var row in new[] { Row(new GridLength(0), b.yt), Row(new GridLength(1, GridUnitType.Star), b.yu), Row(new GridLength(0), b.yv) })
+				foreach (var row in new[] { Row(new GridLength(0), b.OnPreviewRowDefinition1Created), Row(new GridLength(1, GridUnitType.Star), b.OnPreviewRowDefinition2Created), Row(new GridLength(0), b.OnPreviewRowDefinition3Created) })
 				{
 					preview.RowDefinitions.Add(row);
 				}
-				foreach (var col in new[] { Col(new GridLength(1, GridUnitType.Star), b.yw), Col(new GridLength(1, GridUnitType.Star), b.yx), Col(new GridLength(2, GridUnitType.Star), b.yy), Col(new GridLength(1, GridUnitType.Star), b.yz), Col(new GridLength(1, GridUnitType.Star), b.za) })
+				foreach (var col in new[] { Col(new GridLength(1, GridUnitType.Star), b.OnPreviewColumnDefinition1Created), Col(new GridLength(1, GridUnitType.Star), b.OnPreviewColumnDefinition2Created), Col(new GridLength(2, GridUnitType.Star), b.OnPreviewColumnDefinition3Created), Col(new GridLength(1, GridUnitType.Star), b.OnPreviewColumnDefinition4Created), Col(new GridLength(1, GridUnitType.Star), b.OnPreviewColumnDefinition5Created) })
 				{
 					preview.ColumnDefinitions.Add(col);
 				}
-				preview.Children.Add(Apply(new Border { IsParsing = true, Name = "CheckeredBackground2Border", CornerRadius = new CornerRadius(4, 0, 0, 4) }, b.zb));
-				preview.Children.Add(Shade("N2PreviewBorder", b.zc, b.zd, new CornerRadius(4, 0, 0, 4)));
-				preview.Children.Add(Shade("N1PreviewBorder", b.ze, b.zf, default));
-				preview.Children.Add(Apply(new Border { IsParsing = true, Name = "CheckeredBackground4Border", CornerRadius = new CornerRadius(0, 4, 4, 0) }, b.zg));
-				preview.Children.Add(Shade("P1PreviewBorder", b.zh, b.zi, default));
-				preview.Children.Add(Shade("P2PreviewBorder", b.zj, b.zk, new CornerRadius(0, 4, 4, 0)));
-				preview.Children.Add(Middle(Apply(new Border { IsParsing = true, CornerRadius = new CornerRadius(4) }, b.zl)));
-				preview.Children.Add(Middle(Apply(new Border { IsParsing = true, Name = "CheckeredBackground3Border", Margin = new Thickness(2), CornerRadius = new CornerRadius(4) }, b.zm)));
-				preview.Children.Add(Middle(Shade("PreviewBorder", b.zn, b.zo, new CornerRadius(4), new Thickness(2))));
+				preview.Children.Add(Apply(new Border { IsParsing = true, Name = "CheckeredBackground2Border", CornerRadius = new CornerRadius(4, 0, 0, 4) }, b.OnCheckeredBackground2BorderCreated));
+				preview.Children.Add(Shade("N2PreviewBorder", b.OnN2PreviewBrushCreated, b.OnN2PreviewBorderCreated, new CornerRadius(4, 0, 0, 4)));
+				preview.Children.Add(Shade("N1PreviewBorder", b.OnN1PreviewBrushCreated, b.OnN1PreviewBorderCreated, default));
+				preview.Children.Add(Apply(new Border { IsParsing = true, Name = "CheckeredBackground4Border", CornerRadius = new CornerRadius(0, 4, 4, 0) }, b.OnCheckeredBackground4BorderCreated));
+				preview.Children.Add(Shade("P1PreviewBorder", b.OnP1PreviewBrushCreated, b.OnP1PreviewBorderCreated, default));
+				preview.Children.Add(Shade("P2PreviewBorder", b.OnP2PreviewBrushCreated, b.OnP2PreviewBorderCreated, new CornerRadius(0, 4, 4, 0)));
+				preview.Children.Add(Middle(Apply(new Border { IsParsing = true, CornerRadius = new CornerRadius(4) }, b.OnPreviewBackdropBorderCreated)));
+				preview.Children.Add(Middle(Apply(new Border { IsParsing = true, Name = "CheckeredBackground3Border", Margin = new Thickness(2), CornerRadius = new CornerRadius(4) }, b.OnCheckeredBackground3BorderCreated)));
+				preview.Children.Add(Middle(Shade("PreviewBorder", b.OnPreviewBrushCreated, b.OnPreviewBorderCreated, new CornerRadius(4), new Thickness(2))));
 
 				var root = new Grid
 				{
@@ -299,35 +299,35 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 				internal Grid Root(Grid grid)
 				{
-					zr(grid);
+					OnRootGridCreated(grid);
 					return grid;
 				}
 
-				// The states of the groups that zr builds, set up by StateBuilders.
-				internal void aas(VisualState s) => states.OnPreviousColorCollapsedVerticalCreated(s);
-				internal void aat(VisualState s) => states.OnPreviousColorVisibleVerticalCreated(s);
-				internal void aau(VisualState s) => states.OnPreviousColorCollapsedHorizontalCreated(s);
-				internal void aav(VisualState s) => states.OnPreviousColorVisibleHorizontalCreated(s);
-				internal void aaw(VisualStateGroup g) => states.OnPreviousColorVisibilityCreated(g);
-				internal void aax(VisualState s) => states.OnThirdDimensionSliderVisibleCreated(s);
-				internal void aay(VisualState s) => states.OnThirdDimensionSliderCollapsedCreated(s);
-				internal void aba(VisualStateGroup g) => states.OnThirdDimensionSliderVisibilityCreated(g);
-				internal void abb(VisualState s) => states.OnAlphaSliderVisibleCreated(s);
-				internal void abc(VisualState s) => states.OnAlphaSliderCollapsedCreated(s);
-				internal void abh(VisualStateGroup g) => states.OnAlphaSliderVisibilityCreated(g);
-				internal void abi(VisualState s) => states.OnMoreButtonVisibleCreated(s);
-				internal void abj(VisualState s) => states.OnMoreButtonCollapsedCreated(s);
-				internal void abk(VisualStateGroup g) => states.OnMoreButtonVisibilityCreated(g);
-				internal void abl(VisualState s) => states.OnTextEntryGridCollapsedCreated(s);
-				internal void abm(VisualState s) => states.OnTextEntryGridVisibleCreated(s);
-				internal void abn(VisualStateGroup g) => states.OnTextEntryGridVisibilityCreated(g);
-				internal void abo(VisualState s) => states.OnColorChannelTextInputVisibleCreated(s);
-				internal void abp(VisualState s) => states.OnColorChannelTextInputCollapsedCreated(s);
-				internal void abr(VisualStateGroup g) => states.OnColorChannelTextInputVisibilityCreated(g);
-				internal void abs(VisualState s) => states.OnAlphaTextInputVisibleCreated(s);
-				internal void abt(VisualState s) => states.OnAlphaTextInputCollapsedCreated(s);
-				internal void abv(VisualStateGroup g) => states.OnAlphaTextInputVisibilityCreated(g);
-				internal void abw(VisualState s) => states.OnRgbSelectedCreated(s);
+				// The states of the groups that OnRootGridCreated builds, set up by StateBuilders.
+				internal void OnPreviousColorCollapsedVerticalCreated(VisualState s) => states.OnPreviousColorCollapsedVerticalCreated(s);
+				internal void OnPreviousColorVisibleVerticalCreated(VisualState s) => states.OnPreviousColorVisibleVerticalCreated(s);
+				internal void OnPreviousColorCollapsedHorizontalCreated(VisualState s) => states.OnPreviousColorCollapsedHorizontalCreated(s);
+				internal void OnPreviousColorVisibleHorizontalCreated(VisualState s) => states.OnPreviousColorVisibleHorizontalCreated(s);
+				internal void OnPreviousColorVisibilityCreated(VisualStateGroup g) => states.OnPreviousColorVisibilityCreated(g);
+				internal void OnThirdDimensionSliderVisibleCreated(VisualState s) => states.OnThirdDimensionSliderVisibleCreated(s);
+				internal void OnThirdDimensionSliderCollapsedCreated(VisualState s) => states.OnThirdDimensionSliderCollapsedCreated(s);
+				internal void OnThirdDimensionSliderVisibilityCreated(VisualStateGroup g) => states.OnThirdDimensionSliderVisibilityCreated(g);
+				internal void OnAlphaSliderVisibleCreated(VisualState s) => states.OnAlphaSliderVisibleCreated(s);
+				internal void OnAlphaSliderCollapsedCreated(VisualState s) => states.OnAlphaSliderCollapsedCreated(s);
+				internal void OnAlphaSliderVisibilityCreated(VisualStateGroup g) => states.OnAlphaSliderVisibilityCreated(g);
+				internal void OnMoreButtonVisibleCreated(VisualState s) => states.OnMoreButtonVisibleCreated(s);
+				internal void OnMoreButtonCollapsedCreated(VisualState s) => states.OnMoreButtonCollapsedCreated(s);
+				internal void OnMoreButtonVisibilityCreated(VisualStateGroup g) => states.OnMoreButtonVisibilityCreated(g);
+				internal void OnTextEntryGridCollapsedCreated(VisualState s) => states.OnTextEntryGridCollapsedCreated(s);
+				internal void OnTextEntryGridVisibleCreated(VisualState s) => states.OnTextEntryGridVisibleCreated(s);
+				internal void OnTextEntryGridVisibilityCreated(VisualStateGroup g) => states.OnTextEntryGridVisibilityCreated(g);
+				internal void OnColorChannelTextInputVisibleCreated(VisualState s) => states.OnColorChannelTextInputVisibleCreated(s);
+				internal void OnColorChannelTextInputCollapsedCreated(VisualState s) => states.OnColorChannelTextInputCollapsedCreated(s);
+				internal void OnColorChannelTextInputVisibilityCreated(VisualStateGroup g) => states.OnColorChannelTextInputVisibilityCreated(g);
+				internal void OnAlphaTextInputVisibleCreated(VisualState s) => states.OnAlphaTextInputVisibleCreated(s);
+				internal void OnAlphaTextInputCollapsedCreated(VisualState s) => states.OnAlphaTextInputCollapsedCreated(s);
+				internal void OnAlphaTextInputVisibilityCreated(VisualStateGroup g) => states.OnAlphaTextInputVisibilityCreated(g);
+				internal void OnRgbSelectedCreated(VisualState s) => states.OnRgbSelectedCreated(s);
 			}
 
 			internal sealed partial class StateBuilders

@@ -6,7 +6,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		{
 			internal sealed partial class TemplateMemberHandlers
 			{
-				internal void yj(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnChannel3BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					// Every member first passes through OnTemplateMemberCreated with the shared
 					// settings, before any naming, layout or resource work is done.
@@ -30,7 +30,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void yk(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
+				internal void OnChannel3TextBoxCreated(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_20 = __p1;
@@ -51,7 +51,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void yl(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
+				internal void OnChannel3SliderCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_21 = __p1;
@@ -67,7 +67,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void ym(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
+				internal void OnAlphaChannelTextBlockCreated(global::Microsoft.UI.Xaml.Controls.TextBlock __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_22 = __p1;
@@ -80,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void yn(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnAlphaChannelBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_23 = __p1;
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void yo(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
+				internal void OnAlphaChannelTextBoxCreated(global::Microsoft.UI.Xaml.Controls.TextBox __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_24 = __p1;
@@ -116,7 +116,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void yp(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
+				internal void OnAlphaChannelSliderCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_25 = __p1;
@@ -130,7 +130,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void yq(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnChannelsGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -141,12 +141,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// A Case receives only the creation hook. It is neither named nor laid out in this
 				/// method.
 				/// </summary>
-				internal void yr(Case __p1)
+				internal void OnChannelsCaseCreated(Case __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void ys(SwitchPresenter __p1)
+				internal void OnContentContainerCreated(SwitchPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_26 = __p1;
@@ -165,47 +165,47 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// Row and column definitions receive only the creation hook. Their sizes are not
 				/// set in these methods.
 				/// </summary>
-				internal void yt(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnPreviewRowDefinition1Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void yu(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnPreviewRowDefinition2Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void yv(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnPreviewRowDefinition3Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void yw(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnPreviewColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void yx(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnPreviewColumnDefinition2Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void yy(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnPreviewColumnDefinition3Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void yz(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnPreviewColumnDefinition4Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void za(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnPreviewColumnDefinition5Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void zb(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnCheckeredBackground2BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("CheckeredBackground2Border",__p1);
@@ -219,7 +219,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void zc(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
+				internal void OnN2PreviewBrushCreated(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The darkest swatch shows the templated parent's Color passed through
@@ -229,7 +229,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="-2"});
 				}
 
-				internal void zd(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnN2PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("N2PreviewBorder",__p1);
@@ -240,7 +240,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void ze(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
+				internal void OnN1PreviewBrushCreated(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// This is the shade one step darker, with parameter "-1", and it sits next to
@@ -248,7 +248,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="-1"});
 				}
 
-				internal void zf(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnN1PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("N1PreviewBorder",__p1);
@@ -259,7 +259,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void zg(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnCheckeredBackground4BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("CheckeredBackground4Border",__p1);
@@ -273,7 +273,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void zh(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
+				internal void OnP1PreviewBrushCreated(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// This is the shade one step lighter, with parameter "1", placed in column 3,
@@ -281,7 +281,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="1"});
 				}
 
-				internal void zi(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnP1PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("P1PreviewBorder",__p1);
@@ -292,7 +292,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void zj(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
+				internal void OnP2PreviewBrushCreated(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// This is the lightest shade, with parameter "2", placed in column 4, which is
@@ -300,7 +300,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color", Converter=(global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColorToColorShadeConverter", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext())), ConverterParameter="2"});
 				}
 
-				internal void zk(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnP2PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("P2PreviewBorder",__p1);
@@ -311,7 +311,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void zl(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnPreviewBackdropBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_27 = __p1;
@@ -321,7 +321,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void zm(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnCheckeredBackground3BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("CheckeredBackground3Border",__p1);
@@ -330,7 +330,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void zn(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
+				internal void OnPreviewBrushCreated(global::Microsoft.UI.Xaml.Media.SolidColorBrush __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// This brush has no converter, so it shows the templated parent's Color
@@ -338,7 +338,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Media.SolidColorBrush.ColorProperty, new global::Microsoft.UI.Xaml.Data.Binding(){RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), Path="Color"});
 				}
 
-				internal void zo(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnPreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					sz.__nameScope.RegisterName("PreviewBorder",__p1);
