@@ -17,7 +17,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Here and in SetXName below, the same string must be used so a lookup by
 					// state name finds this object.
-					aqw.__nameScope.RegisterName("SelectedPointerOver", __p1);
+					owner.__nameScope.RegisterName("SelectedPointerOver", __p1);
 					__that.SelectedPointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(@__p1, "SelectedPointerOver");
 					// The storyboard is built inside this callback, not up front, so no animation
@@ -35,14 +35,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						};
 						// The ??= keeps the first delegate on this instance, so when the lazy
 						// builder runs again it reuses that delegate and its captured __that and
-						// aqw rather than making a new one.
+						// owner rather than making a new one.
 						ase ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_12 = frame;
 							// This reads __that._component_12, so the field must be assigned on
 							// the line above first, or the name scope would be set on the previous
 							// frame.
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, aqw.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, owner.__nameScope);
 							// The brush is looked up by theme key rather than copied in, so the
 							// key string must name a brush resource.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentMediumBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
@@ -54,7 +54,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// element. Renaming PressedBackground in the template means changing
 							// both.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PressedBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, aqw._PressedBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._PressedBackgroundSubject);
 							// Fill takes a brush, which matches the brush value the frame
 							// resolves.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
@@ -69,14 +69,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						asg ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_13 = frame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, aqw.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, owner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAltBaseHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						};
 						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, asg)));
 						ash ??= animation => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, aqw._ContentPresenterSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						};
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, ash)));
@@ -94,7 +94,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnSelectedPressedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					aqw.__nameScope.RegisterName("SelectedPressed", __p1);
+					owner.__nameScope.RegisterName("SelectedPressed", __p1);
 					__that.SelectedPressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(@__p1, "SelectedPressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
@@ -108,7 +108,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						asj ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_14 = frame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, aqw.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, owner.__nameScope);
 							// Only this key differs from the pointer-over background. The
 							// foreground below uses the same brush in both states.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
@@ -117,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						ask ??= animation => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PressedBackground");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, aqw._PressedBackgroundSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._PressedBackgroundSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 						};
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundAnimation, ask)));
@@ -130,14 +130,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						asl ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_15 = frame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, aqw.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, owner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAltBaseHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						};
 						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, asl)));
 						asm ??= animation => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, aqw._ContentPresenterSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						};
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, asm)));
@@ -152,7 +152,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnCommonStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					aqw.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(@__p1, "CommonStates");
 				}

@@ -312,15 +312,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// </summary>
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				/// <summary>
-				/// __that receives the created Normal style as component 0, and aqw supplies the
+				/// __that receives the created Normal style as component 0, and owner supplies the
 				/// name scope. The two may be the same instance or different ones. Both must be
-				/// non-null before asx runs.
+				/// non-null before BuildBodyContentPresenterStyle runs.
 				/// </summary>
 				public global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.__ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ9_ConTem __that;
-				public global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.__ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ9_ConTem aqw;
+				public global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.__ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ9_ConTem owner;
 				/// <summary>
-				/// Handler fields start out null and are filled lazily by the ?? assignments in asp
-				/// and asx. One TemplateMemberHandlers instance therefore holds at most one delegate per setter or
+				/// Handler fields start out null and are filled lazily by the ?? assignments in BuildBaseContentPresenterStyle
+				/// and BuildBodyContentPresenterStyle. One TemplateMemberHandlers instance therefore holds at most one delegate per setter or
 				/// style.
 				/// </summary>
 				public global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2 fontFamilySetterHandler;
@@ -369,7 +369,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler19 aso;
 
 
-				internal object asp(object __ResourceOwner_2)
+				internal object BuildBaseContentPresenterStyle(object __ResourceOwner_2)
 				{
 					// Builds a self-contained ContentPresenter text style. It sets no BasedOn, so
 					// these six setters are all it applies. Setters are added in order, and when a
@@ -422,8 +422,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					return global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Style>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(instance0, bodyStyleHandler ?? (bodyStyleHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler1(OnBodyStyleCreated))));
 				}
 				/// <summary>
-				/// Every creation callback passes __settings, which must be assigned before asp or
-				/// asx runs. These callbacks do not check it for null themselves.
+				/// Every creation callback passes __settings, which must be assigned before BuildBaseContentPresenterStyle or
+				/// BuildBodyContentPresenterStyle runs. These callbacks do not check it for null themselves.
 				/// </summary>
 				internal void OnFontFamilySetterCreated(global::Microsoft.UI.Xaml.Setter __p1)
 				{
@@ -454,7 +454,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal object asx(object __ResourceOwner_2)
+				internal object BuildBodyContentPresenterStyle(object __ResourceOwner_2)
 				{
 					var instance0 = new global::Microsoft.UI.Xaml.Style()
 					{
@@ -469,7 +469,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						Value = global::Microsoft.UI.Text.FontWeights.Normal,
 					}, normalWeightSetterHandler ?? (normalWeightSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2(OnNormalWeightSetterCreated)))));
 					// Only this style's creation callback stores the style and links it to the
-					// base style. The style built by asp gets no such step, so it is neither
+					// base style. The style built by BuildBaseContentPresenterStyle gets no such step, so it is neither
 					// tracked nor based on another style.
 					return global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Style>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(instance0, normalStyleHandler ?? (normalStyleHandler = new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler1(OnNormalStyleCreated))));
 				}
@@ -484,10 +484,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// reach it later. If this assignment is removed, the style never receives
 					// theme updates.
 					__that._component_0 = __p1;
-					// The style joins the name scope owned by aqw, not the one owned by __that.
-					// Names looked up from this style therefore resolve against aqw's scope. Both
+					// The style joins the name scope of owner, not the one of __that.
+					// Names looked up from this style therefore resolve against owner's scope. Both
 					// fields must be set before the style is built, or this line fails.
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, aqw.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, owner.__nameScope);
 					// BasedOn is resolved by key only after the style has been created and passed
 					// through the template hook. The Normal FontWeight setter then overrides the
 					// one inherited from the shared base. The key string has to match a Style

@@ -21,19 +21,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 			internal sealed partial class TemplateMemberHandlers
 			{
-				internal void ata(Rectangle __p1)
+				internal void OnPressedBackgroundCreated(Rectangle __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					aqw.__nameScope.RegisterName("PressedBackground", __p1);
+					owner.__nameScope.RegisterName("PressedBackground", __p1);
 					__that.PressedBackground = __p1;
 					__p1.CreationComplete();
 				}
 
-				internal void atb(ContentPresenter __p1)
+				internal void OnContentPresenterCreated(ContentPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_1 = __p1;
-					aqw.__nameScope.RegisterName("ContentPresenter", __p1);
+					owner.__nameScope.RegisterName("ContentPresenter", __p1);
 					__that.ContentPresenter = __p1;
 					Bind(__p1, FrameworkElement.MarginProperty, "Padding");
 					Bind(__p1, ContentPresenter.HorizontalContentAlignmentProperty, "HorizontalContentAlignment");
@@ -45,12 +45,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void atc(Grid __p1)
+				internal void OnLayoutRootCreated(Grid __p1)
 				{
-					aqw.__settings = __settings;
+					owner.__settings = __settings;
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_3 = __p1;
-					aqw.__nameScope.RegisterName("LayoutRoot", __p1);
+					owner.__nameScope.RegisterName("LayoutRoot", __p1);
 					__that.LayoutRoot = __p1;
 					Bind(__p1, Panel.BackgroundProperty, "Background");
 					Bind(__p1, Grid.BorderThicknessProperty, "BorderThickness");
@@ -61,9 +61,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							State(ref asn, OnNormalCreated),
 							State(ref arg, OnDisabledCreated),
 							State(ref arj, OnPointerOverCreated),
-							State(ref aro, aqw._CreatePressedState),
-							State(ref art, aqw._CreateSelectedState),
-							State(ref ary, aqw._CreateSelectedUnfocusedState),
+							State(ref aro, owner._CreatePressedState),
+							State(ref art, owner._CreateSelectedState),
+							State(ref ary, owner._CreateSelectedUnfocusedState),
 							State(ref asd, OnSelectedPointerOverCreated),
 							State(ref asi, OnSelectedPressedCreated),
 						},
@@ -80,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					Register(__p1, "Disabled", s => __that.Disabled = s);
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => __p1.Storyboard = new Storyboard
 					{
-						Children = { Frame("ContentPresenter", aqw._ContentPresenterSubject, "Foreground", "SystemControlDisabledBaseMediumLowBrush", f => __that._component_2 = f, ref arh, ref ari) },
+						Children = { Frame("ContentPresenter", owner._ContentPresenterSubject, "Foreground", "SystemControlDisabledBaseMediumLowBrush", f => __that._component_2 = f, ref arh, ref ari) },
 					});
 				}
 
@@ -91,8 +91,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						Children =
 						{
-							Frame("PressedBackground", aqw._PressedBackgroundSubject, "Fill", "SystemControlHighlightListLowBrush", f => __that._component_4 = f, ref ark, ref arl),
-							Frame("ContentPresenter", aqw._ContentPresenterSubject, "Foreground", "SystemControlHighlightAltBaseHighBrush", f => __that._component_5 = f, ref arm, ref arn),
+							Frame("PressedBackground", owner._PressedBackgroundSubject, "Fill", "SystemControlHighlightListLowBrush", f => __that._component_4 = f, ref ark, ref arl),
+							Frame("ContentPresenter", owner._ContentPresenterSubject, "Foreground", "SystemControlHighlightAltBaseHighBrush", f => __that._component_5 = f, ref arm, ref arn),
 						},
 					});
 				}
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				private void Register(VisualState state, string name, global::System.Action<VisualState> store)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(state, __settings);
-					aqw.__nameScope.RegisterName(name, state);
+					owner.__nameScope.RegisterName(name, state);
 					store(state);
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(state, name);
 				}
@@ -113,7 +113,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 						store(frame);
-						NameScope.SetNameScope(frame, aqw.__nameScope);
+						NameScope.SetNameScope(frame, owner.__nameScope);
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, ObjectKeyFrame.ValueProperty, brushKey, isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.__ParseContext_);
 					}));
 					return X.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(animation, animationHandler ??= a =>

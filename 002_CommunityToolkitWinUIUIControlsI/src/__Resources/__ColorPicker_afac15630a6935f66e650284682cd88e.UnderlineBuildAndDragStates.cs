@@ -37,7 +37,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				// which run after the elements are constructed.
 				var __closure = new TemplateMemberHandlers();
 				__closure.__settings = __settings;
-				__closure.aqw = this;
+				__closure.owner = this;
 				__closure.__that = this;
 				// The owner is stored so the deferred resource initializers and the loading
 				// handler can reach it after Build returns.
@@ -51,11 +51,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				// no usable style entry is added. The WeakResourceInitializer defers building the
 				// style until it is first looked up, and it holds the owner only weakly.
 				__rootGrid.Resources[__baseStyleKey] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_ContentPresenter_Available
-					? new Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, new Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(__closure.asp))
+					? new Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, new Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(__closure.BuildBaseContentPresenterStyle))
 					: null;
 				object __bodyStyleKey = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_ContentPresenter_Available ? "BodyContentPresenterStyle" : null;
 				__rootGrid.Resources[__bodyStyleKey] = __LinkerHints.Is_Microsoft_UI_Xaml_Controls_ContentPresenter_Available
-					? new Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, new Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(__closure.asx))
+					? new Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, new Uno.UI.Xaml.WeakResourceInitializer.ResourceInitializerWithOwner(__closure.BuildBodyContentPresenterStyle))
 					: null;
 				__rootGrid.Name = "LayoutRoot";
 
@@ -77,7 +77,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				__rootGrid.Children.Add(GlobalStaticResources.__PreserveProperties(
 					ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
 						__pressedBackground,
-						new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler23(__closure.ata))));
+						new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler23(__closure.OnPressedBackgroundCreated))));
 
 				__rootGrid.Children.Add(GlobalStaticResources.__PreserveProperties(
 					ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
@@ -87,14 +87,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							Name = "ContentPresenter",
 							TextWrapping = Microsoft.UI.Xaml.TextWrapping.NoWrap
 						},
-						new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler22(__closure.atb))));
+						new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler22(__closure.OnContentPresenterCreated))));
 
 				// The root is wrapped last, after both children are added, so the grid's apply
 				// handler sees its complete child list.
 				this.__rootInstance = GlobalStaticResources.__PreserveProperties(
 					ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
 						__rootGrid,
-						new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler11(__closure.atc)));
+						new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler11(__closure.OnLayoutRootCreated)));
 
 				if (this.__rootInstance is Microsoft.UI.Xaml.FrameworkElement fe)
 				{
