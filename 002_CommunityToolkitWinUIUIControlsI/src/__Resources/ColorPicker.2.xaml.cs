@@ -11,7 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// stores it on the owner, and defers building its storyboard until the state is
 				/// first needed, so swatches that are never selected pay nothing for it.
 				/// </summary>
-				internal void akw(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplySelectedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("Selected", __p1);

@@ -25,7 +25,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// scope and stored on the owner before its storyboard exists. The storyboard
 					/// is built only when the state is first needed, and it dims ContentBorder.
 					/// </summary>
-					internal void amo(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("Disabled", (object)__p1);
@@ -77,7 +77,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// This is a group holder only: it is named and registered so states can be
 					/// found through it. It carries no animation of its own.
 					/// </summary>
-					internal void amq(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+					internal void ApplyDisabledStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("DisabledStates", (object)__p1);
@@ -89,7 +89,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// This sets up "MultiSelectDisabled". Its storyboard fades the multi-select
 					/// square out and then collapses it after the fade window.
 					/// </summary>
-					internal void amr(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyMultiSelectDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("MultiSelectDisabled", (object)__p1);
@@ -187,7 +187,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// MultiSelectDisabled: it shows the square at once and fades it in, with no
 					/// later collapse.
 					/// </summary>
-					internal void amw(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyMultiSelectEnabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("MultiSelectEnabled", (object)__p1);
@@ -252,7 +252,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// <summary>
 					/// This is a group holder for the two multi-select states. It has no animation.
 					/// </summary>
-					internal void ana(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+					internal void ApplyMultiSelectStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("MultiSelectStates", (object)__p1);
@@ -264,7 +264,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// DataAvailable has no storyboard. Leaving DataPlaceholder for it stops that
 					/// storyboard, so the placeholder elements fall back to their template values.
 					/// </summary>
-					internal void anb(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyDataAvailableState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("DataAvailable", (object)__p1);
@@ -276,7 +276,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// This sets up "DataPlaceholder", which shows the placeholder text block and
 					/// rectangle while item data is not yet available.
 					/// </summary>
-					internal void anc(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyDataPlaceholderState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("DataPlaceholder", (object)__p1);
@@ -368,7 +368,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// This is a group holder for DataAvailable and DataPlaceholder. It has no
 					/// animation.
 					/// </summary>
-					internal void ani(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+					internal void ApplyDataVirtualizationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("DataVirtualizationStates", (object)__p1);
@@ -380,7 +380,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// The transition only gets the creation hook. It is not named or registered,
 					/// so it cannot be looked up by name from the owner.
 					/// </summary>
-					internal void anj(global::Microsoft.UI.Xaml.VisualTransition __p1)
+					internal void ApplyNoReorderHintTransition(global::Microsoft.UI.Xaml.VisualTransition __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 					}
@@ -390,7 +390,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					/// so entering it changes nothing by itself; it only ends whatever state was
 					/// active in its group.
 					/// </summary>
-					internal void ank(global::Microsoft.UI.Xaml.VisualState __p1)
+					internal void ApplyNoReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 						this.ady.__nameScope.RegisterName("NoReorderHint", (object)__p1);

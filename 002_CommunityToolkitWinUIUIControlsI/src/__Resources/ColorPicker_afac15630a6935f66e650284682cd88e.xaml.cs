@@ -18,7 +18,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// under its x:Name so the state manager and storyboard targets can find it, and
 				/// defers building the storyboard until the state is first needed.
 				/// </summary>
-				internal void alk(VisualState pointerOverSelected)
+				internal void ApplyPointerOverSelectedState(VisualState pointerOverSelected)
 				{
 					MarkupHelper.OnTemplateMemberCreated(pointerOverSelected, __settings);
 					ady.__nameScope.RegisterName("PointerOverSelected", pointerOverSelected);

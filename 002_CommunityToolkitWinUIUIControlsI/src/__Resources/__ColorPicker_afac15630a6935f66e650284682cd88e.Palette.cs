@@ -74,12 +74,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				VisualStateManager.SetVisualStateGroups(e, new[]
 				{
 					Group(b.ApplyFocusStatesGroup, null, null, State(b.ApplyFocusedState), State(b.ApplyUnfocusedState)),
-					Group(b.ApplyCommonStatesGroup, null, null, State(b.ApplyNormalState), State(b.ApplyPointerOverState), State(InitializePressedState), State(b.akw), State(b.alk), State(b.ApplyPressedSelectedState)),
-					Group(b.amq, null, null, State(b.ApplyEnabledState), State(b.amo)),
-					Group(b.ana, null, null, State(b.amr), State(b.amw)),
-					Group(b.ani, null, null, State(b.anb), State(b.anc)),
-					Group(b.ant, "NoReorderHint", b.anj, State(b.ank), State(b.anl), State(b.ann), State(b.anp), State(b.anr)),
-					Group(OnDragStatesCreated, "NotDragging", b.anu, State(b.anv), State(b.anw), State(b.anz), State(b.MultipleDraggingPrimary), State(b.MultipleDraggingSecondary),
+					Group(b.ApplyCommonStatesGroup, null, null, State(b.ApplyNormalState), State(b.ApplyPointerOverState), State(InitializePressedState), State(b.ApplySelectedState), State(b.ApplyPointerOverSelectedState), State(b.ApplyPressedSelectedState)),
+					Group(b.ApplyDisabledStatesGroup, null, null, State(b.ApplyEnabledState), State(b.ApplyDisabledState)),
+					Group(b.ApplyMultiSelectStatesGroup, null, null, State(b.ApplyMultiSelectDisabledState), State(b.ApplyMultiSelectEnabledState)),
+					Group(b.ApplyDataVirtualizationStatesGroup, null, null, State(b.ApplyDataAvailableState), State(b.ApplyDataPlaceholderState)),
+					Group(b.ApplyReorderHintStatesGroup, "NoReorderHint", b.ApplyNoReorderHintTransition, State(b.ApplyNoReorderHintState), State(b.ApplyBottomReorderHintState), State(b.ApplyTopReorderHintState), State(b.ApplyRightReorderHintState), State(b.ApplyLeftReorderHintState)),
+					Group(OnDragStatesCreated, "NotDragging", b.ApplyNotDraggingTransition, State(b.ApplyNotDraggingState), State(b.ApplyDraggingState), State(b.ApplyDraggingTargetState), State(b.MultipleDraggingPrimary), State(b.MultipleDraggingSecondary),
 						State(b.DraggedPlaceholder), State(b.Reordering), State(b.ReorderingTarget), State(OnMultipleReorderingPrimaryCreated), State(OnReorderedPlaceholderCreated), State(OnDragOverCreated)),
 				});
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(e, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);

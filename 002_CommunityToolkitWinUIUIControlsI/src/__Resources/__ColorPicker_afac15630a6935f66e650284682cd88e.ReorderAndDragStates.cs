@@ -42,7 +42,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 aib;
 				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler33 aic;
 
-				internal void anl(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyBottomReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Every visual state is reported to the template settings before it is named,
 					// so the same callback sees all template members in the order they are built.
@@ -121,7 +121,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// field it fills, _component_21. The shared offset resource keeps all four hints
 				/// the same distance.
 				/// </summary>
-				internal void ann(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyTopReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("TopReorderHint", __p1);
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// This is the same as the other reorder hints, with direction Right. The animation
 				/// is stored in _component_22.
 				/// </summary>
-				internal void anp(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyRightReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("RightReorderHint", __p1);
@@ -221,7 +221,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// This is the same as the other reorder hints, with direction Left. The animation
 				/// is stored in _component_23.
 				/// </summary>
-				internal void anr(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyLeftReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("LeftReorderHint", __p1);
@@ -271,7 +271,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// The group is only named and registered here. Its states are added to it
 				/// elsewhere, so this method must not assume any children exist yet.
 				/// </summary>
-				internal void ant(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyReorderHintStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("ReorderHintStates", __p1);
@@ -282,7 +282,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// <summary>
 				/// Transitions are not named, so they are only reported to the template settings.
 				/// </summary>
-				internal void anu(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void ApplyNotDraggingTransition(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
@@ -291,7 +291,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// NotDragging has no storyboard. Entering it removes the Dragging animations, so
 				/// the opacity and position return to their base values.
 				/// </summary>
-				internal void anv(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyNotDraggingState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("NotDragging", __p1);
@@ -303,7 +303,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// Dragging runs two animations together on ContentBorder: an instant change of
 				/// opacity and a drag-lift theme animation.
 				/// </summary>
-				internal void anw(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyDraggingState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("Dragging", __p1);
@@ -377,7 +377,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// DraggingTarget has no storyboard in this template. It is registered only so that
 				/// code that moves to this state by name can find it.
 				/// </summary>
-				internal void anz(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyDraggingTargetState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					ady.__nameScope.RegisterName("DraggingTarget", __p1);
