@@ -24,13 +24,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// a reference to it, and defers building the storyboard that switches header, text
 				/// and placeholder to their disabled foregrounds.
 				/// </summary>
-				internal void blb(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 					// Visual states are switched by name, so this string, the registered name and
 					// the x:Name below must stay identical. Renaming only one of them breaks the
 					// switch into Disabled.
-					this.bjh.__nameScope.RegisterName("Disabled", __p1);
+					this.owner.__nameScope.RegisterName("Disabled", __p1);
 					this.__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					// SetVisualStateLazy takes a callback, so the Disabled storyboard, its three
@@ -68,7 +68,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													// This gives the key frame the template's name
 													// scope, so any name lookup made from it resolves
 													// inside this template instance.
-													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_5, this.bjh.__nameScope);
+													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_5, this.owner.__nameScope);
 													// This is resolved as a theme resource, so the
 													// disabled header colour follows theme changes. The
 													// key must exist in the theme dictionaries reachable
@@ -85,7 +85,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										// element does not have to be found by name. The target
 										// name still has to match the template part called
 										// HeaderContentPresenter.
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.bjh._HeaderContentPresenterSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._HeaderContentPresenterSubject);
 										// Foreground must be a property of the target presenter.
 										// Otherwise the animation has nothing to set when the
 										// state begins.
@@ -105,7 +105,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_7 = keyFrame;
-													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_7, this.bjh.__nameScope);
+													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_7, this.owner.__nameScope);
 													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlForegroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 												})))
 										}
@@ -117,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										// This is the same ContentElement part that the
 										// PointerOver text animation targets. Both states must
 										// point at the same part name.
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.bjh._ContentElementSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._ContentElementSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 									}))),
 								global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(
@@ -134,7 +134,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_8 = keyFrame;
-													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_8, this.bjh.__nameScope);
+													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_8, this.owner.__nameScope);
 													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlPlaceholderForegroundDisabled", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 												})))
 										}
@@ -143,7 +143,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PlaceholderTextContentPresenter");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.bjh._PlaceholderTextContentPresenterSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._PlaceholderTextContentPresenterSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 									})))
 							}
@@ -158,12 +158,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// header, text and placeholder go back to the foreground values the template
 				/// itself sets.
 				/// </summary>
-				internal void bli(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
 					// Registered in the template's name scope so the state can be found by the
 					// name Normal.
-					this.bjh.__nameScope.RegisterName("Normal", __p1);
+					this.owner.__nameScope.RegisterName("Normal", __p1);
 					this.__that.Normal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 				}
@@ -171,10 +171,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// PointerOver animates only the placeholder and the entered text. The header keeps
 				/// its normal foreground while hovered.
 				/// </summary>
-				internal void blj(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-					this.bjh.__nameScope.RegisterName("PointerOver", __p1);
+					this.owner.__nameScope.RegisterName("PointerOver", __p1);
 					this.__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -197,7 +197,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_9 = keyFrame;
-													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_9, this.bjh.__nameScope);
+													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_9, this.owner.__nameScope);
 													// The placeholder uses its own pointer-over key,
 													// separate from the one used for the entered text.
 													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlPlaceholderForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
@@ -208,7 +208,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PlaceholderTextContentPresenter");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.bjh._PlaceholderTextContentPresenterSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._PlaceholderTextContentPresenterSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 									}))),
 								global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(
@@ -225,7 +225,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_10 = keyFrame;
-													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_10, this.bjh.__nameScope);
+													global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_10, this.owner.__nameScope);
 													global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 												})))
 										}
@@ -234,7 +234,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentElement");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.bjh._ContentElementSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._ContentElementSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 									})))
 							}

@@ -12,19 +12,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// This builds the Pressed state. Its storyboard swaps the grid's Background and
 				/// BorderBrush and the glyph's Foreground for the pressed theme brushes.
 				/// </summary>
-				internal void bio(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Every member is announced with the template settings before it is named or
 					// assigned, and the same order is used throughout.
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					bhl.__nameScope.RegisterName("Pressed", __p1);
+					owner.__nameScope.RegisterName("Pressed", __p1);
 					// Storing the state in a field lets other code of the class reach it without a
 					// name lookup.
 					__that.Pressed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 					// The storyboard is built only when the state is first needed, not during
 					// Build. Anything it targets must therefore already be registered in the name
-					// scope or held by bhl before the state is entered.
+					// scope or held by owner before the state is entered.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 					global::Microsoft.UI.Xaml.Media.Animation.Storyboard Content = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
@@ -47,7 +47,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// Key frames are not in the visual tree, so the name scope is set by
 							// hand. Without it, named lookups from this frame would not reach the
 							// template's scope.
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, bhl.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, owner.__nameScope);
 							// This is a theme resource, so the pressed background follows theme
 							// changes instead of being fixed when the frame is created.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlButtonBackgroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
@@ -59,9 +59,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "ButtonLayoutGrid");
 							// The target is given both by name and by direct reference to the grid
-							// held in bhl. Keep both pointing at the same element if the grid is
+							// held in owner. Keep both pointing at the same element if the grid is
 							// renamed.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, bhl._ButtonLayoutGridSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, owner._ButtonLayoutGridSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_, "Background");
 							})
 							)),
@@ -76,7 +76,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							__that._component_6 = _;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, bhl.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, owner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlButtonBorderBrushPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 						})
 									)),
@@ -85,7 +85,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "ButtonLayoutGrid");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, bhl._ButtonLayoutGridSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, owner._ButtonLayoutGridSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_, "BorderBrush");
 							})
 							)),
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							__that._component_7 = _;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, bhl.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, owner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlButtonForegroundPressed", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 						})
 									)),
@@ -109,8 +109,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "GlyphElement");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, bhl._GlyphElementSubject);
-							// GlyphElement is reached through bhl, not created in this builder. On
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, owner._GlyphElementSubject);
+							// GlyphElement is reached through owner, not created in this builder. On
 							// press, its Foreground takes the pressed foreground brush.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_, "Foreground");
 							})
@@ -126,10 +126,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// This builds the Disabled state, which sets the grid's Opacity to 0 with zero
 				/// duration. The grid is hidden but still keeps its layout slot, unlike Collapsed.
 				/// </summary>
-				internal void biv(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					bhl.__nameScope.RegisterName("Disabled", __p1);
+					owner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -144,7 +144,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "ButtonLayoutGrid");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, bhl._ButtonLayoutGridSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(_, owner._ButtonLayoutGridSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(_, "Opacity");
 							})
 							)),
@@ -157,10 +157,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// This registers the CommonStates group under its name and stores it, so it can be
 				/// found the same way as its states.
 				/// </summary>
-				internal void bix(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void ApplyCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					bhl.__nameScope.RegisterName("CommonStates", __p1);
+					owner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 				}

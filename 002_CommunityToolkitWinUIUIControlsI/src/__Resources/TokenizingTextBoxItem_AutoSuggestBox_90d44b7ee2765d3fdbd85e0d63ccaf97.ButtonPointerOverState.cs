@@ -41,19 +41,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				/// stored and named right away, but its storyboard is only created when the state
 				/// is first needed, so hovering costs nothing until then.
 				/// </summary>
-				internal void bih(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void ApplyPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Registering the name in the shared name scope lets the visual state manager
 					// and storyboard targets find this state by "PointerOver".
-					bhl.__nameScope.RegisterName(
+					owner.__nameScope.RegisterName(
 						"PointerOver",
 						__p1
 					);
 					__that.PointerOver = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 					// The lambda runs later, so it must not depend on locals that change after
-					// this method returns; it only reads __p1, __settings, bhl and __that.
+					// this method returns; it only reads __p1, __settings, owner and __that.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
@@ -77,7 +77,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 											// Giving the key frame the template's name scope lets
 											// the theme resource below resolve in the same context
 											// as the rest of the template.
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, bhl.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, owner.__nameScope);
 											// The value is applied as a theme resource, so the
 											// hover background follows theme changes rather than
 											// being fixed when the frame is made.
@@ -91,7 +91,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// The target is set both by name and by the captured subject,
 									// so the animation can bind to ButtonLayoutGrid even if name
 									// lookup in the template scope resolves later.
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, bhl._ButtonLayoutGridSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._ButtonLayoutGridSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Background");
 								})),
 								global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames
@@ -105,7 +105,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 											__that._component_3 = __p2;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, bhl.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, owner.__nameScope);
 											// Same pattern as the background frame, but for the
 											// hover border brush of the button grid.
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlButtonBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
@@ -115,7 +115,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "ButtonLayoutGrid");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, bhl._ButtonLayoutGridSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._ButtonLayoutGridSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "BorderBrush");
 								})),
 								global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames
@@ -129,7 +129,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 											__that._component_4 = __p2;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, bhl.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, owner.__nameScope);
 											// The foreground resource goes to the glyph, not the
 											// grid, so the icon colour changes separately from the
 											// button's background and border.
@@ -140,7 +140,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "GlyphElement");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, bhl._GlyphElementSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, owner._GlyphElementSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, "Foreground");
 								})),
 							},

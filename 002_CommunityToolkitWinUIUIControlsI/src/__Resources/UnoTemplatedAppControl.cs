@@ -30,7 +30,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
 				// The pointer-over, pressed and disabled states and their group are set up, with their storyboards, by StateBuilders.
-				var __scope = new StateBuilders { bhl = this, __that = this, __settings = __settings };
+				var __scope = new StateBuilders { owner = this, __that = this, __settings = __settings };
 
 				__that.__rootInstance = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(
 					new global::Microsoft.UI.Xaml.Controls.Grid()
@@ -75,15 +75,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources {
 						__nameScope.RegisterName("Normal", __p1);
 						__that.Normal = __p1;global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal"); }
 						)),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-		, __scope.bih
+		, __scope.ApplyPointerOverState
 						)),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-		, __scope.bio
+		, __scope.ApplyPressedState
 						)),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-		, __scope.biv
+		, __scope.ApplyDisabledState
 						)),
 								}, 
 							}
-		, __scope.bix
+		, __scope.ApplyCommonStatesGroup
 						)),
 					});global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97);
 					__p1.CreationComplete();

@@ -36,7 +36,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					}
 				}
 
-				private StateBuilders Scope => _scope ??= new StateBuilders { bjh = __owner, __that = __that, __settings = __settings };
+				private StateBuilders Scope => _scope ??= new StateBuilders { owner = __owner, __that = __that, __settings = __settings };
 
 				public void ApplyFirstColumn(ColumnDefinition c) => Created(c);
 
@@ -114,13 +114,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					placeholder.CreationComplete();
 				}
 
-				public void ApplyTokensCounter(TextBlock counter) => Scope.bky(counter);
+				public void ApplyTokensCounter(TextBlock counter) => Scope.OnTokensCounterCreated(counter);
 
-				public void ApplyDeleteButton(Button button) => Scope.bkx(button);
+				public void ApplyDeleteButton(Button button) => Scope.OnDeleteButtonCreated(button);
 
-				public void ApplyQueryButton(Button button) => Scope.bkz(button);
+				public void ApplyQueryButton(Button button) => Scope.OnQueryButtonCreated(button);
 
-				public void ApplyRootGrid(Grid grid) => Scope.bla(grid);
+				public void ApplyRootGrid(Grid grid) => Scope.OnRootGridCreated(grid);
 
 				private void Created(DependencyObject element) => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element, __settings);
 
@@ -139,7 +139,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 			internal sealed partial class StateBuilders
 			{
-				public __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem bjh;
+				public __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem owner;
 				public __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem __that;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public X.XamlApplyHandler5 bjj, bjl, bjn, bjr, bjt;
@@ -148,15 +148,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public X.XamlApplyHandler8 bkf, bkk;
 
 				// The states that the root grid's groups hold and that the template class itself sets up.
-				internal void blo(VisualState state) => bjh.__Apply__150_0(state);
+				internal void ApplyFocusedState(VisualState state) => owner.__Apply__150_0(state);
 
-				internal void blx(VisualStateGroup group) => bjh.__Apply__180_7(group);
+				internal void ApplyCommonStatesGroup(VisualStateGroup group) => owner.__Apply__180_7(group);
 
-				internal void bly(VisualState state) => bjh.__Apply__200_11(state);
+				internal void ApplyButtonCollapsedState(VisualState state) => owner.__Apply__200_11(state);
 
-				internal void bmb(VisualState state) => bjh.__Apply__190_9(state);
+				internal void ApplyButtonVisibleState(VisualState state) => owner.__Apply__190_9(state);
 
-				internal void bmc(VisualStateGroup group) => bjh.__Apply__210_12(group);
+				internal void ApplyButtonStatesGroup(VisualStateGroup group) => owner.__Apply__210_12(group);
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			/// <summary>The scope of the delete button template's state builders.</summary>
 			internal sealed partial class StateBuilders
 			{
-				public __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem bhl;
+				public __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem owner;
 				public __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem __that;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public X.XamlApplyHandler5 bhn, bhp, bhr, bhu, bhw, bhy;

@@ -12,12 +12,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		{
 			partial class StateBuilders
 			{
-				internal void bkx(Button __p1)
+				internal void OnDeleteButtonCreated(Button __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_3 = __p1;
 					// Registered under this name so the template's name scope can find it by name.
-					bjh.__nameScope.RegisterName("DeleteButton", __p1);
+					owner.__nameScope.RegisterName("DeleteButton", __p1);
 					__that.DeleteButton = __p1;
 					// The delete button, token counter and query button share row 1 in columns 1,
 					// 2 and 3.
@@ -34,7 +34,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void bky(TextBlock __p1)
+				internal void OnTokensCounterCreated(TextBlock __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that.PART_TokensCounter = __p1;
@@ -44,11 +44,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void bkz(Button __p1)
+				internal void OnQueryButtonCreated(Button __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_4 = __p1;
-					bjh.__nameScope.RegisterName("QueryButton", __p1);
+					owner.__nameScope.RegisterName("QueryButton", __p1);
 					__that.QueryButton = __p1;
 					Grid.SetRow(__p1, 1);
 					Grid.SetColumn(__p1, 3);
@@ -63,7 +63,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void bla(Grid __p1)
+				internal void OnRootGridCreated(Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The size must match the two groups built below, and group order is kept as
@@ -71,16 +71,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					var groups = new VisualStateGroup[2];
 
 					var firstGroup = new VisualStateGroup();
-					firstGroup.States.Add(CreateState(ref bjp, blb));
-					firstGroup.States.Add(CreateState(ref bjq, bli));
-					firstGroup.States.Add(CreateState(ref bjv, blj));
-					firstGroup.States.Add(CreateState(ref bke, blo));
-					groups[0] = ApplyGroup(firstGroup, ref bkf, blx);
+					firstGroup.States.Add(CreateState(ref bjp, ApplyDisabledState));
+					firstGroup.States.Add(CreateState(ref bjq, ApplyNormalState));
+					firstGroup.States.Add(CreateState(ref bjv, ApplyPointerOverState));
+					firstGroup.States.Add(CreateState(ref bke, ApplyFocusedState));
+					groups[0] = ApplyGroup(firstGroup, ref bkf, ApplyCommonStatesGroup);
 
 					var secondGroup = new VisualStateGroup();
-					secondGroup.States.Add(CreateState(ref bki, bly));
-					secondGroup.States.Add(CreateState(ref bkj, bmb));
-					groups[1] = ApplyGroup(secondGroup, ref bkk, bmc);
+					secondGroup.States.Add(CreateState(ref bki, ApplyButtonCollapsedState));
+					secondGroup.States.Add(CreateState(ref bkj, ApplyButtonVisibleState));
+					groups[1] = ApplyGroup(secondGroup, ref bkk, ApplyButtonStatesGroup);
 
 					// Set only after both groups hold their states, so the manager sees complete
 					// groups.
