@@ -14,10 +14,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplySelectedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("Selected", __p1);
+					owner.__nameScope.RegisterName("Selected", __p1);
 					__that.Selected = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Selected");
-					// Everything inside this lambda runs lazily; field reads of ady's subjects
+					// Everything inside this lambda runs lazily; field reads of owner's subjects
 					// happen at that time, so the named template parts must exist by the first
 					// transition into this state.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -33,7 +33,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// The per-element setup delegates are cached in fields (afc through
 							// afo) and reused across every build of this storyboard; only the
 							// first build allocates them, so they must not capture anything
-							// specific to one build beyond ady and __settings.
+							// specific to one build beyond owner and __settings.
 							var checkOpacityHandler = afc;
 							if (checkOpacityHandler == null)
 							{
@@ -45,7 +45,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// the direct reference avoids a lookup when the subject is
 									// already known.
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectCheck");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._MultiSelectCheckSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._MultiSelectCheckSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								};
 							}
@@ -64,7 +64,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "BorderRectangle");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._BorderRectangleSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 								};
 							}
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "BorderRectangle");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._BorderRectangleSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Stroke");
 								};
 							}
@@ -122,7 +122,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// dropping either line would leave the foreground stuck on its
 									// first resolved brush.
 									__that._component_13 = frame;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, ady.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, owner.__nameScope);
 									// ApplyResource ties the foreground to
 									// SystemControlForegroundBaseHighBrush as a theme resource, so
 									// it follows theme changes instead of being copied once.
@@ -137,7 +137,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._ContentPresenterSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 								};
 							}
@@ -167,7 +167,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._ContentBorderSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentBorderSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryBrush");
 								};
 							}
@@ -198,7 +198,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._ContentBorderSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentBorderSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryThickness");
 								};
 							}
@@ -228,7 +228,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._MultiSelectSquareSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._MultiSelectSquareSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Background");
 								};
 							}
@@ -246,7 +246,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, ady._ContentPresenterSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 								};
 							}
 							pointerUpTimelines.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUp, pointerUpHandler)));

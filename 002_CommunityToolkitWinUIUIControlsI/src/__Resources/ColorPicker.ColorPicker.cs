@@ -28,7 +28,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("Disabled", (object)__p1);
+						this.owner.__nameScope.RegisterName("Disabled", (object)__p1);
 						this.__that.Disabled = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 						// Building lazily means a template whose item never becomes disabled never
@@ -52,12 +52,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, this.__settings);
 									this.__that._component_19 = p;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_19, this.ady.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_19, this.owner.__nameScope);
 									// The target is set both by name and by direct reference to
 									// the ContentBorder subject, and the name scope above lets the
 									// name resolve as well.
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, "ContentBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, this.ady._ContentBorderSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, this.owner._ContentBorderSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(p, "Opacity");
 									// The To value comes from the theme resource
 									// "ListViewItemDisabledThemeOpacity" rather than a fixed
@@ -80,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyDisabledStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("DisabledStates", (object)__p1);
+						this.owner.__nameScope.RegisterName("DisabledStates", (object)__p1);
 						this.__that.DisabledStates = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisabledStates");
 					}
@@ -92,7 +92,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyMultiSelectDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("MultiSelectDisabled", (object)__p1);
+						this.owner.__nameScope.RegisterName("MultiSelectDisabled", (object)__p1);
 						this.__that.MultiSelectDisabled = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultiSelectDisabled");
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -150,7 +150,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(is1, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(is1, "MultiSelectSquare");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(is1, this.ady._MultiSelectSquareSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(is1, this.owner._MultiSelectSquareSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(is1, "Visibility");
 								}
 							;
@@ -172,7 +172,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									// The fade gets the template's name scope because it is aimed
 									// only by TargetName. Without the scope, "MultiSelectSquare"
 									// has nothing to resolve against.
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(bqo, this.ady.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(bqo, this.owner.__nameScope);
 								}
 							;
 							}
@@ -190,7 +190,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyMultiSelectEnabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("MultiSelectEnabled", (object)__p1);
+						this.owner.__nameScope.RegisterName("MultiSelectEnabled", (object)__p1);
 						this.__that.MultiSelectEnabled = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultiSelectEnabled");
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -222,7 +222,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@do, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@do, "MultiSelectSquare");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@do, this.ady._MultiSelectSquareSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@do, this.owner._MultiSelectSquareSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@do, "Visibility");
 								}
 							;
@@ -239,7 +239,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								this.ahe = box = (@if) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@if, this.__settings);
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(@if, this.ady.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(@if, this.owner.__nameScope);
 								}
 							;
 							}
@@ -255,7 +255,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyMultiSelectStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("MultiSelectStates", (object)__p1);
+						this.owner.__nameScope.RegisterName("MultiSelectStates", (object)__p1);
 						this.__that.MultiSelectStates = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultiSelectStates");
 					}
@@ -267,7 +267,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyDataAvailableState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("DataAvailable", (object)__p1);
+						this.owner.__nameScope.RegisterName("DataAvailable", (object)__p1);
 						this.__that.DataAvailable = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DataAvailable");
 					}
@@ -279,7 +279,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyDataPlaceholderState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("DataPlaceholder", (object)__p1);
+						this.owner.__nameScope.RegisterName("DataPlaceholder", (object)__p1);
 						this.__that.DataPlaceholder = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DataPlaceholder");
 						// Both placeholder elements are made Visible at time zero and never
@@ -318,7 +318,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(by, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(by, "PlaceholderTextBlock");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(by, this.ady._PlaceholderTextBlockSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(by, this.owner._PlaceholderTextBlockSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(by, "Visibility");
 								}
 							;
@@ -352,7 +352,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@if, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@if, "PlaceholderRect");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@if, this.ady._PlaceholderRectSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@if, this.owner._PlaceholderRectSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@if, "Visibility");
 								}
 							;
@@ -371,7 +371,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyDataVirtualizationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("DataVirtualizationStates", (object)__p1);
+						this.owner.__nameScope.RegisterName("DataVirtualizationStates", (object)__p1);
 						this.__that.DataVirtualizationStates = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DataVirtualizationStates");
 					}
@@ -393,7 +393,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					internal void ApplyNoReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 					{
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, this.__settings);
-						this.ady.__nameScope.RegisterName("NoReorderHint", (object)__p1);
+						this.owner.__nameScope.RegisterName("NoReorderHint", (object)__p1);
 						this.__that.NoReorderHint = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "NoReorderHint");
 					}

@@ -12,7 +12,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// Registering before the lazy setters are attached means the name is already
 					// resolvable when a state change looks it up.
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("HsvSelected", __p1);
+					owner.__nameScope.RegisterName("HsvSelected", __p1);
 					__that.HsvSelected =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HsvSelected");
@@ -26,7 +26,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// Channel labels read H, S and V in this state; the other
 							// representation states are expected to set their own labels on the
 							// same three TextBlocks.
-							__item16.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel1TextBlockSubject, "Text");
+							__item16.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel1TextBlockSubject, "Text");
 							__item16.Value = "H";
 							// The handler is cached in a field with ??=, so all materializations
 							// share one delegate per setter instead of allocating a new one each
@@ -39,7 +39,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter17 = __p1.Setters;
 							var __item18 = new global::Microsoft.UI.Xaml.Setter();
-							__item18.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel2TextBlockSubject, "Text");
+							__item18.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel2TextBlockSubject, "Text");
 							__item18.Value = "S";
 							__setter17.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item18, vi ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -49,7 +49,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter19 = __p1.Setters;
 							var __item20 = new global::Microsoft.UI.Xaml.Setter();
-							__item20.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel3TextBlockSubject, "Text");
+							__item20.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel3TextBlockSubject, "Text");
 							__item20.Value = "V";
 							__setter19.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item20, vj ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -62,7 +62,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// The attached property path must name the full namespace and owner
 							// type in parentheses; a plain "Name" would target the TextBox's own
 							// Name property instead of the accessibility name.
-							__item22.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel1TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
+							__item22.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel1TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item22.Value = "Hue Channel";
 							__setter21.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item22, vk ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -72,7 +72,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter23 = __p1.Setters;
 							var __item24 = new global::Microsoft.UI.Xaml.Setter();
-							__item24.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel2TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
+							__item24.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel2TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item24.Value = "Saturation Channel";
 							__setter23.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item24, vl ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -82,7 +82,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter25 = __p1.Setters;
 							var __item26 = new global::Microsoft.UI.Xaml.Setter();
-							__item26.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel3TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
+							__item26.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel3TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item26.Value = "Value Channel";
 							__setter25.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item26, vm ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -94,7 +94,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item28 = new global::Microsoft.UI.Xaml.Setter();
 							// Sliders get the same accessible names as the matching text boxes, so
 							// screen readers announce both controls for a channel alike.
-							__item28.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel1SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
+							__item28.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel1SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item28.Value = "Hue Channel";
 							__setter27.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item28, vn ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -104,7 +104,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter29 = __p1.Setters;
 							var __item30 = new global::Microsoft.UI.Xaml.Setter();
-							__item30.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel2SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
+							__item30.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel2SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item30.Value = "Saturation Channel";
 							__setter29.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item30, vo ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -114,7 +114,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter31 = __p1.Setters;
 							var __item32 = new global::Microsoft.UI.Xaml.Setter();
-							__item32.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._Channel3SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
+							__item32.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel3SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item32.Value = "Value Channel";
 							__setter31.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item32, vp ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -131,7 +131,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnColorRepresentationSelectedCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("ColorRepresentationSelected", __p1);
+					owner.__nameScope.RegisterName("ColorRepresentationSelected", __p1);
 					__that.ColorRepresentationSelected =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ColorRepresentationSelected");
@@ -144,7 +144,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnHexInputVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("HexInputVisible", __p1);
+					owner.__nameScope.RegisterName("HexInputVisible", __p1);
 					__that.HexInputVisible =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HexInputVisible");
@@ -153,7 +153,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnHexInputCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("HexInputCollapsed", __p1);
+					owner.__nameScope.RegisterName("HexInputCollapsed", __p1);
 					__that.HexInputCollapsed =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HexInputCollapsed");
@@ -162,7 +162,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter33 = __p1.Setters;
 							var __item34 = new global::Microsoft.UI.Xaml.Setter();
-							__item34.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._HexInputGridSubject, "Visibility");
+							__item34.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._HexInputGridSubject, "Visibility");
 							// The string "Collapsed" is converted to the Visibility enum when the
 							// setter is applied, so the text must match an enum member exactly.
 							__item34.Value = "Collapsed";
@@ -177,7 +177,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnHexInputVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("HexInputVisibility", __p1);
+					owner.__nameScope.RegisterName("HexInputVisibility", __p1);
 					__that.HexInputVisibility =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "HexInputVisibility");
@@ -186,7 +186,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnAlphaDisabledCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaDisabled", __p1);
+					owner.__nameScope.RegisterName("AlphaDisabled", __p1);
 					__that.AlphaDisabled =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaDisabled");
@@ -198,7 +198,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter35 = __p1.Setters;
 							var __item36 = new global::Microsoft.UI.Xaml.Setter();
-							__item36.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._ColorSpectrumAlphaSliderSubject, "Visibility");
+							__item36.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._ColorSpectrumAlphaSliderSubject, "Visibility");
 							__item36.Value = "Collapsed";
 							__setter35.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item36, vw ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -208,7 +208,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter37 = __p1.Setters;
 							var __item38 = new global::Microsoft.UI.Xaml.Setter();
-							__item38.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._AlphaChannelBorderSubject, "Visibility");
+							__item38.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._AlphaChannelBorderSubject, "Visibility");
 							__item38.Value = "Collapsed";
 							__setter37.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item38, vx ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -218,7 +218,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter39 = __p1.Setters;
 							var __item40 = new global::Microsoft.UI.Xaml.Setter();
-							__item40.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._AlphaChannelTextBoxSubject, "Visibility");
+							__item40.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._AlphaChannelTextBoxSubject, "Visibility");
 							__item40.Value = "Collapsed";
 							__setter39.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item40, vy ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -228,7 +228,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							var __setter41 = __p1.Setters;
 							var __item42 = new global::Microsoft.UI.Xaml.Setter();
-							__item42.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@sz._AlphaChannelSliderSubject, "Visibility");
+							__item42.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._AlphaChannelSliderSubject, "Visibility");
 							__item42.Value = "Collapsed";
 							__setter41.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item42, vz ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
@@ -245,7 +245,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnAlphaEnabledCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaEnabled", __p1);
+					owner.__nameScope.RegisterName("AlphaEnabled", __p1);
 					__that.AlphaEnabled =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaEnabled");
@@ -254,7 +254,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnAlphaEnabledStateCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaEnabledState", __p1);
+					owner.__nameScope.RegisterName("AlphaEnabledState", __p1);
 					__that.AlphaEnabledState =
 						__p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaEnabledState");

@@ -13,7 +13,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyPressedSelectedState(global::Microsoft.UI.Xaml.VisualState pressedSelected)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(pressedSelected, __settings);
-					ady.__nameScope.RegisterName("PressedSelected", pressedSelected);
+					owner.__nameScope.RegisterName("PressedSelected", pressedSelected);
 					__that.PressedSelected = pressedSelected;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(pressedSelected, "PressedSelected");
 					// The storyboard is built only when the state is first needed, so the check,
@@ -27,13 +27,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(checkOpacity, "MultiSelectCheck");
 						// Each animation gets both a target name and a direct target object, so it
 						// resolves even if the name lookup is never run.
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(checkOpacity, ady._MultiSelectCheckSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(checkOpacity, owner._MultiSelectCheckSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(checkOpacity, "Opacity");
 						storyboard.Children.Add(checkOpacity);
 
 						var borderOpacity = CreateImmediateDoubleAnimation();
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(borderOpacity, "BorderRectangle");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(borderOpacity, ady._BorderRectangleSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(borderOpacity, owner._BorderRectangleSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(borderOpacity, "Opacity");
 						storyboard.Children.Add(borderOpacity);
 
@@ -45,7 +45,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__that._component_15 = borderStrokeFrame;
 						var borderStroke = CreateObjectAnimation(borderStrokeFrame);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(borderStroke, "BorderRectangle");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(borderStroke, ady._BorderRectangleSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(borderStroke, owner._BorderRectangleSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(borderStroke, "Stroke");
 						storyboard.Children.Add(borderStroke);
 
@@ -53,7 +53,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__that._component_16 = foregroundFrame;
 						var contentForeground = CreateObjectAnimation(foregroundFrame);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(contentForeground, "ContentPresenter");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(contentForeground, ady._ContentPresenterSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(contentForeground, owner._ContentPresenterSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(contentForeground, "Foreground");
 						storyboard.Children.Add(contentForeground);
 
@@ -61,7 +61,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__that._component_17 = focusBrushFrame;
 						var focusBrush = CreateObjectAnimation(focusBrushFrame);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(focusBrush, "ContentBorder");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(focusBrush, ady._ContentBorderSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(focusBrush, owner._ContentBorderSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(focusBrush, "FocusVisualSecondaryBrush");
 						storyboard.Children.Add(focusBrush);
 
@@ -75,7 +75,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(focusThicknessFrame, __settings);
 						var focusThickness = CreateObjectAnimation(focusThicknessFrame);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(focusThickness, "ContentBorder");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(focusThickness, ady._ContentBorderSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(focusThickness, owner._ContentBorderSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(focusThickness, "FocusVisualSecondaryThickness");
 						storyboard.Children.Add(focusThickness);
 
@@ -83,7 +83,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__that._component_18 = squareBackgroundFrame;
 						var squareBackground = CreateObjectAnimation(squareBackgroundFrame);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(squareBackground, "MultiSelectSquare");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(squareBackground, ady._MultiSelectSquareSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(squareBackground, owner._MultiSelectSquareSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(squareBackground, "Background");
 						storyboard.Children.Add(squareBackground);
 
@@ -91,7 +91,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// the template name scope set on it before the storyboard runs.
 						var pointerDown = new global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation { TargetName = "ContentPresenter" };
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(pointerDown, __settings);
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(pointerDown, ady.__nameScope);
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(pointerDown, owner.__nameScope);
 						storyboard.Children.Add(pointerDown);
 
 						// The storyboard is attached last, after every child is added, so the
@@ -106,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup commonStates)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(commonStates, __settings);
-					ady.__nameScope.RegisterName("CommonStates", commonStates);
+					owner.__nameScope.RegisterName("CommonStates", commonStates);
 					__that.CommonStates = commonStates;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(commonStates, "CommonStates");
 				}
@@ -114,7 +114,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyEnabledState(global::Microsoft.UI.Xaml.VisualState enabled)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(enabled, __settings);
-					ady.__nameScope.RegisterName("Enabled", enabled);
+					owner.__nameScope.RegisterName("Enabled", enabled);
 					__that.Enabled = enabled;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(enabled, "Enabled");
 				}
@@ -148,7 +148,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 					// The frame needs the template name scope so the theme resource can be
 					// resolved against this template's context.
-					global::Microsoft.UI.Xaml.NameScope.SetNameScope(keyFrame, ady.__nameScope);
+					global::Microsoft.UI.Xaml.NameScope.SetNameScope(keyFrame, owner.__nameScope);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(
 						keyFrame,
 						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty,

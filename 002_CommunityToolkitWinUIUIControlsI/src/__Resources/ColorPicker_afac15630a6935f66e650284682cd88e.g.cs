@@ -11,7 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void MultipleDraggingPrimary(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("MultipleDraggingPrimary", __p1);
+					owner.__nameScope.RegisterName("MultipleDraggingPrimary", __p1);
 					__that.MultipleDraggingPrimary = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultipleDraggingPrimary");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -30,7 +30,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1339, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1339, "MultiArrangeOverlayText");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1339, ady._MultiArrangeOverlayTextSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1339, owner._MultiArrangeOverlayTextSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1339, "Opacity");
 							}
 						)));
@@ -46,7 +46,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1342, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1342, "MultiArrangeOverlayTextBorder");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1342, ady._MultiArrangeOverlayTextBorderSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1342, owner._MultiArrangeOverlayTextBorderSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1342, "Opacity");
 							}
 						)));
@@ -62,7 +62,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1345, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1345, "MultiSelectSquare");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1345, ady._MultiSelectSquareSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1345, owner._MultiSelectSquareSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1345, "Opacity");
 							}
 						)));
@@ -78,7 +78,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1348, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1348, "MultiSelectCheck");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1348, ady._MultiSelectCheckSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1348, owner._MultiSelectCheckSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1348, "Opacity");
 							}
 						)));
@@ -91,9 +91,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1351, __settings);
 								__that._component_25 = element1351;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_25, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_25, owner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1351, "ContentBorder");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1351, ady._ContentBorderSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1351, owner._ContentBorderSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1351, "Opacity");
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element1351, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemDragThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 							}
@@ -106,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							(element1354) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1354, __settings);
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(element1354, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(element1354, owner.__nameScope);
 							}
 						)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection element1355 = element1336.Children;
@@ -117,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							(element1357) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1357, __settings);
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(element1357, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(element1357, owner.__nameScope);
 							}
 						)));
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection element1358 = element1336.Children;
@@ -128,7 +128,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							(element1360) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1360, __settings);
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(element1360, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(element1360, owner.__nameScope);
 							}
 						)));
 						element1335.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(element1336);
@@ -138,7 +138,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void MultipleDraggingSecondary(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("MultipleDraggingSecondary", __p1);
+					owner.__nameScope.RegisterName("MultipleDraggingSecondary", __p1);
 					__that.MultipleDraggingSecondary = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultipleDraggingSecondary");
 				}
@@ -146,7 +146,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void DraggedPlaceholder(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("DraggedPlaceholder", __p1);
+					owner.__nameScope.RegisterName("DraggedPlaceholder", __p1);
 					__that.DraggedPlaceholder = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DraggedPlaceholder");
 				}
@@ -154,7 +154,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void Reordering(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("Reordering", __p1);
+					owner.__nameScope.RegisterName("Reordering", __p1);
 					__that.Reordering = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Reordering");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -170,9 +170,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1365, __settings);
 								__that._component_26 = element1365;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_26, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_26, owner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1365, "ContentBorder");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1365, ady._ContentBorderSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1365, owner._ContentBorderSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1365, "Opacity");
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element1365, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemReorderThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 							}
@@ -184,7 +184,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ReorderingTarget(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("ReorderingTarget", __p1);
+					owner.__nameScope.RegisterName("ReorderingTarget", __p1);
 					__that.ReorderingTarget = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ReorderingTarget");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -200,9 +200,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1370, __settings);
 								__that._component_27 = element1370;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_27, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_27, owner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1370, "ContentBorder");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1370, ady._ContentBorderSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1370, owner._ContentBorderSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1370, "Opacity");
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element1370, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemReorderTargetThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 							}
@@ -216,9 +216,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1373, __settings);
 								__that._component_28 = element1373;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_28, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_28, owner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1373, "ContentBorderScale");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1373, ady._ContentBorderScaleSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1373, owner._ContentBorderScaleSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1373, "ScaleX");
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element1373, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemReorderTargetThemeScale", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 							}
@@ -232,9 +232,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(element1376, __settings);
 								__that._component_29 = element1376;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_29, ady.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_29, owner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(element1376, "ContentBorderScale");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1376, ady._ContentBorderScaleSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(element1376, owner._ContentBorderScaleSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(element1376, "ScaleY");
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element1376, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemReorderTargetThemeScale", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 							}

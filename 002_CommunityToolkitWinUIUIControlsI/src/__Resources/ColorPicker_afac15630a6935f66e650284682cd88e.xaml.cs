@@ -21,7 +21,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyPointerOverSelectedState(VisualState pointerOverSelected)
 				{
 					MarkupHelper.OnTemplateMemberCreated(pointerOverSelected, __settings);
-					ady.__nameScope.RegisterName("PointerOverSelected", pointerOverSelected);
+					owner.__nameScope.RegisterName("PointerOverSelected", pointerOverSelected);
 					__that.PointerOverSelected = pointerOverSelected;
 					MarkupHelper.SetXName(pointerOverSelected, "PointerOverSelected");
 					// The storyboard is built lazily, so resources resolve against the parse
@@ -52,20 +52,20 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// shows fully the moment this state applies.
 						var checkOpacity = new DoubleAnimation { To = 1d, Duration = new Duration(TimeSpan.Zero) };
 						Storyboard.SetTargetName(checkOpacity, "MultiSelectCheck");
-						Storyboard.SetTarget(checkOpacity, ady._MultiSelectCheckSubject);
+						Storyboard.SetTarget(checkOpacity, owner._MultiSelectCheckSubject);
 						Storyboard.SetTargetProperty(checkOpacity, "Opacity");
 						storyboard.Children.Add(checkOpacity);
 
 						var borderOpacity = new DoubleAnimation { To = 1d, Duration = new Duration(TimeSpan.Zero) };
 						Storyboard.SetTargetName(borderOpacity, "BorderRectangle");
-						Storyboard.SetTarget(borderOpacity, ady._BorderRectangleSubject);
+						Storyboard.SetTarget(borderOpacity, owner._BorderRectangleSubject);
 						Storyboard.SetTargetProperty(borderOpacity, "Opacity");
 						storyboard.Children.Add(borderOpacity);
 
 						var borderStroke = new ObjectAnimationUsingKeyFrames();
 						borderStroke.KeyFrames.Add(CreateContrastKeyFrame());
 						Storyboard.SetTargetName(borderStroke, "BorderRectangle");
-						Storyboard.SetTarget(borderStroke, ady._BorderRectangleSubject);
+						Storyboard.SetTarget(borderStroke, owner._BorderRectangleSubject);
 						Storyboard.SetTargetProperty(borderStroke, "Stroke");
 						storyboard.Children.Add(borderStroke);
 
@@ -75,18 +75,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// because its brush is applied as a resource reference that has to stay
 						// resolvable.
 						__that._component_14 = foregroundKeyFrame;
-						NameScope.SetNameScope(foregroundKeyFrame, ady.__nameScope);
+						NameScope.SetNameScope(foregroundKeyFrame, owner.__nameScope);
 						ResourceResolverSingleton.Instance.ApplyResource(foregroundKeyFrame, ObjectKeyFrame.ValueProperty, "SystemControlForegroundBaseHighBrush", true, false, parseContext);
 						presenterForeground.KeyFrames.Add(foregroundKeyFrame);
 						Storyboard.SetTargetName(presenterForeground, "ContentPresenter");
-						Storyboard.SetTarget(presenterForeground, ady._ContentPresenterSubject);
+						Storyboard.SetTarget(presenterForeground, owner._ContentPresenterSubject);
 						Storyboard.SetTargetProperty(presenterForeground, "Foreground");
 						storyboard.Children.Add(presenterForeground);
 
 						var focusBrush = new ObjectAnimationUsingKeyFrames();
 						focusBrush.KeyFrames.Add(CreateContrastKeyFrame());
 						Storyboard.SetTargetName(focusBrush, "ContentBorder");
-						Storyboard.SetTarget(focusBrush, ady._ContentBorderSubject);
+						Storyboard.SetTarget(focusBrush, owner._ContentBorderSubject);
 						Storyboard.SetTargetProperty(focusBrush, "FocusVisualSecondaryBrush");
 						storyboard.Children.Add(focusBrush);
 
@@ -94,14 +94,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// The thickness is given as the string "2", not as a Thickness value.
 						focusThickness.KeyFrames.Add(new DiscreteObjectKeyFrame { KeyTime = TimeSpan.Zero, Value = "2" });
 						Storyboard.SetTargetName(focusThickness, "ContentBorder");
-						Storyboard.SetTarget(focusThickness, ady._ContentBorderSubject);
+						Storyboard.SetTarget(focusThickness, owner._ContentBorderSubject);
 						Storyboard.SetTargetProperty(focusThickness, "FocusVisualSecondaryThickness");
 						storyboard.Children.Add(focusThickness);
 
 						var squareBackground = new ObjectAnimationUsingKeyFrames();
 						squareBackground.KeyFrames.Add(CreateContrastKeyFrame());
 						Storyboard.SetTargetName(squareBackground, "MultiSelectSquare");
-						Storyboard.SetTarget(squareBackground, ady._MultiSelectSquareSubject);
+						Storyboard.SetTarget(squareBackground, owner._MultiSelectSquareSubject);
 						Storyboard.SetTargetProperty(squareBackground, "Background");
 						storyboard.Children.Add(squareBackground);
 
@@ -109,7 +109,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// presenter, the same element whose foreground changes above.
 						var pointerUp = new PointerUpThemeAnimation();
 						Storyboard.SetTargetName(pointerUp, "ContentPresenter");
-						Storyboard.SetTarget(pointerUp, ady._ContentPresenterSubject);
+						Storyboard.SetTarget(pointerUp, owner._ContentPresenterSubject);
 						storyboard.Children.Add(pointerUp);
 
 						pointerOverSelected.Storyboard = storyboard;

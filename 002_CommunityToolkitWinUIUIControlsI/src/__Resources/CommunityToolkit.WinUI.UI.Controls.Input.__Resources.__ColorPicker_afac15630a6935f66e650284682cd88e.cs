@@ -71,10 +71,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new global::Microsoft.UI.Xaml.VisualStateGroup[]
 				{
 				// The common states and the spectrum, palette and preview visibility groups come from ColorPickerTemplateStates.
-				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateCommonStates(sz.__nameScope),
-				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorSpectrumVisibility(sz.__nameScope, __that.SpectrumListBoxItem),
-				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorPaletteVisibility(sz.__nameScope, __that.PaletteListBoxItem),
-				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorPreviewVisibility(sz.__nameScope, __that.ColorPreviewGrid),
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateCommonStates(owner.__nameScope),
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorSpectrumVisibility(owner.__nameScope, __that.SpectrumListBoxItem),
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorPaletteVisibility(owner.__nameScope, __that.PaletteListBoxItem),
+				global::CommunityToolkit.WinUI.UI.Controls.Input.ColorPickerTemplateStates.CreateColorPreviewVisibility(owner.__nameScope, __that.ColorPreviewGrid),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					// Like the first group, this one has four states, and only one of the four is

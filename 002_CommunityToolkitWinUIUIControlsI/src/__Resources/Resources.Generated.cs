@@ -123,7 +123,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 					__that._component_5 = __p1;
 					// Registering the name in the scope and storing it on the owner both make the
 					// button reachable, by name lookup and by direct field.
-					sz.__nameScope.RegisterName(@"RgbToggleButton", __p1);
+					owner.__nameScope.RegisterName(@"RgbToggleButton", __p1);
 					__that.RgbToggleButton = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
 					// The border uses the checked background brush as a theme resource, so it
@@ -141,7 +141,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_6 = __p1;
-					sz.__nameScope.RegisterName(@"HsvToggleButton", __p1);
+					owner.__nameScope.RegisterName(@"HsvToggleButton", __p1);
 					__that.HsvToggleButton = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Control.BorderBrushProperty, "ToggleButtonBackgroundChecked", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
@@ -190,7 +190,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_9 = __p1;
-					sz.__nameScope.RegisterName(@"HexInputTextBox", __p1);
+					owner.__nameScope.RegisterName(@"HexInputTextBox", __p1);
 					__that.HexInputTextBox = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					// The accessible name gives screen readers a label for the box, which has no
@@ -209,7 +209,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				internal void OnHexInputGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName(@"HexInputGrid", __p1);
+					owner.__nameScope.RegisterName(@"HexInputGrid", __p1);
 					__that.HexInputGrid = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -235,7 +235,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_10 = __p1;
-					sz.__nameScope.RegisterName(@"Channel1TextBlock", __p1);
+					owner.__nameScope.RegisterName(@"Channel1TextBlock", __p1);
 					__that.Channel1TextBlock = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextBoxDisabledForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -254,7 +254,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 					// The label border takes its Height from Channel1TextBox's ActualHeight
 					// through an element-name binding, so the label cell lines up with the text
 					// box beside it in row 2; renaming that text box breaks the binding.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ ElementName = @"Channel1TextBox",ElementNameSubject  = sz._Channel1TextBoxSubject, Path = ((global::Microsoft.UI.Xaml.PropertyPath)"ActualHeight") });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ ElementName = @"Channel1TextBox",ElementNameSubject  = owner._Channel1TextBoxSubject, Path = ((global::Microsoft.UI.Xaml.PropertyPath)"ActualHeight") });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -270,7 +270,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 					// The name "Channel1TextBox" is what the Height binding on the row 2 label
 					// border resolves against, so it must stay in step with that binding's
 					// ElementName.
-					sz.__nameScope.RegisterName(@"Channel1TextBox", __p1);
+					owner.__nameScope.RegisterName(@"Channel1TextBox", __p1);
 					__that.Channel1TextBox = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -289,7 +289,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_13 = __p1;
-					sz.__nameScope.RegisterName(@"Channel1Slider", __p1);
+					owner.__nameScope.RegisterName(@"Channel1Slider", __p1);
 					__that.Channel1Slider = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
@@ -307,7 +307,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_14 = __p1;
-					sz.__nameScope.RegisterName(@"Channel2TextBlock", __p1);
+					owner.__nameScope.RegisterName(@"Channel2TextBlock", __p1);
 					__that.Channel2TextBlock = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextBoxDisabledForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -325,7 +325,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 					// Same height tie as the row 2 border, here to Channel2TextBox, so the row 3
 					// label cell matches its text box; the name in ElementName must match the one
 					// the text box registers.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ ElementName = @"Channel2TextBox",ElementNameSubject  = sz._Channel2TextBoxSubject, Path = ((global::Microsoft.UI.Xaml.PropertyPath)"ActualHeight") });
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ ElementName = @"Channel2TextBox",ElementNameSubject  = owner._Channel2TextBoxSubject, Path = ((global::Microsoft.UI.Xaml.PropertyPath)"ActualHeight") });
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -340,7 +340,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 					__that._component_16 = __p1;
 					// Registered as "Channel2TextBox" so the row 3 border's Height binding can
 					// find it; the two strings must agree.
-					sz.__nameScope.RegisterName(@"Channel2TextBox", __p1);
+					owner.__nameScope.RegisterName(@"Channel2TextBox", __p1);
 					__that.Channel2TextBox = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -357,7 +357,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_17 = __p1;
-					sz.__nameScope.RegisterName(@"Channel2Slider", __p1);
+					owner.__nameScope.RegisterName(@"Channel2Slider", __p1);
 					__that.Channel2Slider = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
@@ -374,7 +374,7 @@ internal partial class __ColorPicker_afac15630a6935f66e650284682cd88e
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_18 = __p1;
-					sz.__nameScope.RegisterName(@"Channel3TextBlock", __p1);
+					owner.__nameScope.RegisterName(@"Channel3TextBlock", __p1);
 					__that.Channel3TextBlock = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.TextBlock.ForegroundProperty, "TextBoxDisabledForegroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 					 global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);

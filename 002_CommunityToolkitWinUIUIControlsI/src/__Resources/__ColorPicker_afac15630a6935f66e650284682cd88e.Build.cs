@@ -112,8 +112,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 			public UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var states = new StateBuilders { __settings = __settings, __that = this, sz = this };
-				var b = new TemplateMemberHandlers { __settings = __settings, __that = this, sz = this, states = states };
+				var states = new StateBuilders { __settings = __settings, __that = this, owner = this };
+				var b = new TemplateMemberHandlers { __settings = __settings, __that = this, owner = this, states = states };
 				var t = new TemplateScope { __settings = __settings, __that = this, Owner = this };
 
 				var selector = Apply(new ListBox
@@ -290,7 +290,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			internal sealed partial class TemplateMemberHandlers
 			{
 				public __ResDicΞ6_ConTem __that;
-				public __ResDicΞ6_ConTem sz;
+				public __ResDicΞ6_ConTem owner;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public StateBuilders states;
 				public X.XamlApplyHandler18 uc, ud, ue, uf, uh, uj, ul, uq, us, ut, uv, uw, uy, va, vc, ve, vg, vq, vs, vu, wa, wb;
@@ -333,7 +333,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			internal sealed partial class StateBuilders
 			{
 				public __ResDicΞ6_ConTem __that;
-				public __ResDicΞ6_ConTem sz;
+				public __ResDicΞ6_ConTem owner;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public X.XamlApplyHandler2 ui, um, un, uo, up, uz, vd;
 			}

@@ -21,7 +21,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// the label cell keeps the same height as the input box. This binding resolves
 					// only because the TextBox is registered as "Channel3TextBox" in the same name
 					// scope; renaming it on either side breaks the link without any error.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="Channel3TextBox", ElementNameSubject=sz._Channel3TextBoxSubject, Path="ActualHeight"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="Channel3TextBox", ElementNameSubject=owner._Channel3TextBoxSubject, Path="ActualHeight"});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -37,7 +37,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// The name is registered before any element binds by ElementName, so both the
 					// label's height binding and code that looks up this TextBox by name can find
 					// it.
-					sz.__nameScope.RegisterName("Channel3TextBox",__p1);
+					owner.__nameScope.RegisterName("Channel3TextBox",__p1);
 					__that.Channel3TextBox = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 4);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
@@ -55,7 +55,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_21 = __p1;
-					sz.__nameScope.RegisterName("Channel3Slider",__p1);
+					owner.__nameScope.RegisterName("Channel3Slider",__p1);
 					__that.Channel3Slider = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 4);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 2);
@@ -71,7 +71,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_22 = __p1;
-					sz.__nameScope.RegisterName("AlphaChannelTextBlock",__p1);
+					owner.__nameScope.RegisterName("AlphaChannelTextBlock",__p1);
 					__that.AlphaChannelTextBlock = __p1;
 					// The alpha label uses the disabled foreground brush, and it lacks Grid.Row
 					// and Grid.Column settings of its own here.
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_23 = __p1;
-					sz.__nameScope.RegisterName("AlphaChannelBorder",__p1);
+					owner.__nameScope.RegisterName("AlphaChannelBorder",__p1);
 					__that.AlphaChannelBorder = __p1;
 					// Row 5 holds the alpha channel, directly below blue, and uses the same three
 					// columns: label, input and slider.
@@ -93,7 +93,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// The alpha label border tracks the alpha TextBox's ActualHeight in the same
 					// way, so it depends on the name "AlphaChannelTextBox" staying registered in
 					// this scope.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="AlphaChannelTextBox", ElementNameSubject=sz._AlphaChannelTextBoxSubject, Path="ActualHeight"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="AlphaChannelTextBox", ElementNameSubject=owner._AlphaChannelTextBoxSubject, Path="ActualHeight"});
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextBoxDisabledBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty, "TextControlBorderBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -104,7 +104,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_24 = __p1;
-					sz.__nameScope.RegisterName("AlphaChannelTextBox",__p1);
+					owner.__nameScope.RegisterName("AlphaChannelTextBox",__p1);
 					__that.AlphaChannelTextBox = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 5);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
@@ -120,7 +120,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_25 = __p1;
-					sz.__nameScope.RegisterName("AlphaChannelSlider",__p1);
+					owner.__nameScope.RegisterName("AlphaChannelSlider",__p1);
 					__that.AlphaChannelSlider = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 5);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 2);
@@ -150,13 +150,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_26 = __p1;
-					sz.__nameScope.RegisterName("ContentContainer",__p1);
+					owner.__nameScope.RegisterName("ContentContainer",__p1);
 					__that.ContentContainer = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
 					// The presenter's Value is bound to the Name of the selector's SelectedItem,
 					// so each Case must be keyed by an item name. If an item is renamed without
 					// updating its Case, no panel matches.
-					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, SwitchPresenter.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="ColorPanelSelector", ElementNameSubject=sz._ColorPanelSelectorSubject, Path="SelectedItem.Name"});
+					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, SwitchPresenter.ValueProperty, new global::Microsoft.UI.Xaml.Data.Binding(){ElementName="ColorPanelSelector", ElementNameSubject=owner._ColorPanelSelectorSubject, Path="SelectedItem.Name"});
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -208,7 +208,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnCheckeredBackground2BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("CheckeredBackground2Border",__p1);
+					owner.__nameScope.RegisterName("CheckeredBackground2Border",__p1);
 					__that.CheckeredBackground2Border = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 0);
@@ -232,7 +232,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnN2PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("N2PreviewBorder",__p1);
+					owner.__nameScope.RegisterName("N2PreviewBorder",__p1);
 					__that.N2PreviewBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 0);
@@ -251,7 +251,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnN1PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("N1PreviewBorder",__p1);
+					owner.__nameScope.RegisterName("N1PreviewBorder",__p1);
 					__that.N1PreviewBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
@@ -262,7 +262,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnCheckeredBackground4BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("CheckeredBackground4Border",__p1);
+					owner.__nameScope.RegisterName("CheckeredBackground4Border",__p1);
 					__that.CheckeredBackground4Border = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 3);
@@ -284,7 +284,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnP1PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("P1PreviewBorder",__p1);
+					owner.__nameScope.RegisterName("P1PreviewBorder",__p1);
 					__that.P1PreviewBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 3);
@@ -303,7 +303,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnP2PreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("P2PreviewBorder",__p1);
+					owner.__nameScope.RegisterName("P2PreviewBorder",__p1);
 					__that.P2PreviewBorder = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 4);
@@ -324,7 +324,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnCheckeredBackground3BorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("CheckeredBackground3Border",__p1);
+					owner.__nameScope.RegisterName("CheckeredBackground3Border",__p1);
 					__that.CheckeredBackground3Border = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
@@ -341,7 +341,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnPreviewBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("PreviewBorder",__p1);
+					owner.__nameScope.RegisterName("PreviewBorder",__p1);
 					__that.PreviewBorder = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();

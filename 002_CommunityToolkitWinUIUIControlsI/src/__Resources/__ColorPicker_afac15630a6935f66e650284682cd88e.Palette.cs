@@ -70,7 +70,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				Bind(e, FrameworkElement.FocusVisualMarginProperty, "FocusVisualMargin");
 				Control.SetIsTemplateFocusTarget(e, true);
 
-				var b = new StateBuilders { ady = this, __that = this, __settings = s };
+				var b = new StateBuilders { owner = this, __that = this, __settings = s };
 				VisualStateManager.SetVisualStateGroups(e, new[]
 				{
 					Group(b.ApplyFocusStatesGroup, null, null, State(b.ApplyFocusedState), State(b.ApplyUnfocusedState)),

@@ -15,7 +15,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyFocusedState(VisualState __p1)
 				{
 					MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("Focused", __p1);
+					owner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					MarkupHelper.SetXName(__p1, "Focused");
 					// The storyboard is built lazily, only when the state is first needed.
@@ -47,7 +47,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// the binding resolvable through the name scope, and the direct
 							// subject gives the animation an object to use without a lookup.
 							Storyboard.SetTargetName(animation, "BorderRectangle");
-							Storyboard.SetTarget(animation, ady._BorderRectangleSubject);
+							Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
 							Storyboard.SetTargetProperty(animation, "Visibility");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
@@ -64,7 +64,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyUnfocusedState(VisualState __p1)
 				{
 					MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("Unfocused", __p1);
+					owner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					MarkupHelper.SetXName(__p1, "Unfocused");
 				}
@@ -76,7 +76,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyFocusStatesGroup(VisualStateGroup __p1)
 				{
 					MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("FocusStates", __p1);
+					owner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 					MarkupHelper.SetXName(__p1, "FocusStates");
 				}
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyNormalState(VisualState __p1)
 				{
 					MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("Normal", __p1);
+					owner.__nameScope.RegisterName("Normal", __p1);
 					__that.Normal = __p1;
 					MarkupHelper.SetXName(__p1, "Normal");
 					MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -99,7 +99,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentPresenter");
-							Storyboard.SetTarget(animation, ady._ContentPresenterSubject);
+							Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<PointerUpThemeAnimation>(
 							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUpAnimation, aee)));
@@ -111,7 +111,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyPointerOverState(VisualState __p1)
 				{
 					MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("PointerOver", __p1);
+					owner.__nameScope.RegisterName("PointerOver", __p1);
 					__that.PointerOver = __p1;
 					MarkupHelper.SetXName(__p1, "PointerOver");
 					MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -127,7 +127,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "BorderRectangle");
-							Storyboard.SetTarget(animation, ady._BorderRectangleSubject);
+							Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
 							Storyboard.SetTargetProperty(animation, "Opacity");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<DoubleAnimation>(
@@ -145,7 +145,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// reachable. It gets the template's name scope so the resource lookup
 							// resolves in that scope.
 							__that._component_6 = frame;
-							NameScope.SetNameScope(__that._component_6, ady.__nameScope);
+							NameScope.SetNameScope(__that._component_6, owner.__nameScope);
 							// The brush is applied by resource key rather than as a fixed value,
 							// so it follows the active theme. The same key is used for the focus
 							// brush further down.
@@ -157,7 +157,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "BorderRectangle");
-							Storyboard.SetTarget(animation, ady._BorderRectangleSubject);
+							Storyboard.SetTarget(animation, owner._BorderRectangleSubject);
 							Storyboard.SetTargetProperty(animation, "Stroke");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
@@ -169,7 +169,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_8 = frame;
-							NameScope.SetNameScope(__that._component_8, ady.__nameScope);
+							NameScope.SetNameScope(__that._component_8, owner.__nameScope);
 							ResourceResolverSingleton.Instance.ApplyResource(frame, ObjectKeyFrame.ValueProperty, "SystemControlForegroundBaseHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						});
 						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(
@@ -178,7 +178,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentPresenter");
-							Storyboard.SetTarget(animation, ady._ContentPresenterSubject);
+							Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 							Storyboard.SetTargetProperty(animation, "Foreground");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
@@ -192,7 +192,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_9 = frame;
-							NameScope.SetNameScope(__that._component_9, ady.__nameScope);
+							NameScope.SetNameScope(__that._component_9, owner.__nameScope);
 							ResourceResolverSingleton.Instance.ApplyResource(frame, ObjectKeyFrame.ValueProperty, "SystemControlHighlightListLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						});
 						focusBrushAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(
@@ -201,7 +201,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentBorder");
-							Storyboard.SetTarget(animation, ady._ContentBorderSubject);
+							Storyboard.SetTarget(animation, owner._ContentBorderSubject);
 							Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryBrush");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
@@ -223,7 +223,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentBorder");
-							Storyboard.SetTarget(animation, ady._ContentBorderSubject);
+							Storyboard.SetTarget(animation, owner._ContentBorderSubject);
 							Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryThickness");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
@@ -237,7 +237,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentPresenter");
-							Storyboard.SetTarget(animation, ady._ContentPresenterSubject);
+							Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<PointerUpThemeAnimation>(
 							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUpAnimation, aep)));

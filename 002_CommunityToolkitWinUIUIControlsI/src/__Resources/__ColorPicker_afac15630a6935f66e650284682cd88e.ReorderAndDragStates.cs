@@ -24,14 +24,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 		public partial class __ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem
 		{
 			/// <summary>
-			/// Holds the state for one materialization of the template: the name scope owner (ady),
+			/// Holds the state for one materialization of the template: the name scope owner (owner),
 			/// the object whose fields receive named parts (__that), the template settings, and
 			/// cached apply handlers. Each handler field is created once, on first use, and reused
 			/// for later storyboards built through this instance.
 			/// </summary>
 			internal sealed partial class StateBuilders
 			{
-				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem ady;
+				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem owner;
 				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem __that;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 ahq;
@@ -50,7 +50,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// The state is registered in the template's name scope so that lookups by
 					// name, such as VisualStateManager.GoToState, can find it. The same string is
 					// used for the field and the x:Name, and all three must match.
-					ady.__nameScope.RegisterName("BottomReorderHint", __p1);
+					owner.__nameScope.RegisterName("BottomReorderHint", __p1);
 					__that.BottomReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "BottomReorderHint");
 					// The storyboard is built only when the state is first needed, not when the
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 											// TargetName "ContentBorder" resolves to the border
 											// inside this item's template and not to an element
 											// elsewhere in the tree.
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, owner.__nameScope);
 											// ToOffset comes from the
 											// GridViewItemReorderHintThemeOffset theme resource,
 											// so the shift distance follows the active theme. Hot
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 											// The name scope is set a second time after the
 											// resource is applied. This keeps it in place if
 											// applying the resource changed it.
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, owner.__nameScope);
 										}
 									);
 								}
@@ -124,7 +124,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyTopReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("TopReorderHint", __p1);
+					owner.__nameScope.RegisterName("TopReorderHint", __p1);
 					__that.TopReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TopReorderHint");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -147,7 +147,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 											__that._component_21 = p;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, owner.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance
 												.ApplyResource(
 													p,
@@ -156,7 +156,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													isThemeResourceExtension: true,
 													isHotReloadSupported: false,
 													context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, owner.__nameScope);
 										}
 									);
 								}
@@ -174,7 +174,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyRightReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("RightReorderHint", __p1);
+					owner.__nameScope.RegisterName("RightReorderHint", __p1);
 					__that.RightReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "RightReorderHint");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -197,7 +197,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 											__that._component_22 = p;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, owner.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance
 												.ApplyResource(
 													p,
@@ -206,7 +206,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													isThemeResourceExtension: true,
 													isHotReloadSupported: false,
 													context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, owner.__nameScope);
 										}
 									);
 								}
@@ -224,7 +224,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyLeftReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("LeftReorderHint", __p1);
+					owner.__nameScope.RegisterName("LeftReorderHint", __p1);
 					__that.LeftReorderHint = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "LeftReorderHint");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -247,7 +247,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 											__that._component_23 = p;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_23, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_23, owner.__nameScope);
 											global::Uno.UI.ResourceResolverSingleton.Instance
 												.ApplyResource(
 													p,
@@ -256,7 +256,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													isThemeResourceExtension: true,
 													isHotReloadSupported: false,
 													context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(p, owner.__nameScope);
 										}
 									);
 								}
@@ -274,7 +274,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyReorderHintStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("ReorderHintStates", __p1);
+					owner.__nameScope.RegisterName("ReorderHintStates", __p1);
 					__that.ReorderHintStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ReorderHintStates");
 				}
@@ -294,7 +294,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyNotDraggingState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("NotDragging", __p1);
+					owner.__nameScope.RegisterName("NotDragging", __p1);
 					__that.NotDragging = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "NotDragging");
 				}
@@ -306,7 +306,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyDraggingState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("Dragging", __p1);
+					owner.__nameScope.RegisterName("Dragging", __p1);
 					__that.Dragging = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Dragging");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -327,13 +327,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 											__that._component_24 = s;
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_24, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_24, owner.__nameScope);
 											// The target is set both by name and by direct
-											// reference to ady._ContentBorderSubject, so the
+											// reference to owner._ContentBorderSubject, so the
 											// animation can resolve the border without a name
 											// lookup. Both must point at the same element.
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "ContentBorder");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, ady._ContentBorderSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, owner._ContentBorderSubject);
 											// The animation targets Opacity by property path. Its
 											// To value comes from the ListViewItemDragThemeOpacity
 											// theme resource, so the faded level follows the
@@ -362,7 +362,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										v =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(v, __settings);
-											global::Microsoft.UI.Xaml.NameScope.SetNameScope(v, ady.__nameScope);
+											global::Microsoft.UI.Xaml.NameScope.SetNameScope(v, owner.__nameScope);
 										}
 									);
 								}
@@ -380,7 +380,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void ApplyDraggingTargetState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					ady.__nameScope.RegisterName("DraggingTarget", __p1);
+					owner.__nameScope.RegisterName("DraggingTarget", __p1);
 					__that.DraggingTarget = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DraggingTarget");
 				}

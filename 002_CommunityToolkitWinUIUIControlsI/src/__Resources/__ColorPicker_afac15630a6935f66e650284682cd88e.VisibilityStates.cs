@@ -56,7 +56,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// Registration must happen before any code looks the state up by name, for
 					// example when switching states with GoToState; RegisterName fails if the name
 					// is already taken in this scope.
-					sz.__nameScope.RegisterName("PreviousColorCollapsedVertical", __p1);
+					owner.__nameScope.RegisterName("PreviousColorCollapsedVertical", __p1);
 					__that.PreviousColorCollapsedVertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PreviousColorCollapsedVertical");
 				}
@@ -64,7 +64,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnPreviousColorVisibleVerticalCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("PreviousColorVisibleVertical", __p1);
+					owner.__nameScope.RegisterName("PreviousColorVisibleVertical", __p1);
 					__that.PreviousColorVisibleVertical = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PreviousColorVisibleVertical");
 				}
@@ -72,7 +72,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnPreviousColorCollapsedHorizontalCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("PreviousColorCollapsedHorizontal", __p1);
+					owner.__nameScope.RegisterName("PreviousColorCollapsedHorizontal", __p1);
 					__that.PreviousColorCollapsedHorizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PreviousColorCollapsedHorizontal");
 				}
@@ -80,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnPreviousColorVisibleHorizontalCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("PreviousColorVisibleHorizontal", __p1);
+					owner.__nameScope.RegisterName("PreviousColorVisibleHorizontal", __p1);
 					__that.PreviousColorVisibleHorizontal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PreviousColorVisibleHorizontal");
 				}
@@ -92,7 +92,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnPreviousColorVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("PreviousColorVisibility", __p1);
+					owner.__nameScope.RegisterName("PreviousColorVisibility", __p1);
 					__that.PreviousColorVisibility = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PreviousColorVisibility");
 				}
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnThirdDimensionSliderVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("ThirdDimensionSliderVisible", __p1);
+					owner.__nameScope.RegisterName("ThirdDimensionSliderVisible", __p1);
 					__that.ThirdDimensionSliderVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ThirdDimensionSliderVisible");
 				}
@@ -108,7 +108,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnThirdDimensionSliderCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("ThirdDimensionSliderCollapsed", __p1);
+					owner.__nameScope.RegisterName("ThirdDimensionSliderCollapsed", __p1);
 					__that.ThirdDimensionSliderCollapsed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ThirdDimensionSliderCollapsed");
 					// The setters of this state are built only when the state is first needed,
@@ -117,14 +117,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						// The slider part is used here before any setter applies, so the part must
 						// exist by the time the lazy block runs.
-						AddCollapsedSetter(__p1.Setters, sz._ColorSpectrumThirdDimensionSliderSubject, ref ui);
+						AddCollapsedSetter(__p1.Setters, owner._ColorSpectrumThirdDimensionSliderSubject, ref ui);
 					});
 				}
 
 				internal void OnThirdDimensionSliderVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("ThirdDimensionSliderVisibility", __p1);
+					owner.__nameScope.RegisterName("ThirdDimensionSliderVisibility", __p1);
 					__that.ThirdDimensionSliderVisibility = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ThirdDimensionSliderVisibility");
 				}
@@ -132,7 +132,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnAlphaSliderVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaSliderVisible", __p1);
+					owner.__nameScope.RegisterName("AlphaSliderVisible", __p1);
 					__that.AlphaSliderVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaSliderVisible");
 				}
@@ -140,7 +140,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnAlphaSliderCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaSliderCollapsed", __p1);
+					owner.__nameScope.RegisterName("AlphaSliderCollapsed", __p1);
 					__that.AlphaSliderCollapsed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaSliderCollapsed");
 					// Hiding alpha touches four parts at once: the spectrum alpha slider, the
@@ -149,19 +149,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// site needs its own cached delegate.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						AddCollapsedSetter(__p1.Setters, sz._ColorSpectrumAlphaSliderSubject, ref um);
-						AddCollapsedSetter(__p1.Setters, sz._AlphaChannelBorderSubject, ref un);
+						AddCollapsedSetter(__p1.Setters, owner._ColorSpectrumAlphaSliderSubject, ref um);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelBorderSubject, ref un);
 						// The alpha text box is also hidden by AlphaTextInputCollapsed, so it can
 						// be collapsed through either state; the two use separate handler fields.
-						AddCollapsedSetter(__p1.Setters, sz._AlphaChannelTextBoxSubject, ref uo);
-						AddCollapsedSetter(__p1.Setters, sz._AlphaChannelSliderSubject, ref up);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelTextBoxSubject, ref uo);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelSliderSubject, ref up);
 					});
 				}
 
 				internal void OnAlphaSliderVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaSliderVisibility", __p1);
+					owner.__nameScope.RegisterName("AlphaSliderVisibility", __p1);
 					__that.AlphaSliderVisibility = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaSliderVisibility");
 				}
@@ -173,7 +173,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnMoreButtonVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("MoreButtonVisible", __p1);
+					owner.__nameScope.RegisterName("MoreButtonVisible", __p1);
 					__that.MoreButtonVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MoreButtonVisible");
 				}
@@ -181,7 +181,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnMoreButtonCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("MoreButtonCollapsed", __p1);
+					owner.__nameScope.RegisterName("MoreButtonCollapsed", __p1);
 					__that.MoreButtonCollapsed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MoreButtonCollapsed");
 				}
@@ -189,7 +189,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnMoreButtonVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("MoreButtonVisibility", __p1);
+					owner.__nameScope.RegisterName("MoreButtonVisibility", __p1);
 					__that.MoreButtonVisibility = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MoreButtonVisibility");
 				}
@@ -201,7 +201,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnTextEntryGridCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("TextEntryGridCollapsed", __p1);
+					owner.__nameScope.RegisterName("TextEntryGridCollapsed", __p1);
 					__that.TextEntryGridCollapsed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TextEntryGridCollapsed");
 				}
@@ -209,7 +209,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnTextEntryGridVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("TextEntryGridVisible", __p1);
+					owner.__nameScope.RegisterName("TextEntryGridVisible", __p1);
 					__that.TextEntryGridVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TextEntryGridVisible");
 				}
@@ -217,7 +217,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnTextEntryGridVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("TextEntryGridVisibility", __p1);
+					owner.__nameScope.RegisterName("TextEntryGridVisibility", __p1);
 					__that.TextEntryGridVisibility = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TextEntryGridVisibility");
 				}
@@ -225,7 +225,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnColorChannelTextInputVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("ColorChannelTextInputVisible", __p1);
+					owner.__nameScope.RegisterName("ColorChannelTextInputVisible", __p1);
 					__that.ColorChannelTextInputVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ColorChannelTextInputVisible");
 				}
@@ -233,20 +233,20 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnColorChannelTextInputCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("ColorChannelTextInputCollapsed", __p1);
+					owner.__nameScope.RegisterName("ColorChannelTextInputCollapsed", __p1);
 					__that.ColorChannelTextInputCollapsed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ColorChannelTextInputCollapsed");
 					// Collapsing channel text input hides the channel list item and nothing else.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						AddCollapsedSetter(__p1.Setters, sz._ChannelsListBoxItemSubject, ref uz);
+						AddCollapsedSetter(__p1.Setters, owner._ChannelsListBoxItemSubject, ref uz);
 					});
 				}
 
 				internal void OnColorChannelTextInputVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("ColorChannelTextInputVisibility", __p1);
+					owner.__nameScope.RegisterName("ColorChannelTextInputVisibility", __p1);
 					__that.ColorChannelTextInputVisibility = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ColorChannelTextInputVisibility");
 				}
@@ -254,7 +254,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnAlphaTextInputVisibleCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaTextInputVisible", __p1);
+					owner.__nameScope.RegisterName("AlphaTextInputVisible", __p1);
 					__that.AlphaTextInputVisible = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaTextInputVisible");
 				}
@@ -262,21 +262,21 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnAlphaTextInputCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaTextInputCollapsed", __p1);
+					owner.__nameScope.RegisterName("AlphaTextInputCollapsed", __p1);
 					__that.AlphaTextInputCollapsed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaTextInputCollapsed");
 					// Collapses only the alpha text box and leaves the alpha sliders untouched;
 					// AlphaSliderCollapsed is the state that hides those as well.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						AddCollapsedSetter(__p1.Setters, sz._AlphaChannelTextBoxSubject, ref vd);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelTextBoxSubject, ref vd);
 					});
 				}
 
 				internal void OnAlphaTextInputVisibilityCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("AlphaTextInputVisibility", __p1);
+					owner.__nameScope.RegisterName("AlphaTextInputVisibility", __p1);
 					__that.AlphaTextInputVisibility = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "AlphaTextInputVisibility");
 				}
@@ -284,7 +284,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnRgbSelectedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					sz.__nameScope.RegisterName("RgbSelected", __p1);
+					owner.__nameScope.RegisterName("RgbSelected", __p1);
 					__that.RgbSelected = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "RgbSelected");
 				}
