@@ -15,8 +15,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// Row 4 holds the blue channel. Column 0 is the label, column 1 is the TextBox
 					// and column 2 is the slider. The three members of this row must share the
 					// same row index.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 4);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 0);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 4);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
 					// The label border's height is bound to the blue TextBox's ActualHeight, so
 					// the label cell keeps the same height as the input box. This binding resolves
 					// only because the TextBox is registered as "Channel3TextBox" in the same name
@@ -39,8 +39,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// it.
 					owner.__nameScope.RegisterName("Channel3TextBox",__p1);
 					__that.Channel3TextBox = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 4);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 4);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					// The TextBox and the slider in this row share the automation name "Blue
 					// Channel", so a screen reader announces both with the same channel.
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Blue Channel");
@@ -57,8 +57,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__that._component_21 = __p1;
 					owner.__nameScope.RegisterName("Channel3Slider",__p1);
 					__that.Channel3Slider = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 4);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 4);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Blue Channel");
 					// The slider's DefaultForeground is a theme resource, so it follows the
 					// current theme.
@@ -88,8 +88,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__that.AlphaChannelBorder = __p1;
 					// Row 5 holds the alpha channel, directly below blue, and uses the same three
 					// columns: label, input and slider.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 5);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 0);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 5);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
 					// The alpha label border tracks the alpha TextBox's ActualHeight in the same
 					// way, so it depends on the name "AlphaChannelTextBox" staying registered in
 					// this scope.
@@ -106,8 +106,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__that._component_24 = __p1;
 					owner.__nameScope.RegisterName("AlphaChannelTextBox",__p1);
 					__that.AlphaChannelTextBox = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 5);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 5);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					// The TextBox and the slider in this row share the automation name "Alpha
 					// Channel".
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Alpha Channel");
@@ -122,8 +122,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__that._component_25 = __p1;
 					owner.__nameScope.RegisterName("AlphaChannelSlider",__p1);
 					__that.AlphaChannelSlider = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 5);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 5);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetName(__p1, "Alpha Channel");
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::CommunityToolkit.WinUI.UI.Controls.Primitives.ColorPickerSlider.DefaultForegroundProperty, "TextControlForeground", isThemeResourceExtension: true, isHotReloadSupported: false, context:(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext()));
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
@@ -152,7 +152,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					__that._component_26 = __p1;
 					owner.__nameScope.RegisterName("ContentContainer",__p1);
 					__that.ContentContainer = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
 					// The presenter's Value is bound to the Name of the selector's SelectedItem,
 					// so each Case must be keyed by an item name. If an item is renamed without
 					// updating its Case, no panel matches.
@@ -210,11 +210,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					owner.__nameScope.RegisterName("CheckeredBackground2Border",__p1);
 					__that.CheckeredBackground2Border = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 0);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
 					// This border spans columns 0 and 1 and sits behind the two darker swatches,
 					// which share row 1.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -234,8 +234,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					owner.__nameScope.RegisterName("N2PreviewBorder",__p1);
 					__that.N2PreviewBorder = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 0);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 0);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -253,8 +253,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					owner.__nameScope.RegisterName("N1PreviewBorder",__p1);
 					__that.N1PreviewBorder = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -264,11 +264,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					owner.__nameScope.RegisterName("CheckeredBackground4Border",__p1);
 					__that.CheckeredBackground4Border = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 3);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					// This border spans columns 3 and 4 and sits behind the two lighter swatches,
 					// mirroring the border on the darker side.
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 2);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -286,8 +286,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					owner.__nameScope.RegisterName("P1PreviewBorder",__p1);
 					__that.P1PreviewBorder = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 3);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 3);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -305,8 +305,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					owner.__nameScope.RegisterName("P2PreviewBorder",__p1);
 					__that.P2PreviewBorder = __p1;
-					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 1);
-					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn((global::Microsoft.UI.Xaml.FrameworkElement)__p1, 4);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
+					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 4);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
