@@ -36,7 +36,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// The ??= keeps the first delegate on this instance, so when the lazy
 						// builder runs again it reuses that delegate and its captured __that and
 						// owner rather than making a new one.
-						ase ??= frame => {
+						selectedPointerOverBackgroundFrameHandler ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_12 = frame;
 							// This reads __that._component_12, so the field must be assigned on
@@ -47,8 +47,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// key string must name a brush resource.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentMediumBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						};
-						backgroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundFrame, ase)));
-						asf ??= animation => {
+						backgroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundFrame, selectedPointerOverBackgroundFrameHandler)));
+						selectedPointerOverBackgroundAnimationHandler ??= animation => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							// The target name and the direct target must point at the same
 							// element. Renaming PressedBackground in the template means changing
@@ -59,27 +59,27 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// resolves.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 						};
-						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundAnimation, asf)));
+						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundAnimation, selectedPointerOverBackgroundAnimationHandler)));
 
 						var foregroundAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var foregroundFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 						{
 							KeyTime = global::System.TimeSpan.FromTicks(0),
 						};
-						asg ??= frame => {
+						selectedPointerOverForegroundFrameHandler ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_13 = frame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, owner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAltBaseHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						};
-						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, asg)));
-						ash ??= animation => {
+						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, selectedPointerOverForegroundFrameHandler)));
+						selectedPointerOverForegroundAnimationHandler ??= animation => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						};
-						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, ash)));
+						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, selectedPointerOverForegroundAnimationHandler)));
 
 						// The storyboard is attached only after both animations have been added to
 						// it.
@@ -105,7 +105,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							KeyTime = global::System.TimeSpan.FromTicks(0),
 						};
-						asj ??= frame => {
+						selectedPressedBackgroundFrameHandler ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_14 = frame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, owner.__nameScope);
@@ -113,34 +113,34 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// foreground below uses the same brush in both states.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						};
-						backgroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundFrame, asj)));
-						ask ??= animation => {
+						backgroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundFrame, selectedPressedBackgroundFrameHandler)));
+						selectedPressedBackgroundAnimationHandler ??= animation => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PressedBackground");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._PressedBackgroundSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 						};
-						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundAnimation, ask)));
+						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(backgroundAnimation, selectedPressedBackgroundAnimationHandler)));
 
 						var foregroundAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var foregroundFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 						{
 							KeyTime = global::System.TimeSpan.FromTicks(0),
 						};
-						asl ??= frame => {
+						selectedPressedForegroundFrameHandler ??= frame => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_15 = frame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, owner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(frame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightAltBaseHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						};
-						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, asl)));
-						asm ??= animation => {
+						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, selectedPressedForegroundFrameHandler)));
+						selectedPressedForegroundAnimationHandler ??= animation => {
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						};
-						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, asm)));
+						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, selectedPressedForegroundAnimationHandler)));
 
 						__p1.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(storyboard);
 					});

@@ -58,17 +58,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						States =
 						{
-							State(ref asn, OnNormalCreated),
-							State(ref arg, OnDisabledCreated),
-							State(ref arj, OnPointerOverCreated),
-							State(ref aro, owner._CreatePressedState),
-							State(ref art, owner._CreateSelectedState),
-							State(ref ary, owner._CreateSelectedUnfocusedState),
-							State(ref asd, OnSelectedPointerOverCreated),
-							State(ref asi, OnSelectedPressedCreated),
+							State(ref normalStateHandler, OnNormalCreated),
+							State(ref disabledStateHandler, OnDisabledCreated),
+							State(ref pointerOverStateHandler, OnPointerOverCreated),
+							State(ref pressedStateHandler, owner._CreatePressedState),
+							State(ref selectedStateHandler, owner._CreateSelectedState),
+							State(ref selectedUnfocusedStateHandler, owner._CreateSelectedUnfocusedState),
+							State(ref selectedPointerOverStateHandler, OnSelectedPointerOverCreated),
+							State(ref selectedPressedStateHandler, OnSelectedPressedCreated),
 						},
 					};
-					VisualStateManager.SetVisualStateGroups(__p1, new[] { GlobalStaticResources.__PreserveProperties(X.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(group, aso ??= OnCommonStatesCreated)) });
+					VisualStateManager.SetVisualStateGroups(__p1, new[] { GlobalStaticResources.__PreserveProperties(X.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(group, commonStatesHandler ??= OnCommonStatesCreated)) });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_ColorPicker_afac15630a6935f66e650284682cd88e);
 					__p1.CreationComplete();
 				}
@@ -80,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					Register(__p1, "Disabled", s => __that.Disabled = s);
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => __p1.Storyboard = new Storyboard
 					{
-						Children = { Frame("ContentPresenter", owner._ContentPresenterSubject, "Foreground", "SystemControlDisabledBaseMediumLowBrush", f => __that._component_2 = f, ref arh, ref ari) },
+						Children = { Frame("ContentPresenter", owner._ContentPresenterSubject, "Foreground", "SystemControlDisabledBaseMediumLowBrush", f => __that._component_2 = f, ref disabledForegroundFrameHandler, ref disabledForegroundAnimationHandler) },
 					});
 				}
 
@@ -91,8 +91,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						Children =
 						{
-							Frame("PressedBackground", owner._PressedBackgroundSubject, "Fill", "SystemControlHighlightListLowBrush", f => __that._component_4 = f, ref ark, ref arl),
-							Frame("ContentPresenter", owner._ContentPresenterSubject, "Foreground", "SystemControlHighlightAltBaseHighBrush", f => __that._component_5 = f, ref arm, ref arn),
+							Frame("PressedBackground", owner._PressedBackgroundSubject, "Fill", "SystemControlHighlightListLowBrush", f => __that._component_4 = f, ref pointerOverBackgroundFrameHandler, ref pointerOverBackgroundAnimationHandler),
+							Frame("ContentPresenter", owner._ContentPresenterSubject, "Foreground", "SystemControlHighlightAltBaseHighBrush", f => __that._component_5 = f, ref pointerOverForegroundFrameHandler, ref pointerOverForegroundAnimationHandler),
 						},
 					});
 				}
