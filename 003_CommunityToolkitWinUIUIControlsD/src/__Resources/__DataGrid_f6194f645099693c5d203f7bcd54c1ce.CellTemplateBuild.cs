@@ -24,8 +24,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				// The lambdas below capture these aliases; both point at this instance, one for
 				// field assignment and one for name registration.
 				var __that = this;
-				var sn = this;
-				var __br = new br { __settings = __settings, __that = this, sn = this };
+				var __nameScopeOwner = this;
+				var handlers = new TemplateMemberHandlers { __settings = __settings, __that = this, __nameScopeOwner = this };
 				Microsoft.UI.Xaml.UIElement __rootInstance = default(Microsoft.UI.Xaml.UIElement);
 				var __declaration0 = new Grid()
 				{
@@ -65,7 +65,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_XamlApplyHandler, __settings);
 						// Kept so its theme brush can be refreshed again on Loading.
 						__that._component_0 = _XamlApplyHandler;
-						sn.__nameScope.RegisterName("CurrencyVisual", _XamlApplyHandler);
+						__nameScopeOwner.__nameScope.RegisterName("CurrencyVisual", _XamlApplyHandler);
 						__that.CurrencyVisual = _XamlApplyHandler;
 						// The stroke comes from a theme resource, so it follows theme changes
 						// rather than being fixed at build time.
@@ -126,7 +126,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_XamlApplyHandler, __settings);
 						// Only the container is named and registered. The two rings are reached
 						// through it or through their component fields.
-						sn.__nameScope.RegisterName("FocusVisual", _XamlApplyHandler);
+						__nameScopeOwner.__nameScope.RegisterName("FocusVisual", _XamlApplyHandler);
 						__that.FocusVisual = _XamlApplyHandler;
 						Uno.UI.FrameworkElementHelper.SetBaseUri(_XamlApplyHandler, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 						_XamlApplyHandler.CreationComplete();
@@ -175,7 +175,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						HorizontalAlignment = Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 						VerticalAlignment = Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 						Opacity = 0
-					}, __br.ApplyInvalidVisualElement)));
+					}, handlers.ApplyInvalidVisualElement)));
 					// Divider on the right edge, fixed at 1 px wide and stretched to the cell's
 					// height. No fill is set here.
 					__declaration0.Children.Add((Microsoft.UI.Xaml.UIElement)GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new Rectangle()
@@ -184,10 +184,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						Name = "RightGridLine",
 						VerticalAlignment = Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 						Width = 1
-					}, __br.ApplyRightGridLine)));
+					}, handlers.ApplyRightGridLine)));
 				// The root goes through the same apply step as the children, and the result is
 				// stored on the instance as well as returned.
-				__that.__rootInstance = __rootInstance = GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__declaration0, __br.ApplyCellRoot));
+				__that.__rootInstance = __rootInstance = GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__declaration0, handlers.ApplyCellRoot));
 				Microsoft.UI.Xaml.FrameworkElement element = __rootInstance as Microsoft.UI.Xaml.FrameworkElement;
 				// The cast can only fail if the root is not a FrameworkElement. In that case no
 				// Loading refresh is hooked up.

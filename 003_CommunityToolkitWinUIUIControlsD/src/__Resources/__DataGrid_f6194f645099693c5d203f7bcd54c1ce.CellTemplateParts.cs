@@ -9,11 +9,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ38_StyΞ6_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class br
+			internal sealed partial class TemplateMemberHandlers
 			{
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ38_StyΞ6_Set_ValΞ0_ConTem __that;
-				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ38_StyΞ6_Set_ValΞ0_ConTem sn;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ38_StyΞ6_Set_ValΞ0_ConTem __nameScopeOwner;
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 so, sr, su, sw, sy;
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 sp, sq, ss, st, sx;
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 sv, sz;
@@ -27,7 +27,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// Registering the name makes this rectangle findable by
 					// "InvalidVisualElement", the same name the Invalid storyboard uses as its
 					// target.
-					sn.__nameScope.RegisterName("InvalidVisualElement", invalidVisualElement);
+					__nameScopeOwner.__nameScope.RegisterName("InvalidVisualElement", invalidVisualElement);
 					__that.InvalidVisualElement = invalidVisualElement;
 					// The stroke, not the fill, carries the invalid brush, so the element draws as
 					// an outline around the cell.
@@ -42,7 +42,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(rightGridLine, __settings);
 					__that._component_4 = rightGridLine;
-					sn.__nameScope.RegisterName("RightGridLine", rightGridLine);
+					__nameScopeOwner.__nameScope.RegisterName("RightGridLine", rightGridLine);
 					__that.RightGridLine = rightGridLine;
 					// The grid line sits in column 1, to the right of the content in column 0. The
 					// root grid must keep at least two columns, or the line lands at the cell's
@@ -58,7 +58,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyCellRoot(global::Microsoft.UI.Xaml.Controls.Grid cellRoot)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(cellRoot, __settings);
-					sn.__nameScope.RegisterName("CellRoot", cellRoot);
+					__nameScopeOwner.__nameScope.RegisterName("CellRoot", cellRoot);
 					__that.CellRoot = cellRoot;
 					// The panel's Background follows the templated cell's Background through a
 					// TemplatedParent binding, so setting Background on the cell itself paints
@@ -97,7 +97,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(regular, __settings);
 					// The name registered here must match the state names the cell code passes
 					// when it switches states, or the state switch finds nothing to go to.
-					sn.__nameScope.RegisterName("Regular", regular);
+					__nameScopeOwner.__nameScope.RegisterName("Regular", regular);
 					__that.Regular = regular;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(regular, "Regular");
 				}
@@ -105,7 +105,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyCurrentState(global::Microsoft.UI.Xaml.VisualState current)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(current, __settings);
-					sn.__nameScope.RegisterName("Current", current);
+					__nameScopeOwner.__nameScope.RegisterName("Current", current);
 					__that.Current = current;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(current, "Current");
 					// The storyboard is built lazily, on first use of the state, so cells that
@@ -132,7 +132,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// name scope, while SetTargetName keeps the name "CurrencyVisual" for
 							// lookup. If that element is renamed in the template, both the name
 							// string and the subject must change together.
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, sn._CurrencyVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currencyAnimation, sp)));
@@ -146,7 +146,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "FocusVisual");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, sn._FocusVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(focusAnimation, sq)));
@@ -158,7 +158,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyCurrentWithFocusState(global::Microsoft.UI.Xaml.VisualState currentWithFocus)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(currentWithFocus, __settings);
-					sn.__nameScope.RegisterName("CurrentWithFocus", currentWithFocus);
+					__nameScopeOwner.__nameScope.RegisterName("CurrentWithFocus", currentWithFocus);
 					__that.CurrentWithFocus = currentWithFocus;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(currentWithFocus, "CurrentWithFocus");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(currentWithFocus, () =>
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "CurrencyVisual");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, sn._CurrencyVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currencyAnimation, ss)));
@@ -185,7 +185,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "FocusVisual");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, sn._FocusVisualSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(focusAnimation, st)));
@@ -197,7 +197,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyCurrentStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup currentStates)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(currentStates, __settings);
-					sn.__nameScope.RegisterName("CurrentStates", currentStates);
+					__nameScopeOwner.__nameScope.RegisterName("CurrentStates", currentStates);
 					__that.CurrentStates = currentStates;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(currentStates, "CurrentStates");
 				}
@@ -205,7 +205,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyValidState(global::Microsoft.UI.Xaml.VisualState valid)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(valid, __settings);
-					sn.__nameScope.RegisterName("Valid", valid);
+					__nameScopeOwner.__nameScope.RegisterName("Valid", valid);
 					__that.Valid = valid;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(valid, "Valid");
 				}
@@ -213,7 +213,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyInvalidState(global::Microsoft.UI.Xaml.VisualState invalid)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(invalid, __settings);
-					sn.__nameScope.RegisterName("Invalid", invalid);
+					__nameScopeOwner.__nameScope.RegisterName("Invalid", invalid);
 					__that.Invalid = invalid;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(invalid, "Invalid");
 					// Only Invalid carries a storyboard. Valid has none, so returning to Valid
@@ -232,7 +232,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "InvalidVisualElement");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, sn._InvalidVisualElementSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._InvalidVisualElementSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(invalidAnimation, sx)));
@@ -244,7 +244,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyValidationStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup validationStates)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(validationStates, __settings);
-					sn.__nameScope.RegisterName("ValidationStates", validationStates);
+					__nameScopeOwner.__nameScope.RegisterName("ValidationStates", validationStates);
 					__that.ValidationStates = validationStates;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(validationStates, "ValidationStates");
 				}

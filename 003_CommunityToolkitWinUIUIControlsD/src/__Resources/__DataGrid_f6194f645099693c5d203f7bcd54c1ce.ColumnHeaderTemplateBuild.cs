@@ -11,9 +11,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			/// </summary>
 			public Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var handlers = new bv();
+				var handlers = new TemplateMemberHandlers();
 				handlers.__settings = __settings;
-				handlers.uc = this;
+				handlers.__nameScopeOwner = this;
 				handlers.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				var __that = this;
@@ -28,11 +28,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				columnHeaderRoot.ColumnDefinitions.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1d, global::Microsoft.UI.Xaml.GridUnitType.Star) },
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.uv))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.OnColumnDefinition0Created))));
 				columnHeaderRoot.ColumnDefinitions.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1d, global::Microsoft.UI.Xaml.GridUnitType.Auto) },
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.uw))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.OnColumnDefinition1Created))));
 
 				var backgroundRectangle = new global::Microsoft.UI.Xaml.Shapes.Rectangle
 				{
@@ -44,7 +44,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				columnHeaderRoot.Children.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						backgroundRectangle,
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.ux))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.OnBackgroundRectangleCreated))));
 
 				var contentGrid = new global::Microsoft.UI.Xaml.Controls.Grid
 				{
@@ -56,7 +56,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				contentGrid.ColumnDefinitions.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.ColumnDefinition { Width = new global::Microsoft.UI.Xaml.GridLength(1d, global::Microsoft.UI.Xaml.GridUnitType.Star) },
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.uy))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.OnContentColumnDefinition0Created))));
 				contentGrid.ColumnDefinitions.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.ColumnDefinition
@@ -67,7 +67,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							MinWidth = 32d,
 							Width = new global::Microsoft.UI.Xaml.GridLength(1d, global::Microsoft.UI.Xaml.GridUnitType.Auto),
 						},
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.uz))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.OnContentColumnDefinition1Created))));
 				contentGrid.Children.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.ContentPresenter
@@ -78,7 +78,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Left,
 							VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 						},
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler8(handlers.va))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler8(handlers.OnContentPresenterCreated))));
 				contentGrid.Children.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						new global::Microsoft.UI.Xaml.Controls.FontIcon
@@ -93,11 +93,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 							Opacity = 0d,
 						},
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler9(handlers.vb))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler9(handlers.OnSortIconCreated))));
 				columnHeaderRoot.Children.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						contentGrid,
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(handlers.vc))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(handlers.OnContentGridCreated))));
 
 				// The separator is a fixed 1 pixel wide and stretches to the full header height.
 				columnHeaderRoot.Children.Add(GlobalStaticResources.__PreserveProperties(
@@ -109,7 +109,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							Width = 1d,
 							VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 						},
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.vd))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.OnVerticalSeparatorCreated))));
 
 				// Opacity starts at 0, so no outline shows until something raises it. Hit testing
 				// is off so the overlay never takes pointer input away from the header beneath it.
@@ -134,7 +134,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				focusVisual.Children.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						focusVisualPrimary,
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.ve))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.OnFocusVisualPrimaryCreated))));
 				// The 2-pixel margin matches the outer stroke thickness, so this 1-pixel stroke
 				// sits just inside it and the two strokes do not overlap. If the outer thickness
 				// changes, this margin has to change with it.
@@ -152,20 +152,20 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				focusVisual.Children.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						focusVisualSecondary,
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.vf))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.OnFocusVisualSecondaryCreated))));
 				// The focus visual is added last so it draws above the background, content and
 				// separator. Moving it earlier would let those parts cover the outline.
 				columnHeaderRoot.Children.Add(GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						focusVisual,
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(handlers.vg))));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(handlers.OnFocusVisualCreated))));
 
 				// The returned root is the tree after its last handler has run, not the bare grid
 				// built above.
 				__that.__rootInstance = GlobalStaticResources.__PreserveProperties(
 					DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 						columnHeaderRoot,
-						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(handlers.vh)));
+						new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(handlers.OnColumnHeaderRootCreated)));
 		
 				// The root is built here as a Grid, so this cast succeeds. The null check only
 				// guards the event subscriptions.
@@ -530,11 +530,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _VerticalSeparatorSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(isRuntimeBound: false, name: "VerticalSeparator");
 
-			internal sealed partial class bv
+			internal sealed partial class TemplateMemberHandlers
 			{
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public __ResDicΞ39_StyΞ8_Set_ValΞ0_ConTem __that;
-				public __ResDicΞ39_StyΞ8_Set_ValΞ0_ConTem uc;
+				public __ResDicΞ39_StyΞ8_Set_ValΞ0_ConTem __nameScopeOwner;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 ud;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ue;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 uf;
@@ -558,7 +558,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Reports each newly created column definition to the template materialization
 				/// settings captured for this build.
 				/// </summary>
-				internal void uv(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnColumnDefinition0Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}

@@ -8,21 +8,21 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ39_StyΞ8_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class @bv
+			internal sealed partial class TemplateMemberHandlers
 			{
-				internal void @uw(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					// Column definitions need no names or resources, so only the shared template
 					// creation hook runs for them.
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 				}
-				internal void @ux(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void OnBackgroundRectangleCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					this.@__that._component_0 = __p1;
 					// Registered in the template's name scope so the Normal state's colour
 					// animation can find this rectangle by name.
-					@uc.@__nameScope.RegisterName(@"BackgroundRectangle", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"BackgroundRectangle", (object)__p1);
 					this.@__that.@BackgroundRectangle = __p1;
 					// The Fill is applied as a theme resource, so it is refreshed when the theme
 					// changes; the Normal state then animates that brush's Color.
@@ -36,15 +36,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// fully configured.
 					__p1.CreationComplete();
 				}
-				internal void @uy(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnContentColumnDefinition0Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 				}
-				internal void @uz(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnContentColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 				}
-				internal void @va(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void OnContentPresenterCreated(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = new global::Microsoft.UI.Xaml.PropertyPath(@"Content"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }});
@@ -52,11 +52,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void @vb(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
+				internal void OnSortIconCreated(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					this.@__that._component_1 = __p1;
-					@uc.@__nameScope.RegisterName(@"SortIcon", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"SortIcon", (object)__p1);
 					this.@__that.@SortIcon = __p1;
 					// The sort icon sits in the second column, next to the content placed in the
 					// first.
@@ -69,7 +69,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void	@vc(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void	OnContentGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					// Alignment and margin come from the header's content alignment and Padding,
@@ -81,10 +81,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void	@vd(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void	OnVerticalSeparatorCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
-					@uc.@__nameScope.RegisterName(@"VerticalSeparator", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"VerticalSeparator", (object)__p1);
 					this.@__that.@VerticalSeparator = __p1;
 					// The separator shares the sort icon's column index, so the two overlap in the
 					// same column.
@@ -97,11 +97,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void	@ve(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void	OnFocusVisualPrimaryCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					this.@__that._component_2 = __p1;
-					@uc.@__nameScope.RegisterName(@"FocusVisualPrimary", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"FocusVisualPrimary", (object)__p1);
 					this.@__that.@FocusVisualPrimary = __p1;
 					// The primary and secondary focus outlines take separate theme brushes so the
 					// two strokes can contrast with each other.
@@ -109,31 +109,31 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void	@vf(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void	OnFocusVisualSecondaryCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					this.@__that._component_3 = __p1;
-					@uc.@__nameScope.RegisterName(@"FocusVisualSecondary", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"FocusVisualSecondary", (object)__p1);
 					this.@__that.@FocusVisualSecondary = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.StrokeProperty, "DataGridCellFocusVisualSecondaryBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void	@vg(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void	OnFocusVisualCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					// The focus outline container is named so code and visual states can show or
 					// hide both focus rectangles together.
-					@uc.@__nameScope.RegisterName(@"FocusVisual", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"FocusVisual", (object)__p1);
 					this.@__that.@FocusVisual = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void	@vh(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void	OnColumnHeaderRootCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					this.@__that._component_5 = __p1;
-					@uc.@__nameScope.RegisterName(@"ColumnHeaderRoot", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"ColumnHeaderRoot", (object)__p1);
 					this.@__that.@ColumnHeaderRoot = __p1;
 					// The array has exactly three slots, one per group built below; adding a group
 					// means growing this size as well.
@@ -143,23 +143,23 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// Each state is created and configured by its handler before being added, and
 					// the cached handler fields mean the delegates are allocated once and reused
 					// across template instances from this builder.
-					firstGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ue ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vi))));
-					firstGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ug ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vk))));
-					firstGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ui ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vm))));
+					firstGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ue ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnNormalCreated))));
+					firstGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ug ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCreated))));
+					firstGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ui ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPressedCreated))));
 					// The group handler is applied after its states are added, so anything it
 					// configures on the group already sees the full state list.
-					groups[0] = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(firstGroup, @uj ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(@vo)));
+					groups[0] = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(firstGroup, @uj ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated)));
 
 					var secondGroup = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					secondGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @uk ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vp))));
-					secondGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @um ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vq))));
-					groups[1] = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(secondGroup, @un ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(@vs)));
+					secondGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @uk ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnfocusedCreated))));
+					secondGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @um ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnFocusedCreated))));
+					groups[1] = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(secondGroup, @un ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnFocusStatesCreated)));
 
 					var thirdGroup = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					thirdGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @uo ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vt))));
-					thirdGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @uq ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vu))));
-					thirdGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ut ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(@vw))));
-					groups[2] = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(thirdGroup, @uu ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(@vz)));
+					thirdGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @uo ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnsortedCreated))));
+					thirdGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @uq ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortAscendingCreated))));
+					thirdGroup.States.Add(GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), @ut ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortDescendingCreated))));
+					groups[2] = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(thirdGroup, @uu ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnSortStatesCreated)));
 
 					// All groups are attached in one call after every group and its states are
 					// complete, so the state manager never sees a partly built group.
@@ -167,12 +167,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
-				internal void	@vi(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void	OnNormalCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, @__settings);
 					// Registering the state under its name lets the visual state manager and code
 					// behind find it by name when switching to the normal appearance.
-					@uc.@__nameScope.RegisterName(@"Normal", (object)__p1);
+					__nameScopeOwner.@__nameScope.RegisterName(@"Normal", (object)__p1);
 					this.@__that.@Normal = __p1;
 					// The x:Name is also stored on the state itself, apart from the name scope
 					// registration, so the state carries its own name.
@@ -200,12 +200,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// The animation shares the template's name scope so the target name
 							// set next resolves against the names registered by this template
 							// rather than some outer scope.
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.@__that._component_4, @uc.@__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.@__that._component_4, __nameScopeOwner.@__nameScope);
 							// Both a target name and a direct target are set, which lets the
 							// animation find the rectangle either by lookup in the name scope or
 							// through the subject held by the template.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, "BackgroundRectangle");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, @uc._BackgroundRectangleSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, __nameScopeOwner._BackgroundRectangleSubject);
 							// The path goes through the Fill brush to its Color, so it only works
 							// while the rectangle's Fill is a SolidColorBrush; another brush type
 							// would give the animation no Color property to target.

@@ -41,12 +41,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 		}
 		public partial class __ResDicΞ39_StyΞ8_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class bv
+			internal sealed partial class TemplateMemberHandlers
 			{
-				internal void vk(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnPointerOverCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("PointerOver", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("PointerOver", __p1);
 					__that.PointerOver = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOver");
 
@@ -70,12 +70,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								__that._component_6 = target;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, uc.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, __nameScopeOwner.__nameScope);
 								// Both a target name and a direct target are set. The name keeps
 								// the animation resolvable through the name scope, and the direct
 								// reference saves a lookup when the state runs.
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "BackgroundRectangle");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, uc._BackgroundRectangleSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, __nameScopeOwner._BackgroundRectangleSubject);
 								// The property path goes through Shape.Fill to
 								// SolidColorBrush.Color. It only animates if BackgroundRectangle's
 								// fill is a SolidColorBrush; other brush types have no Color to
@@ -95,10 +95,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						__p2.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
-				internal void vm(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnPressedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("Pressed", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Pressed", __p1);
 					__that.Pressed = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 
@@ -119,9 +119,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								__that._component_7 = target;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, uc.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, __nameScopeOwner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "BackgroundRectangle");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, uc._BackgroundRectangleSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, __nameScopeOwner._BackgroundRectangleSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 								// Pressed uses its own theme colour on the same
 								// BackgroundRectangle fill as hover. Entering one state in
@@ -140,10 +140,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// CommonStates has no storyboard of its own. It only registers the group name so
 				/// code can find it and switch between its states.
 				/// </summary>
-				internal void vo(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnCommonStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("CommonStates", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 				}
@@ -151,17 +151,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Unfocused has no storyboard. Entering it drops the Focused animation, so
 				/// FocusVisual's opacity goes back to its base value.
 				/// </summary>
-				internal void vp(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnUnfocusedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("Unfocused", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Unfocused", __p1);
 					__that.Unfocused = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unfocused");
 				}
-				internal void vq(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnFocusedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("Focused", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Focused", __p1);
 					__that.Focused = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Focused");
 
@@ -184,7 +184,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "FocusVisual");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, uc._FocusVisualSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, __nameScopeOwner._FocusVisualSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "Opacity");
 							}
 							;
@@ -194,10 +194,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						__p2.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
-				internal void vs(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnFocusStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("FocusStates", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("FocusStates", __p1);
 					__that.FocusStates = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "FocusStates");
 				}
@@ -205,17 +205,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Unsorted has no storyboard, so SortIcon keeps its base opacity when sorting is
 				/// cleared.
 				/// </summary>
-				internal void vt(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnUnsortedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("Unsorted", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Unsorted", __p1);
 					__that.Unsorted = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Unsorted");
 				}
-				internal void vu(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnSortAscendingCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("SortAscending", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("SortAscending", __p1);
 					__that.SortAscending = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SortAscending");
 
@@ -236,7 +236,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "SortIcon");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, uc._SortIconSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, __nameScopeOwner._SortIconSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "Opacity");
 							}
 							;
@@ -246,10 +246,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						__p2.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
-				internal void vw(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnSortDescendingCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("SortDescending", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("SortDescending", __p1);
 					__that.SortDescending = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SortDescending");
 
@@ -265,7 +265,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// while the state is active.
 						var setter= Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(uc._SortIconSubject, "Glyph"),
+							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._SortIconSubject, "Glyph"),
 						}, "SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
 						var setterHandler = ur;
 						if(setterHandler is null)
@@ -274,7 +274,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								__that._component_8 = target;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, uc.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 								// The handler also resolves SortIconDescending directly to set an
 								// initial Value. The setter then has a glyph even before any theme
 								// update is applied.
@@ -302,7 +302,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "SortIcon");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, uc._SortIconSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, __nameScopeOwner._SortIconSubject);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "Opacity");
 							}
 							;
@@ -316,10 +316,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// SortStates works on its own, apart from CommonStates and FocusStates. A header
 				/// can be hovered, focused and sorted at once, with one state active in each group.
 				/// </summary>
-				internal void vz(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnSortStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					uc.__nameScope.RegisterName("SortStates", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("SortStates", __p1);
 					__that.SortStates = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SortStates");
 				}

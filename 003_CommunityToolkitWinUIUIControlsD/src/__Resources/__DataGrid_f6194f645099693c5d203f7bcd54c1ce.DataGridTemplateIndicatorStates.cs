@@ -23,7 +23,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public /* style */ partial class __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class be
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Builds the transition into the NoIndicator state. Its storyboard sets
@@ -61,7 +61,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									__that._component_10 = keyFrame;
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(
 										__that._component_10,
-										mu.__nameScope
+										__nameScopeOwner.__nameScope
 									);
 									// The fade's key time is never set inline: it is resolved from
 									// the theme resource "ScrollBarsSeparatorNoTouchDuration", so
@@ -90,7 +90,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(
 								animation,
-								mu._HorizontalScrollBarSubject
+								__nameScopeOwner._HorizontalScrollBarSubject
 							);
 							// IndicatorMode takes an enum value, which is why an object animation
 							// with discrete key frames is used rather than an interpolating one.
@@ -114,7 +114,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									__that._component_11 = keyFrame;
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(
 										__that._component_11,
-										mu.__nameScope
+										__nameScopeOwner.__nameScope
 									);
 									// This must resolve the same resource as the horizontal key
 									// frame; if the two durations differed, one bar would drop its
@@ -139,7 +139,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(
 								animation,
-								mu._VerticalScrollBarSubject
+								__nameScopeOwner._VerticalScrollBarSubject
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
 								animation,
@@ -162,7 +162,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				// The name must be registered in the template's name scope so visual state changes
 				// by the string "NoIndicator" can find this state.
-				mu.__nameScope.RegisterName("NoIndicator", __p1);
+				__nameScopeOwner.__nameScope.RegisterName("NoIndicator", __p1);
 				__that.NoIndicator = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "NoIndicator");
 				}
@@ -175,7 +175,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				// Registration happens eagerly, before the lazy storyboard, so the state is
 				// reachable by name even before its animations exist.
-				mu.__nameScope.RegisterName("TouchIndicator", __p1);
+				__nameScopeOwner.__nameScope.RegisterName("TouchIndicator", __p1);
 				__that.TouchIndicator = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "TouchIndicator");
 				// The storyboard is built lazily on first use of the state.
@@ -217,7 +217,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(
 								animation,
-								mu._VerticalScrollBarSubject
+								__nameScopeOwner._VerticalScrollBarSubject
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
 								animation,
@@ -248,7 +248,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(
 								animation,
-								mu._HorizontalScrollBarSubject
+								__nameScopeOwner._HorizontalScrollBarSubject
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
 								animation,
@@ -271,7 +271,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				// This name, like the others, must match the string used when going to the state,
 				// or the state change finds nothing.
-				mu.__nameScope.RegisterName("MouseIndicator", __p1);
+				__nameScopeOwner.__nameScope.RegisterName("MouseIndicator", __p1);
 				__that.MouseIndicator = __p1;
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MouseIndicator");
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -308,7 +308,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(
 								animation,
-								mu._HorizontalScrollBarSubject
+								__nameScopeOwner._HorizontalScrollBarSubject
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
 								animation,
@@ -339,7 +339,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(
 								animation,
-								mu._VerticalScrollBarSubject
+								__nameScopeOwner._VerticalScrollBarSubject
 							);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(
 								animation,

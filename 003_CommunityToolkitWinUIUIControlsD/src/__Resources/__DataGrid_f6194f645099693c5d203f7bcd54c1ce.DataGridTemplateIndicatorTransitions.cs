@@ -4,13 +4,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class be
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Builds the transition to hidden scroll indicators: both scroll bars get
 				/// IndicatorMode None, applied at the theme delay ScrollBarsSeparatorContractDelay.
 				/// </summary>
-				internal void pu(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void OnMouseIndicatorToNoIndicatorCreated(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The storyboard is built only when the transition is first needed, so the key
@@ -29,7 +29,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						horizontalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
 						// The apply delegate is cached in mz with ??=, so every later run reuses
 						// the first delegate. Because of the cache, the delegate must capture only
-						// fields such as __that and mu, never the locals of one run.
+						// fields such as __that and __nameScopeOwner, never the locals of one run.
 						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mz ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
@@ -38,7 +38,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							__that._component_3 = keyFrame;
 							// The key frame joins the template's name scope so it resolves names
 							// the same way as the scroll bars it animates.
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, mu.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, __nameScopeOwner.__nameScope);
 							// KeyTime comes from a theme resource, so the switch happens after the
 							// shared delay. Changing the delay in the theme retimes all three
 							// transitions together.
@@ -51,7 +51,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// should still match the template part named HorizontalScrollBar if
 							// the subject is absent.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._HorizontalScrollBarSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HorizontalScrollBarSubject);
 							// IndicatorMode is named as a string property path, so renaming the
 							// property won't cause a compile error here and will only break the
 							// animation at run time.
@@ -71,14 +71,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// Sharing one field would leave a single key frame reachable for theme
 							// updates.
 							__that._component_5 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, mu.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
 						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nc ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._VerticalScrollBarSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._VerticalScrollBarSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IndicatorMode");
 						})));
 						// The storyboard is attached last, after both children are fully set up,
@@ -87,11 +87,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					});
 				}
 				/// <summary>
-				/// Same as pu: a second state change that hides both indicators after the shared
+				/// Same as OnMouseIndicatorToNoIndicatorCreated: a second state change that hides both indicators after the shared
 				/// delay. It keeps its own cached delegates (ne to nh) and template fields
 				/// (_component_6, _component_7).
 				/// </summary>
-				internal void pz(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void OnMouseIndicatorFullToNoIndicatorCreated(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(__p1, () =>
@@ -107,14 +107,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_6 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, mu.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
 						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nf ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._HorizontalScrollBarSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HorizontalScrollBarSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IndicatorMode");
 						})));
 						var verticalAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -125,14 +125,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_7 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, mu.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
 						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nh ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._VerticalScrollBarSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._VerticalScrollBarSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IndicatorMode");
 						})));
 						transition.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
@@ -140,9 +140,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				}
 				/// <summary>
 				/// The reverse change: both scroll bars switch to MouseIndicator after the same
-				/// theme delay. Only the key frame values differ from pu and pz.
+				/// theme delay. Only the key frame values differ from OnMouseIndicatorToNoIndicatorCreated and OnMouseIndicatorFullToNoIndicatorCreated.
 				/// </summary>
-				internal void qe(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void OnMouseIndicatorFullToMouseIndicatorCreated(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(__p1, () =>
@@ -161,14 +161,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_8 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, mu.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
 						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nk ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._HorizontalScrollBarSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HorizontalScrollBarSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IndicatorMode");
 						})));
 						var verticalAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -181,14 +181,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_9 = keyFrame;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, mu.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
 						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nm ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, mu._VerticalScrollBarSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._VerticalScrollBarSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "IndicatorMode");
 						})));
 						transition.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);

@@ -146,7 +146,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 			{
 				// Components 0 to 2 are refreshed on their own. They are the corner header and the
-				// two rectangles, and they receive resources in pc, pe and pg.
+				// two rectangles, and they receive resources in OnTopLeftCornerHeaderCreated, OnColumnHeadersAndRowsSeparatorCreated and OnBottomRightCornerCreated.
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_1);
 				global::Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_2);
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private void __StopTracking(object s, global::Microsoft.UI.Xaml.RoutedEventArgs e)
 			{
 			}
-			internal sealed partial class be
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// This field is passed to OnTemplateMemberCreated for every element and
@@ -179,11 +179,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// </summary>
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				/// <summary>
-				/// Named elements are stored on __that, while names are registered in mu's name
+				/// Named elements are stored on __that, while names are registered in __nameScopeOwner's name
 				/// scope. Both must refer to the live template instance.
 				/// </summary>
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem __that;
-				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem mu;
+				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem __nameScopeOwner;
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 mv;
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 mw;
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 mx;
@@ -237,39 +237,39 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ov;
 
 				/// <summary>
-				/// ow, ox and oy each handle one of the three rows of the layout grid. The rows are
+				/// OnRowDefinition0Created, OnRowDefinition1Created and OnRowDefinition2Created each handle one of the three rows of the layout grid. The rows are
 				/// indexed 0 to 2, and the elements below use SetRow and SetRowSpan against them.
 				/// </summary>
-				internal void ow(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnRowDefinition0Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void ox(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnRowDefinition1Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void oy(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnRowDefinition2Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
 				/// <summary>
-				/// oz, pa and pb each handle one of the three columns of the layout grid, indexed 0
+				/// OnColumnDefinition0Created, OnColumnDefinition1Created and OnColumnDefinition2Created each handle one of the three columns of the layout grid, indexed 0
 				/// to 2.
 				/// </summary>
-				internal void oz(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnColumnDefinition0Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void pa(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void pb(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnColumnDefinition2Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
@@ -278,13 +278,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// This is the top-left corner header. It keeps the default grid position of row 0,
 				/// column 0, because no row or column is set here.
 				/// </summary>
-				internal void pc(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridColumnHeader __p1)
+				internal void OnTopLeftCornerHeaderCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridColumnHeader __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The header is stored as _component_0 before anything else, so that
 					// __UpdateBindingsAndResources can reach it.
 					__that._component_0 = __p1;
-					mu.__nameScope.RegisterName("TopLeftCornerHeader", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("TopLeftCornerHeader", __p1);
 					__that.TopLeftCornerHeader = __p1;
 					// The template is applied as a static resource, because
 					// isThemeResourceExtension is false. It is not looked up again when the theme
@@ -300,10 +300,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// The column headers sit in row 0 and, with a column span of 2, cover columns 1
 				/// and 2. That is everything to the right of the corner header.
 				/// </summary>
-				internal void pd(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridColumnHeadersPresenter __p1)
+				internal void OnColumnHeadersPresenterCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridColumnHeadersPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("ColumnHeadersPresenter", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("ColumnHeadersPresenter", __p1);
 					__that.ColumnHeadersPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
@@ -317,11 +317,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// <summary>
 				/// The separator line below the headers lies in row 0 and spans all three columns.
 				/// </summary>
-				internal void pe(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void OnColumnHeadersAndRowsSeparatorCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_1 = __p1;
-					mu.__nameScope.RegisterName("ColumnHeadersAndRowsSeparator", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("ColumnHeadersAndRowsSeparator", __p1);
 					__that.ColumnHeadersAndRowsSeparator = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					// The fill is a theme resource, because isThemeResourceExtension is true. It
@@ -336,10 +336,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// bar, the bottom-right corner and the horizontal bar area are placed in cells
 				/// inside this region.
 				/// </summary>
-				internal void pf(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowsPresenter __p1)
+				internal void OnRowsPresenterCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowsPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("RowsPresenter", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("RowsPresenter", __p1);
 					__that.RowsPresenter = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 3);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
@@ -355,11 +355,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// The bottom-right corner fills the cell at row 2, column 2, where the two scroll
 				/// bars would otherwise leave a gap.
 				/// </summary>
-				internal void pg(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void OnBottomRightCornerCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_2 = __p1;
-					mu.__nameScope.RegisterName("BottomRightCorner", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("BottomRightCorner", __p1);
 					__that.BottomRightCorner = __p1;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, @"ScrollBarsSeparatorBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
@@ -372,10 +372,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// The vertical scroll bar sits at row 1, column 2, which is inside the rows area
 				/// at its right edge.
 				/// </summary>
-				internal void ph(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
+				internal void OnVerticalScrollBarCreated(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("VerticalScrollBar", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("VerticalScrollBar", __p1);
 					__that.VerticalScrollBar = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 2);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
@@ -384,15 +384,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				}
 
 				/// <summary>
-				/// pi and pj define two columns. Each one only goes through
+				/// OnHorizontalScrollColumnDefinition0Created and OnHorizontalScrollColumnDefinition1Created define two columns. Each one only goes through
 				/// OnTemplateMemberCreated.
 				/// </summary>
-				internal void pi(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnHorizontalScrollColumnDefinition0Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void pj(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnHorizontalScrollColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
@@ -401,10 +401,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// The spacer is registered by name but gets no grid position here, so it stays in
 				/// row 0, column 0 of whichever grid contains it.
 				/// </summary>
-				internal void pk(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void OnFrozenColumnScrollBarSpacerCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("FrozenColumnScrollBarSpacer", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("FrozenColumnScrollBarSpacer", __p1);
 					__that.FrozenColumnScrollBarSpacer = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
@@ -414,10 +414,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// The horizontal scroll bar is placed in column 1 of the grid that contains it,
 				/// with its row left at 0.
 				/// </summary>
-				internal void pl(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
+				internal void OnHorizontalScrollBarCreated(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollBar __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("HorizontalScrollBar", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("HorizontalScrollBar", __p1);
 					__that.HorizontalScrollBar = __p1;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
@@ -428,7 +428,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// This inner grid sits at row 1... row 2, column 1 of the layout grid, inside the
 				/// lower part of the rows area and to the left of the bottom-right corner.
 				/// </summary>
-				internal void pm(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnHorizontalScrollGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -437,7 +437,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void pn(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnLayoutGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Panel.Background is bound to the templated parent's Background, so the

@@ -6,22 +6,22 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class be
+			internal sealed partial class TemplateMemberHandlers
 			{
-				internal void po(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnDisabledVisualElementCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("DisabledVisualElement", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("DisabledVisualElement", __p1);
 					__that.DisabledVisualElement = __p1;
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
 
-				internal void pp(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnRootCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_4 = __p1;
-					mu.__nameScope.RegisterName("Root", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Root", __p1);
 					__that.Root = __p1;
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
@@ -39,18 +39,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												mv  ??= (__that) => pq(__that) // parent = __Normal
+												mv  ??= (__that) => OnNormalCreated(__that) // parent = __Normal
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												mx  ??= (__that) => pr(__that) // parent = __Disabled
+												mx  ??= (__that) => OnDisabledCreated(__that) // parent = __Disabled
 											)
 										)
 									}
 								}, 
-								my  ??= (__that) => pt(__that) // parent = __Root
+								my  ??= (__that) => OnCommonStatesCreated(__that) // parent = __Root
 								)
 							),
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
@@ -61,19 +61,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicator", To = "NoIndicator" }, 
-												nd  ??= (__that) => pu(__that) // parent = __MouseIndicatorToNoIndicator
+												nd  ??= (__that) => OnMouseIndicatorToNoIndicatorCreated(__that) // parent = __MouseIndicatorToNoIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicatorFull", To = "NoIndicator" }, 
-												ni  ??= (__that) => pz(__that) // parent = __MouseIndicatorFullToNoIndicator
+												ni  ??= (__that) => OnMouseIndicatorFullToNoIndicatorCreated(__that) // parent = __MouseIndicatorFullToNoIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicatorFull", To = "MouseIndicator" }, 
-												nn  ??= (__that) => qe(__that) // parent = __MouseIndicatorFullToMouseIndicator
+												nn  ??= (__that) => OnMouseIndicatorFullToMouseIndicatorCreated(__that) // parent = __MouseIndicatorFullToMouseIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
@@ -106,12 +106,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												oi  ??= (__that) => qz(__that) // parent = __MouseIndicatorFull
+												oi  ??= (__that) => OnMouseIndicatorFullCreated(__that) // parent = __MouseIndicatorFull
 											)
 										)
 									}
 								}, 
-								oj  ??= (__that) => re(__that) // parent = __LayoutStates
+								oj  ??= (__that) => OnScrollBarsStatesCreated(__that) // parent = __LayoutStates
 								)
 							),
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
@@ -122,7 +122,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "SeparatorExpanded", To = "SeparatorCollapsed" }, 
-												ol  ??= (__that) => rf(__that) // parent = __ExpandedToCollapsed
+												ol  ??= (__that) => OnSeparatorExpandedToSeparatorCollapsedCreated(__that) // parent = __ExpandedToCollapsed
 											)
 										)
 									},
@@ -131,30 +131,30 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												om  ??= (__that) => rh(__that) // parent = __SeparatorCollapsed
+												om  ??= (__that) => OnSeparatorCollapsedCreated(__that) // parent = __SeparatorCollapsed
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												op  ??= (__that) => ri(__that) // parent = __SeparatorNormal
+												op  ??= (__that) => OnSeparatorExpandedCreated(__that) // parent = __SeparatorNormal
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												os  ??= (__that) => rk(__that) // parent = __SeparatorMouseOver
+												os  ??= (__that) => OnSeparatorExpandedWithoutAnimationCreated(__that) // parent = __SeparatorMouseOver
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												ou  ??= (__that) => rm(__that) // parent = __SeparatorPressed
+												ou  ??= (__that) => OnSeparatorCollapsedWithoutAnimationCreated(__that) // parent = __SeparatorPressed
 											)
 										)
 									}
 								}, 
-								ov  ??= (__that) => ro(__that) // parent = __SeparatorStates
+								ov  ??= (__that) => OnScrollBarsSeparatorStatesCreated(__that) // parent = __SeparatorStates
 								)
 							)
 						};
@@ -163,18 +163,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					}
 				}
 
-				internal void pq(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnNormalCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("Normal", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Normal", __p1);
 					__that.Normal = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Normal");
 				}
 
-				internal void pr(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnDisabledCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("Disabled", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("Disabled", __p1);
 					__that.Disabled = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
@@ -194,7 +194,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p1, "DisabledVisualElement");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p1, mu._DisabledVisualElementSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p1, __nameScopeOwner._DisabledVisualElementSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p1, "Opacity");
 									})
 									)
@@ -204,10 +204,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					});
 				}
 
-				internal void pt(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnCommonStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					mu.__nameScope.RegisterName("CommonStates", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("CommonStates", __p1);
 					__that.CommonStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CommonStates");
 				}

@@ -4,7 +4,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ37_StyΞ6_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class be
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Builds the MouseIndicatorFull state, which switches both the horizontal and the
@@ -12,22 +12,22 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// template's name scope and stored on __that so code can reach it by field or by
 				/// name.
 				/// </summary>
-				internal void qz(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnMouseIndicatorFullCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
-					this.mu.__nameScope.RegisterName("MouseIndicatorFull", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName("MouseIndicatorFull", __p1);
 					this.__that.MouseIndicatorFull = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MouseIndicatorFull");
 					// The storyboard is built only when the state is first needed, not when the
 					// template is applied, so the lambda runs after the whole template is wired
-					// and can rely on mu's subjects being set.
+					// and can rely on __nameScopeOwner's subjects being set.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 						__p1, 
 						() =>
 						{
 							var __root = __p1;
 							var @__storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-							var mu = this.mu;
+							var __nameScopeOwner = this.__nameScopeOwner;
 							var @__rootCollection = @__storyboard.Children;
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -54,11 +54,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
 									// Both the target name and the direct target are set; the
-									// direct reference from mu lets the animation find the scroll
+									// direct reference from __nameScopeOwner lets the animation find the scroll
 									// bar without a name lookup, while the name keeps the state's
 									// XAML meaning.
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "HorizontalScrollBar");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._HorizontalScrollBarSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, __nameScopeOwner._HorizontalScrollBarSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "IndicatorMode");
 									return;
 								}
@@ -86,7 +86,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "VerticalScrollBar");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._VerticalScrollBarSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, __nameScopeOwner._VerticalScrollBarSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "IndicatorMode");
 									return;
 								}
@@ -101,10 +101,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Names the group that holds the scroll bar indicator states; the group itself
 				/// carries no animation.
 				/// </summary>
-				internal void re(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnScrollBarsStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
-					this.mu.__nameScope.RegisterName("ScrollBarsStates", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName("ScrollBarsStates", __p1);
 					this.__that.ScrollBarsStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ScrollBarsStates");
 				}
@@ -114,7 +114,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// value, so it starts from the current opacity and can take over part way through
 				/// another fade.
 				/// </summary>
-				internal void rf(global::Microsoft.UI.Xaml.VisualTransition __p1)
+				internal void OnSeparatorExpandedToSeparatorCollapsedCreated(global::Microsoft.UI.Xaml.VisualTransition __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualTransitionLazy(
@@ -124,7 +124,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var __root = __p1;
 							var @__storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							var __that = this.__that;
-							var mu = this.mu;
+							var __nameScopeOwner = this.__nameScopeOwner;
 							var @__rootCollection = @__storyboard.Children;
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -139,7 +139,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// template's name scope so the theme resources below can be
 									// applied again when the theme changes.
 									__that._component_12 = instance;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, mu.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, __nameScopeOwner.__nameScope);
 									// Duration and begin time come from theme resources, so
 									// changing the timing means editing those resources and not
 									// this code. If a key is absent, these properties keep their
@@ -147,7 +147,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollBarsSeparatorContractDuration", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorContractBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, __nameScopeOwner._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
 									return;
 								}
@@ -160,12 +160,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				}
 				/// <summary>
 				/// Names the collapsed separator state. It has no storyboard of its own, so
-				/// entering it relies on the transition built in rf to fade the corner out.
+				/// entering it relies on the transition built in OnSeparatorExpandedToSeparatorCollapsedCreated to fade the corner out.
 				/// </summary>
-				internal void rh(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnSeparatorCollapsedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
-					this.mu.__nameScope.RegisterName("SeparatorCollapsed", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName("SeparatorCollapsed", __p1);
 					this.__that.SeparatorCollapsed = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SeparatorCollapsed");
 				}
@@ -173,10 +173,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Builds the SeparatorExpanded state, which fades BottomRightCorner in to opacity
 				/// 1 with the theme's expand duration and begin time.
 				/// </summary>
-				internal void ri(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnSeparatorExpandedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
-					this.mu.__nameScope.RegisterName("SeparatorExpanded", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName("SeparatorExpanded", __p1);
 					this.__that.SeparatorExpanded = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SeparatorExpanded");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -186,7 +186,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var __root = __p1;
 							var @__storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							var __that = this.__that;
-							var mu = this.mu;
+							var __nameScopeOwner = this.__nameScopeOwner;
 							var @__rootCollection = @__storyboard.Children;
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -196,14 +196,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
 									// Kept in _component_13 with the template's name scope, for
-									// the same reason as in rf: the theme-bound timings must be
+									// the same reason as in OnSeparatorExpandedToSeparatorCollapsedCreated: the theme-bound timings must be
 									// able to resolve again.
 									__that._component_13 = instance;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, mu.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, __nameScopeOwner.__nameScope);
 									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.DurationProperty, "ScrollBarsSeparatorExpandDuration", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorExpandBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, __nameScopeOwner._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
 									return;
 								}
@@ -219,10 +219,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// opacity 1 at once. It is for cases where the change should not be seen as a
 				/// fade.
 				/// </summary>
-				internal void rk(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnSeparatorExpandedWithoutAnimationCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
-					this.mu.__nameScope.RegisterName("SeparatorExpandedWithoutAnimation", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName("SeparatorExpandedWithoutAnimation", __p1);
 					this.__that.SeparatorExpandedWithoutAnimation = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SeparatorExpandedWithoutAnimation");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -232,7 +232,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var __root = __p1;
 							var @__storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							var __that = this.__that;
-							var mu = this.mu;
+							var __nameScopeOwner = this.__nameScopeOwner;
 							var @__rootCollection = @__storyboard.Children;
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -246,13 +246,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
 									__that._component_14 = instance;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, mu.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, __nameScopeOwner.__nameScope);
 									// Only the begin time is bound to the theme here. The duration
 									// is fixed above, and binding it to the theme would bring the
 									// fade back.
 									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorExpandBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, __nameScopeOwner._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
 									return;
 								}
@@ -265,13 +265,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				}
 				/// <summary>
 				/// Builds SeparatorCollapsedWithoutAnimation, which sets BottomRightCorner to
-				/// opacity 0 at once. It mirrors rk, using the contract begin time instead of the
+				/// opacity 0 at once. It mirrors OnSeparatorExpandedWithoutAnimationCreated, using the contract begin time instead of the
 				/// expand one.
 				/// </summary>
-				internal void rm(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnSeparatorCollapsedWithoutAnimationCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
-					this.mu.__nameScope.RegisterName("SeparatorCollapsedWithoutAnimation", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName("SeparatorCollapsedWithoutAnimation", __p1);
 					this.__that.SeparatorCollapsedWithoutAnimation = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SeparatorCollapsedWithoutAnimation");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -281,7 +281,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var __root = __p1;
 							var @__storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							var __that = this.__that;
-							var mu = this.mu;
+							var __nameScopeOwner = this.__nameScopeOwner;
 							var @__rootCollection = @__storyboard.Children;
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -294,10 +294,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
 									__that._component_15 = instance;
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, mu.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, __nameScopeOwner.__nameScope);
 									Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(instance, (global::Microsoft.UI.Xaml.DependencyProperty)global::Microsoft.UI.Xaml.Media.Animation.Timeline.BeginTimeProperty, "ScrollBarsSeparatorContractBeginTime", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(instance, "BottomRightCorner");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, mu._BottomRightCornerSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(instance, __nameScopeOwner._BottomRightCornerSubject);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(instance, "Opacity");
 									return;
 								}
@@ -313,10 +313,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Its states act on BottomRightCorner opacity, separately from the scroll bar
 				/// indicator group.
 				/// </summary>
-				internal void ro(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnScrollBarsSeparatorStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, (__settings));
-					this.mu.__nameScope.RegisterName("ScrollBarsSeparatorStates", __p1);
+					this.__nameScopeOwner.__nameScope.RegisterName("ScrollBarsSeparatorStates", __p1);
 					this.__that.ScrollBarsSeparatorStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ScrollBarsSeparatorStates");
 				}

@@ -6,11 +6,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
     {
         public partial class __ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem
         {
-            internal sealed partial class ba
+            internal sealed partial class TemplateMemberHandlers
             {
                 public global::Uno.UI.TemplateMaterializationSettings __settings;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem __that;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem lu;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem __nameScopeOwner;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 lv, lx, ma;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 lw, lz;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 mb;
@@ -23,7 +23,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                     __that._component_0 = __p1;
                     // The icon is registered as SortIcon in the template name scope. The
                     // storyboards in the sorted states target it by that name.
-                    lu.__nameScope.RegisterName(@"SortIcon", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"SortIcon", __p1);
                     __that.@SortIcon = (global::Microsoft.UI.Xaml.Controls.FontIcon)__p1;
                     // The icon sits in the second column (index 1) of its parent grid, beside the
                     // header content.
@@ -107,13 +107,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                 internal void OnUnsortedStateCreated(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    lu.__nameScope.RegisterName("Unsorted", __p1); __that.@Unsorted = (global::Microsoft.UI.Xaml.VisualState)__p1;
+                    __nameScopeOwner.__nameScope.RegisterName("Unsorted", __p1); __that.@Unsorted = (global::Microsoft.UI.Xaml.VisualState)__p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Unsorted");
                 }
                 internal void OnSortAscendingStateCreated(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    lu.__nameScope.RegisterName("SortAscending", __p1); __that.@SortAscending = (global::Microsoft.UI.Xaml.VisualState)__p1;
+                    __nameScopeOwner.__nameScope.RegisterName("SortAscending", __p1); __that.@SortAscending = (global::Microsoft.UI.Xaml.VisualState)__p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"SortAscending");
     				// The storyboard is only built when the state is first needed, so headers that
     				// are never sorted don't pay for it.
@@ -133,7 +133,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                                 // SortIcon must match the name registered in OnSortIconCreated,
                                 // and _SortIconSubject supplies the element itself.
                                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, @"SortIcon");
-                                global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, lu._SortIconSubject);
+                                global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, __nameScopeOwner._SortIconSubject);
                                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, @"Opacity");
                             }))))}
                         });});
@@ -141,7 +141,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                 internal void OnSortDescendingStateCreated(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    lu.__nameScope.RegisterName("SortDescending", __p1); __that.@SortDescending = (global::Microsoft.UI.Xaml.VisualState)__p1;
+                    __nameScopeOwner.__nameScope.RegisterName("SortDescending", __p1); __that.@SortDescending = (global::Microsoft.UI.Xaml.VisualState)__p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"SortDescending");
     				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => 
     				{
@@ -152,14 +152,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                         // The setter targets the icon through _SortIconSubject, the same subject
                         // the storyboards use. Because of that, it reaches the FontIcon registered
                         // as SortIcon without a name lookup.
-                        Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(lu._SortIconSubject, @"Glyph"),
+                        Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._SortIconSubject, @"Glyph"),
                     }, @"SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false), ly 
                     ?? (ly = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1((__p2) =>
                     {
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                         // The setter receives the template's name scope so that its target
                         // resolves inside this template instance and not in some outer scope.
-                        __that._component_2 = __p2; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, lu.__nameScope);
+                        __that._component_2 = __p2; global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, __nameScopeOwner.__nameScope);
                         // The value is resolved once, when the setter is created.
                         // ApplyThemeResourceUpdateValues above handles the theme resource update
                         // path.
@@ -176,7 +176,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, @"SortIcon");
-                                global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, lu._SortIconSubject);
+                                global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__p2, __nameScopeOwner._SortIconSubject);
                                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__p2, @"Opacity");
                             }))))}
                         });});
@@ -188,7 +188,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                 internal void OnSortStatesGroupCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    lu.__nameScope.RegisterName("SortStates", __p1); __that.@SortStates = (global::Microsoft.UI.Xaml.VisualStateGroup)__p1;
+                    __nameScopeOwner.__nameScope.RegisterName("SortStates", __p1); __that.@SortStates = (global::Microsoft.UI.Xaml.VisualStateGroup)__p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"SortStates");
                 }
             }

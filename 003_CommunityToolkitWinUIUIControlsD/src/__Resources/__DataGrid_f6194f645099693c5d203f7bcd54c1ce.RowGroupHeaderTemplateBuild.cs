@@ -306,7 +306,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			{
 				// c carries the handlers passed to each apply call below. It must have __settings
 				// and its references to this object set before any element is created.
-				var c = new de();
+				var c = new TemplateMemberHandlers();
 				c.__settings = __settings;
 				c.__nameScopeOwner = this;
 				c.__that = this;
@@ -565,7 +565,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							)),
 						},
 					}
-					, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(c.agw)
+					, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(c.OnRowGroupHeaderRootCreated)
 				));
 				// The pattern checks skip the hookups when the built root is not of the expected
 				// type, instead of throwing.

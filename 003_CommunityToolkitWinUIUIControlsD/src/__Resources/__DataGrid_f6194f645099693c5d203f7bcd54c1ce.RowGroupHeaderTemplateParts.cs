@@ -49,7 +49,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
 			{
 			}
 			
-			internal sealed partial class de
+			internal sealed partial class TemplateMemberHandlers
 			{
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				/// <summary>
@@ -76,7 +76,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 __applyHandler11;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 __applyHandler12;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 __applyHandler13;
-				public de()
+				public TemplateMemberHandlers()
 				{
 				}
 				

@@ -10,13 +10,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ43_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class de
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// This method builds the row group header root: its name, background, minimum
 				/// height, and its two visual state groups.
 				/// </summary>
-				internal void agw(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid __p1)
+				internal void OnRowGroupHeaderRootCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_7 = __p1;
@@ -46,7 +46,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// template again reuses the same delegate and does not allocate a new one.
 					if(on == null)
 					{
-						__applyHandler0 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(agx);
+						__applyHandler0 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnNormalCreated);
 						on = __applyHandler0;
 					}
 					@do.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@if, on)));
@@ -55,7 +55,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajd = __applyHandler2;
 					if(ajd == null)
 					{
-						__applyHandler2 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(agy);
+						__applyHandler2 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCreated);
 						ajd = __applyHandler2;
 					}
 					@or.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@add, ajd)));
@@ -64,14 +64,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aji = __applyHandler4;
 					if(aji == null)
 					{
-						__applyHandler4 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(aha);
+						__applyHandler4 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPressedCreated);
 						aji = __applyHandler4;
 					}
 					aje.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajf, aji)));
 					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ajl = __applyHandler5;
 					if(ajl == null)
 					{
-						__applyHandler5 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(ahc);
+						__applyHandler5 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated);
 						ajl = __applyHandler5;
 					}
 					// The pointer state group holds Normal, PointerOver and Pressed, in that
@@ -85,7 +85,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajt = __applyHandler6;
 					if(ajt == null)
 					{
-						__applyHandler6 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahd);
+						__applyHandler6 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnRegularCreated);
 						ajt = __applyHandler6;
 					}
 					ajp.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajq, ajt)));
@@ -94,7 +94,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajy = __applyHandler9;
 					if(ajy == null)
 					{
-						__applyHandler9 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahe);
+						__applyHandler9 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentCreated);
 						ajy = __applyHandler9;
 					}
 					aju.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajv, ajy)));
@@ -103,14 +103,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 akd = __applyHandler12;
 					if(akd == null)
 					{
-						__applyHandler12 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ahh);
+						__applyHandler12 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentWithFocusCreated);
 						akd = __applyHandler12;
 					}
 					ajz.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(aka, akd)));
 					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 akg = __applyHandler13;
 					if(akg == null)
 					{
-						__applyHandler13 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(ahk);
+						__applyHandler13 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCurrentStatesCreated);
 						akg = __applyHandler13;
 					}
 					// The currency state group holds Regular, Current and CurrentWithFocus, and
@@ -129,7 +129,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Normal has no setters, so entering it drops the hover and pressed overrides and
 				/// the background returns to its base value.
 				/// </summary>
-				internal void agx(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnNormalCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
@@ -140,7 +140,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Normal");
 				}
 
-				internal void agy(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnPointerOverCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					);
 				}
 
-				internal void aha(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnPressedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
@@ -201,7 +201,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// The group names CommonStates and CurrentStates are the keys that code uses when
 				/// it switches states, so they must match the names it expects.
 				/// </summary>
-				internal void ahc(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnCommonStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
@@ -214,7 +214,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Regular has no storyboard, so entering it stops the animations of the other
 				/// currency states and both visuals return to their base opacity.
 				/// </summary>
-				internal void ahd(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnRegularCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
@@ -223,7 +223,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Regular");
 				}
 
-				internal void ahe(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnCurrentCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
@@ -275,7 +275,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					);
 				}
 
-				internal void ahh(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnCurrentWithFocusCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 
@@ -318,7 +318,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					);
 				}
 
-				internal void ahk(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnCurrentStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 

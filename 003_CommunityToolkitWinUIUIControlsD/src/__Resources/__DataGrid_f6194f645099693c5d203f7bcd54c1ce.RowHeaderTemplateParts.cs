@@ -39,7 +39,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		partial class __ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ck
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Settings passed in when the template is materialized; every builder method below
@@ -54,7 +54,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// <summary>
 				/// Gives access to the template's name scope, where named elements are registered.
 				/// </summary>
-				public __DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem zf;
+				public __DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem __nameScopeOwner;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 zg;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 zh;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 zi;
@@ -104,7 +104,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// or bindings, and three rows with two columns is the layout that the spans
 				/// further down rely on.
 				/// </summary>
-				internal void aax(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnRowDefinition0Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					// Each created member is reported with the template settings before anything
 					// else is set on it, so any per-template handling runs on an element that is
@@ -112,27 +112,27 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void aay(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnRowDefinition1Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void aaz(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+				internal void OnRowDefinition2Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void aba(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnColumnDefinition0Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void abb(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+				internal void OnColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				}
 
-				internal void abc(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void OnRowInvalidVisualElementCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Storing the marker in _component_0 is what lets __UpdateBindingsAndResources
@@ -142,7 +142,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// The name is registered in the shared name scope so the visual states can
 					// target the marker by name; the string must match the one held by
 					// _RowInvalidVisualElementSubject.
-					zf.__nameScope.RegisterName(@"RowInvalidVisualElement", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"RowInvalidVisualElement", __p1);
 					// Assigning through the property fills the element-name subject, so any
 					// binding that waits on the name "RowInvalidVisualElement" resolves to this
 					// rectangle.
@@ -159,18 +159,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void abd(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void OnBackgroundRectangleCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Registered by name so state animations can reach the background; it has no
 					// fill of its own here, so its look comes only from what the states set.
-					zf.__nameScope.RegisterName(@"BackgroundRectangle", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"BackgroundRectangle", __p1);
 					__that.BackgroundRectangle = __p1;
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					__p1.CreationComplete();
 				}
 
-				internal void abe(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnBorderGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The layout grid takes its background from the templated parent's Background,
@@ -188,7 +188,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void abf(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void OnBorderCreated(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The border brush follows the parent's SeparatorBrush, the same source as the
@@ -210,12 +210,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					__p1.CreationComplete();
 				}
 
-				internal void abg(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+				internal void OnHorizontalSeparatorCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Registration and the subject assignment below give the visual states and
 					// name bindings access to the separator.
-					zf.__nameScope.RegisterName(@"HorizontalSeparator", __p1);
+					__nameScopeOwner.__nameScope.RegisterName(@"HorizontalSeparator", __p1);
 					__that.HorizontalSeparator = __p1;
 					// The separator spans both columns and sits in row 2, the last of the three
 					// rows, so it draws along the bottom edge of the header.
@@ -375,7 +375,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			/// </summary>
 			private void __UpdateBindingsAndResources(global::Microsoft.UI.Xaml.FrameworkElement s, object e)
 			{
-				// Component 0 is the invalid-row marker assigned in abc; it is refreshed alone
+				// Component 0 is the invalid-row marker assigned in OnRowInvalidVisualElementCreated; it is refreshed alone
 				// because its fill comes from a theme resource rather than from the templated
 				// parent.
 				Uno.UI.Xaml.BindingHelper.UpdateResourceBindings(_component_0);

@@ -11,7 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ck
+			internal sealed partial class TemplateMemberHandlers
 			{
 				private const string BackgroundRectangleName = "BackgroundRectangle";
 				private const string FillColorPath = "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)";
@@ -113,7 +113,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					MarkupHelper.OnTemplateMemberCreated(state, __settings);
 					// The name is registered in the template's name scope so that lookups by state
 					// name resolve to this instance within the row template.
-					zf.__nameScope.RegisterName(name, state);
+					__nameScopeOwner.__nameScope.RegisterName(name, state);
 				}
 
 				/// <summary>
@@ -165,11 +165,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					// The animation shares the template's name scope so that the target name can
 					// be resolved there.
-					NameScope.SetNameScope(animation, (INameScope)zf.__nameScope);
+					NameScope.SetNameScope(animation, (INameScope)__nameScopeOwner.__nameScope);
 					Storyboard.SetTargetName(animation, BackgroundRectangleName);
 					// The target object is set directly as well as by name, so the animation does
 					// not rely on a later name lookup to find its target.
-					Storyboard.SetTarget(animation, zf._BackgroundRectangleSubject);
+					Storyboard.SetTarget(animation, __nameScopeOwner._BackgroundRectangleSubject);
 					Storyboard.SetTargetProperty(animation, targetProperty);
 				}
 

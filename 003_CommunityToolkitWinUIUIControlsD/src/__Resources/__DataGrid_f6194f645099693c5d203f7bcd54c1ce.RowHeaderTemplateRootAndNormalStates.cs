@@ -5,13 +5,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ck
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// Sets up the content area: it shows the templated control's Content and is placed
 				/// in the grid's second column, spanning two rows.
 				/// </summary>
-				internal void abh(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void OnContentPresenterCreated(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Binding to the templated parent keeps the presenter in step when the
@@ -38,13 +38,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// Sets up the row header root: it names the grid and attaches its visual state
 				/// groups before creation completes.
 				/// </summary>
-				internal void abi(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnRowHeaderRootCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__that._component_2 = __p1;
 					// The name registered here must match the name the row header code looks up in
 					// the template.
-					zf.__nameScope.RegisterName("RowHeaderRoot", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("RowHeaderRoot", __p1);
 					__that.RowHeaderRoot = __p1;
 					var instance = __p1;
 					// Two state groups are registered: the first holds the sixteen row states
@@ -64,11 +64,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), zu ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ApplyPointerOverUnfocusedEditingRow))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), zw ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ApplyPointerOverEditingRow))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), zz ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(ApplyPointerOverUnfocusedSelected))),
-								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aac ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(acd))),
-								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aaf ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(acg))),
-								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aai ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(acj))),
-								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aak ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(acm))),
-								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aan ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(aco))),
+								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aac ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverUnfocusedCurrentRowSelectedCreated))),
+								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aaf ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCurrentRowSelectedCreated))),
+								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aai ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverSelectedCreated))),
+								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aak ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnfocusedEditingRowCreated))),
+								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aan ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnfocusedSelectedCreated))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aaq ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnfocusedCurrentRowSelectedCreated)))}}, aar ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated))),
 							GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup(){States = {
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), aas ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnRowValidCreated))),
@@ -87,7 +87,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyNormal(global::Microsoft.UI.Xaml.VisualState instance)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __settings);
-					zf.__nameScope.RegisterName("Normal", instance);
+					__nameScopeOwner.__nameScope.RegisterName("Normal", instance);
 					__that.Normal = instance;
 					// Setting the x:Name on the state itself is separate from the name scope
 					// registration above; both carry the same string.
@@ -97,7 +97,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyNormalCurrentRow(global::Microsoft.UI.Xaml.VisualState instance)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __settings);
-					zf.__nameScope.RegisterName("NormalCurrentRow", instance);
+					__nameScopeOwner.__nameScope.RegisterName("NormalCurrentRow", instance);
 					__that.NormalCurrentRow = instance;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(instance, "NormalCurrentRow");
 				}
@@ -109,7 +109,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyNormalSelected(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					zf.__nameScope.RegisterName("NormalSelected", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("NormalSelected", __p1);
 					__that.NormalSelected = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "NormalSelected");
 					// The storyboard is built only when this state is first needed, so the
@@ -125,11 +125,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								// Giving the animation the template's name scope lets the target
 								// name "BackgroundRectangle" resolve to the element in this row,
 								// not one in another instance of the template.
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, zf.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_1, __nameScopeOwner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "BackgroundRectangle");
 								// The target is set both by name and by direct reference to the
-								// subject held in zf, so either lookup finds the same rectangle.
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, zf._BackgroundRectangleSubject);
+								// subject held in __nameScopeOwner, so either lookup finds the same rectangle.
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._BackgroundRectangleSubject);
 								// This path only works while BackgroundRectangle's Fill is a
 								// SolidColorBrush; with any other brush type the Color step has
 								// nothing to animate.
@@ -143,9 +143,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation(){Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0))}, zj ??= new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(animation => {
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								__that._component_3 = animation;
-								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, zf.__nameScope);
+								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, __nameScopeOwner.__nameScope);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "BackgroundRectangle");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, zf._BackgroundRectangleSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._BackgroundRectangleSubject);
 								// Animating Opacity together with the colour lets the selected
 								// highlight be tuned through its own theme resource, independently
 								// of the colour.
@@ -162,7 +162,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void ApplyNormalEditingRow(global::Microsoft.UI.Xaml.VisualState instance)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, __settings);
-					zf.__nameScope.RegisterName("NormalEditingRow", instance);
+					__nameScopeOwner.__nameScope.RegisterName("NormalEditingRow", instance);
 					__that.NormalEditingRow = instance;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(instance, "NormalEditingRow");
 				}

@@ -40,14 +40,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ck
+			internal sealed partial class TemplateMemberHandlers
 			{
 				/// <summary>
 				/// This builds the hover state for the current selected row while the grid does not
 				/// have focus. It names the state, then defers its colour and opacity storyboard
 				/// until the state is first used.
 				/// </summary>
-				internal void acd(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnPointerOverUnfocusedCurrentRowSelectedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Each template member is reported as it is created, before any name, target
 					// or resource is set on it.
@@ -55,7 +55,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// The state is registered in the name scope under its x:Name before its
 					// storyboard exists. That lets a lookup by name find it before it is first
 					// entered.
-					zf.__nameScope.RegisterName( "PointerOverUnfocusedCurrentRowSelected", __p1);
+					__nameScopeOwner.__nameScope.RegisterName( "PointerOverUnfocusedCurrentRowSelected", __p1);
 					// A reference is also kept on __that, so code-behind can reach this state
 					// without a name lookup.
 					__that.PointerOverUnfocusedCurrentRowSelected = __p1;
@@ -65,7 +65,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// The storyboard and its animations are built only when this state is first
 					// needed, not when the template is built. Until then _component_12 and
 					// _component_13 stay unset, so code must not expect them to exist right after
-					// acd runs.
+					// OnPointerOverUnfocusedCurrentRowSelectedCreated runs.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => 					{
 						var __local = __p1;
 						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
@@ -84,12 +84,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// The animation joins the template's name scope, so the name
 							// "BackgroundRectangle" set next resolves within this row's template
 							// and not another one.
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "BackgroundRectangle");
-					// The target is set directly from zf as well as by name, so the animation does
+					// The target is set directly from __nameScopeOwner as well as by name, so the animation does
 					// not depend on finding the name at run time. Both must point at the same
 					// rectangle.
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._BackgroundRectangleSubject);
 				// This path only resolves while BackgroundRectangle's Fill is a SolidColorBrush.
 				// Any other brush type in the template leaves the colour change with nothing to
 				// apply to.
@@ -103,9 +103,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aab ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_13 = y;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(y, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, __nameScopeOwner._BackgroundRectangleSubject);
 				// Opacity is animated next to the colour, so the theme can dim the highlight apart
 				// from its hue. Both animations target the same rectangle.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
@@ -123,12 +123,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			}
 				/// <summary>
 				/// This builds the hover state for the current row while it is selected and
-				/// focused. It uses the plain hovered keys, not the unfocused ones that acd uses.
+				/// focused. It uses the plain hovered keys, not the unfocused ones that OnPointerOverUnfocusedCurrentRowSelectedCreated uses.
 				/// </summary>
-				internal void acg(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnPointerOverCurrentRowSelectedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					zf.__nameScope.RegisterName( "PointerOverCurrentRowSelected", __p1);
+					__nameScopeOwner.__nameScope.RegisterName( "PointerOverCurrentRowSelected", __p1);
 					__that.PointerOverCurrentRowSelected = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOverCurrentRowSelected");
 
@@ -145,9 +145,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aad ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_14 = x;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			// This uses the same colour key as PointerOverSelected. The two states look the same
 			// unless the theme keys are changed.
@@ -158,9 +158,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aae ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_15 = y;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(y, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, __nameScopeOwner._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
 			// This opacity key is also shared with PointerOverSelected.
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
@@ -172,13 +172,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			}
 				/// <summary>
 				/// This builds the hover state for a selected row that is not current. Its
-				/// storyboard follows acg step for step, but it writes into _component_16 and
+				/// storyboard follows OnPointerOverCurrentRowSelectedCreated step for step, but it writes into _component_16 and
 				/// _component_17.
 				/// </summary>
-				internal void acj(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnPointerOverSelectedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					zf.__nameScope.RegisterName( "PointerOverSelected", __p1);
+					__nameScopeOwner.__nameScope.RegisterName( "PointerOverSelected", __p1);
 					__that.PointerOverSelected = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "PointerOverSelected");
 
@@ -195,9 +195,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aag ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_16 = x;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(x, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundColor", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
@@ -206,9 +206,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aah ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_17 = y;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_17, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_17, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(y, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, __nameScopeOwner._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedHoveredBackgroundOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 							},
@@ -220,10 +220,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// <summary>
 				/// This builds the state for a row being edited while it does not have focus.
 				/// </summary>
-				internal void acm(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnUnfocusedEditingRowCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					zf.__nameScope.RegisterName( "UnfocusedEditingRow", __p1);
+					__nameScopeOwner.__nameScope.RegisterName( "UnfocusedEditingRow", __p1);
 					__that.UnfocusedEditingRow = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "UnfocusedEditingRow");
 
@@ -243,9 +243,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aaj ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_18 = x;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_18, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_18, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			// This reuses the plain selected colour, so an unfocused row being edited is tinted
 			// the same as a selected row.
@@ -260,10 +260,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				/// This builds the state for a selected row when the grid does not have focus. It
 				/// uses the unfocused colour and opacity keys.
 				/// </summary>
-				internal void aco(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnUnfocusedSelectedCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					zf.__nameScope.RegisterName( "UnfocusedSelected", __p1);
+					__nameScopeOwner.__nameScope.RegisterName( "UnfocusedSelected", __p1);
 					__that.UnfocusedSelected = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "UnfocusedSelected");
 
@@ -280,9 +280,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aal ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_19 = x;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_19, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_19, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 			// The unfocused selection colour is a separate key from
 			// DataGridRowSelectedBackgroundColor. That lets the theme show a selection whose focus
@@ -294,9 +294,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}, aam ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_20 = y;
-							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, zf.__nameScope);
+							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(y, "BackgroundRectangle");
-					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, zf._BackgroundRectangleSubject);
+					global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(y, __nameScopeOwner._BackgroundRectangleSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(y, "Opacity");
 			global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(y, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedUnfocusedBackgroundOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());				}))),
 							},

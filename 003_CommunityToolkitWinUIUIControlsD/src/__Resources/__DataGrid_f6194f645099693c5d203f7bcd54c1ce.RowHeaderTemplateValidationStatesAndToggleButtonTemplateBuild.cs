@@ -4,12 +4,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 	{
 		public partial class __ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class ck
+			internal sealed partial class TemplateMemberHandlers
 			{
 				internal void OnUnfocusedCurrentRowSelectedCreated(global::Microsoft.UI.Xaml.VisualState state)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(state, __settings);
-					zf.__nameScope.RegisterName("UnfocusedCurrentRowSelected", state);
+					__nameScopeOwner.__nameScope.RegisterName("UnfocusedCurrentRowSelected", state);
 					__that.UnfocusedCurrentRowSelected = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "UnfocusedCurrentRowSelected");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
@@ -22,9 +22,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						};
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(colorAnimation, __settings);
 						__that._component_21 = colorAnimation;
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, zf.__nameScope);
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_21, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(colorAnimation, "BackgroundRectangle");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(colorAnimation, zf._BackgroundRectangleSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(colorAnimation, __nameScopeOwner._BackgroundRectangleSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(colorAnimation, "(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(colorAnimation, global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation.ToProperty, "DataGridRowSelectedUnfocusedBackgroundColor", true, false, GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						storyboard.Children.Add(colorAnimation);
@@ -35,9 +35,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						};
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(opacityAnimation, __settings);
 						__that._component_22 = opacityAnimation;
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, zf.__nameScope);
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_22, __nameScopeOwner.__nameScope);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(opacityAnimation, "BackgroundRectangle");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(opacityAnimation, zf._BackgroundRectangleSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(opacityAnimation, __nameScopeOwner._BackgroundRectangleSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(opacityAnimation, "Opacity");
 						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(opacityAnimation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "DataGridRowSelectedUnfocusedBackgroundOpacity", true, false, GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						storyboard.Children.Add(opacityAnimation);
@@ -49,7 +49,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void OnCommonStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup group)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(group, __settings);
-					zf.__nameScope.RegisterName("CommonStates", group);
+					__nameScopeOwner.__nameScope.RegisterName("CommonStates", group);
 					__that.CommonStates = group;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(group, "CommonStates");
 				}
@@ -57,7 +57,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void OnRowValidCreated(global::Microsoft.UI.Xaml.VisualState state)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(state, __settings);
-					zf.__nameScope.RegisterName("RowValid", state);
+					__nameScopeOwner.__nameScope.RegisterName("RowValid", state);
 					__that.RowValid = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "RowValid");
 				}
@@ -65,7 +65,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void OnRowInvalidCreated(global::Microsoft.UI.Xaml.VisualState state)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(state, __settings);
-					zf.__nameScope.RegisterName("RowInvalid", state);
+					__nameScopeOwner.__nameScope.RegisterName("RowInvalid", state);
 					__that.RowInvalid = state;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(state, "RowInvalid");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
@@ -79,7 +79,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						};
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(backgroundAnimation, __settings);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(backgroundAnimation, "BackgroundRectangle");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(backgroundAnimation, zf._BackgroundRectangleSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(backgroundAnimation, __nameScopeOwner._BackgroundRectangleSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(backgroundAnimation, "Opacity");
 						storyboard.Children.Add(backgroundAnimation);
 
@@ -90,7 +90,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						};
 						global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(invalidVisualAnimation, __settings);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(invalidVisualAnimation, "RowInvalidVisualElement");
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(invalidVisualAnimation, zf._RowInvalidVisualElementSubject);
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(invalidVisualAnimation, __nameScopeOwner._RowInvalidVisualElementSubject);
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(invalidVisualAnimation, "Opacity");
 						storyboard.Children.Add(invalidVisualAnimation);
 
@@ -101,7 +101,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				internal void OnValidationStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup group)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(group, __settings);
-					zf.__nameScope.RegisterName("ValidationStates", group);
+					__nameScopeOwner.__nameScope.RegisterName("ValidationStates", group);
 					__that.ValidationStates = group;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(group, "ValidationStates");
 				}
@@ -126,9 +126,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				var closure = new cz();
+				var closure = new TemplateMemberHandlers();
 				closure.__settings = __settings;
-				closure.aed = this;
+				closure.__nameScopeOwner = this;
 				closure.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
@@ -285,11 +285,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PointerOverSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "PointerOver");
 			private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PressedSubject = new global::Microsoft.UI.Xaml.Data.ElementNameSubject(false, "Pressed");
 
-			internal sealed partial class cz
+			internal sealed partial class TemplateMemberHandlers
 			{
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public __DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ42_ConTem __that;
-				public __DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ42_ConTem aed;
+				public __DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ42_ConTem __nameScopeOwner;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 aee;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aef;
 				public DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 aeg;
@@ -308,7 +308,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(arrow, __settings);
 					__that._component_0 = arrow;
-					aed.__nameScope.RegisterName("Arrow", arrow);
+					__nameScopeOwner.__nameScope.RegisterName("Arrow", arrow);
 					__that.Arrow = arrow;
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrow, global::Microsoft.UI.Xaml.Controls.FontIcon.FontFamilyProperty, "SymbolThemeFontFamily", true, false, GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(arrow, global::Microsoft.UI.Xaml.Controls.FontIcon.GlyphProperty, "RowGroupHeaderIconOpened", true, false, GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());

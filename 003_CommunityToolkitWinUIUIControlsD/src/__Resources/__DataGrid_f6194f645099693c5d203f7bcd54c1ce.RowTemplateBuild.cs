@@ -139,7 +139,7 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 
 			// This local copy of the instance is captured by the apply handlers.
 			__ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem __that = this;
-			var __cd = new cd { __settings = __settings, __that = this, wm = this };
+			var handlers = new TemplateMemberHandlers { __settings = __settings, __that = this, __nameScopeOwner = this };
 			#pragma warning disable 219
 			var rootDataGridFrozenGrid = new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid()
 			{
@@ -155,13 +155,13 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						// two auto rows below it leave over. For example, with 60 available and 20
 						// used by the auto rows, row 0 gets 40.
 						Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__cd.xk))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(handlers.OnRowDefinition0Created))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 					{
 						Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__cd.xl))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(handlers.OnRowDefinition1Created))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 					{
 						Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(__cd.xm))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(handlers.OnRowDefinition2Created))),
 				},
 				ColumnDefinitions = 
 				{
@@ -170,10 +170,10 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						// Column 0 is auto-sized to its content, the row header. Column 1 is
 						// star-sized and takes the rest of the width for the cells.
 						Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(__cd.xn))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ColumnDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.OnColumnDefinition0Created))),GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ColumnDefinition>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 					{
 						Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star),
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(__cd.xo))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.OnColumnDefinition1Created))),
 				},
 				Children = 
 				{
@@ -183,7 +183,7 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						// beneath every later child.
 						IsParsing = true,
 						Name = @"BackgroundRectangle",
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__cd.xp))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.OnBackgroundRectangleCreated))),
 					GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 					{
 						// The validation highlight starts fully transparent. It becomes visible
@@ -191,12 +191,12 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						IsParsing = true,
 						Name = @"InvalidVisualElement",
 						Opacity = 0,
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__cd.xq))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.OnInvalidVisualElementCreated))),
 					GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowHeader>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowHeader()
 					{
 						IsParsing = true,
 						Name = @"RowHeader",
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(__cd.xr))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(handlers.OnRowHeaderCreated))),
 					GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridCellsPresenter>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridCellsPresenter()
 					{
 						// With a MinHeight of 32, a row never collapses below 32 even when its
@@ -204,14 +204,14 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						IsParsing = true,
 						Name = @"CellsPresenter",
 						MinHeight = 32,
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler22(__cd.xs))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler22(handlers.OnCellsPresenterCreated))),
 					GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter()
 					{
 						// The details presenter is always created. Whether it shows anything
 						// depends on the presenter and its apply handler.
 						IsParsing = true,
 						Name = @"DetailsPresenter",
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler23(__cd.xt))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler23(handlers.OnDetailsPresenterCreated))),
 					GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 					{
 						// The grid line is a 1-unit-high rectangle stretched across its column
@@ -220,12 +220,12 @@ partial class __DataGrid_f6194f645099693c5d203f7bcd54c1ce
 						Name = @"BottomGridLine",
 						HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 						Height = 1,
-					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(__cd.xu))),
+					}, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.OnBottomGridLineCreated))),
 				},
 			}; // RowRoot
 			// __rootInstance is set only after the root's own apply handler has run. The event
 			// hookup and name scope below work on that finished instance.
-			__that.__rootInstance = GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(rootDataGridFrozenGrid, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(__cd.xv))); // RowRoot
+			__that.__rootInstance = GlobalStaticResources.__PreserveProperties<global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid>(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(rootDataGridFrozenGrid, new DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(handlers.OnRowRootCreated))); // RowRoot
  			#pragma warning restore 219
 			// The pattern check makes the subscriptions conditional on the root type. A root that
 			// is not a FrameworkElement skips both handlers and is still returned.

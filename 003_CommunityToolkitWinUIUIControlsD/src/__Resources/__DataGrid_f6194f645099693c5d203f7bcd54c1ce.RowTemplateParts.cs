@@ -3,17 +3,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
     {
         public partial class __ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem
         {
-            internal sealed partial class cd
+            internal sealed partial class TemplateMemberHandlers
             {
                 public global::Uno.UI.TemplateMaterializationSettings __settings;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem __that;
                 /// <summary>
-                /// wm starts out null, yet every setup method below reads wm.__nameScope. It must
+                /// __nameScopeOwner starts out null, yet every setup method below reads __nameScopeOwner.__nameScope. It must
                 /// be assigned before any of them runs, or they throw a null reference exception.
                 /// </summary>
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem wm = null;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem __nameScopeOwner = null;
                 /// <summary>
-                /// These cached handlers stay null until the state-group construction in xv first
+                /// These cached handlers stay null until the state-group construction in OnRowRootCreated first
                 /// needs them. After that, the same delegate is reused for every later element.
                 /// </summary>
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 wn;
@@ -44,17 +44,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// line. Elements below use these row indexes, so removing a definition would shift
                 /// them into other rows.
                 /// </summary>
-                internal void xk(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+                internal void OnRowDefinition0Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 }
 
-                internal void xl(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+                internal void OnRowDefinition1Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 }
 
-                internal void xm(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
+                internal void OnRowDefinition2Created(global::Microsoft.UI.Xaml.Controls.RowDefinition __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 }
@@ -63,12 +63,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// The two column definitions give column 0 for the row header and column 1 for row
                 /// content. Elements below address these columns by index.
                 /// </summary>
-                internal void xn(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+                internal void OnColumnDefinition0Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 }
 
-                internal void xo(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
+                internal void OnColumnDefinition1Created(global::Microsoft.UI.Xaml.Controls.ColumnDefinition __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                 }
@@ -77,13 +77,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// The background sits in row 0 and spans both columns, so it lies under the header
                 /// as well as the cells.
                 /// </summary>
-                internal void xp(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+                internal void OnBackgroundRectangleCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                     // The element is stored in a component slot as well as in its named field.
                     // Other generated code refers to it through either one.
                     __that._component_0 = __p1;
-                    wm.__nameScope.RegisterName(@"BackgroundRectangle", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"BackgroundRectangle", __p1);
                     __that.BackgroundRectangle = __p1;
                     // A span of 2 covers columns 0 and 1. It must change if the column count
                     // changes.
@@ -101,11 +101,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// The invalid-data highlight takes the same position and span as the background.
                 /// Being created after it, it is drawn above it.
                 /// </summary>
-                internal void xq(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+                internal void OnInvalidVisualElementCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                     __that._component_1 = __p1;
-                    wm.__nameScope.RegisterName(@"InvalidVisualElement", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"InvalidVisualElement", __p1);
                     __that.InvalidVisualElement = __p1;
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__p1, 2);
                     global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.Shapes.Shape.FillProperty, "DataGridRowInvalidBrush", isThemeResourceExtension: true, isHotReloadSupported: false, global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
@@ -117,12 +117,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// The row header takes column 0 and spans all three rows, so it runs beside the
                 /// cells, the details area and the grid line.
                 /// </summary>
-                internal void xr(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowHeader __p1)
+                internal void OnRowHeaderCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridRowHeader __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                     // The name is registered before the field is assigned. The storyboard target
                     // lookup relies on the registered names, not on the fields.
-                    wm.__nameScope.RegisterName(@"RowHeader", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"RowHeader", __p1);
                     __that.RowHeader = __p1;
                     global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(__p1, 3);
                     // The header and the cells presenter are both marked frozen for
@@ -135,10 +135,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// <summary>
                 /// The cells sit in row 0, column 1, to the right of the header.
                 /// </summary>
-                internal void xs(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridCellsPresenter __p1)
+                internal void OnCellsPresenterCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridCellsPresenter __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    wm.__nameScope.RegisterName(@"CellsPresenter", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"CellsPresenter", __p1);
                     __that.CellsPresenter = __p1;
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
                     global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid.SetIsFrozen(__p1, true);
@@ -153,11 +153,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// The details area takes row 1, column 1, below the cells and clear of the header
                 /// column.
                 /// </summary>
-                internal void xt(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter __p1)
+                internal void OnDetailsPresenterCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridDetailsPresenter __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                     __that._component_2 = __p1;
-                    wm.__nameScope.RegisterName(@"DetailsPresenter", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"DetailsPresenter", __p1);
                     __that.DetailsPresenter = __p1;
                     global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 1);
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -172,10 +172,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// The bottom grid line takes the last row (2) in column 1 only, so it does not run
                 /// under the header.
                 /// </summary>
-                internal void xu(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
+                internal void OnBottomGridLineCreated(global::Microsoft.UI.Xaml.Shapes.Rectangle __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    wm.__nameScope.RegisterName(@"BottomGridLine", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"BottomGridLine", __p1);
                     __that.BottomGridLine = __p1;
                     global::Microsoft.UI.Xaml.Controls.Grid.SetRow(__p1, 2);
                     global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(__p1, 1);
@@ -187,11 +187,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// RowRoot is the template root. It owns both visual state groups, so the states
                 /// named below are switched on this element.
                 /// </summary>
-                internal void xv(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid __p1)
+                internal void OnRowRootCreated(global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                     __that._component_4 = __p1;
-                    wm.__nameScope.RegisterName(@"RowRoot", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"RowRoot", __p1);
                     __that.RowRoot = __p1;
                     var __owner33 = __p1;
                     // The array length must match the number of groups filled below (indexes 0 and
@@ -207,15 +207,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                             // NormalAlternatingRow and PointerOver, then four whose setup methods
                             // are not shown here.
                             States = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wn ??= xw)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wo ??= xx)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wq ??= xy)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wt ??= __p1 => __that.InitializeNormalSelected(__p1, __settings, wm))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , ww ??= __p1 => __that.InitializePointerOverSelected(__p1, __settings, wm))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wz ??= __p1 => __that.InitializePointerOverUnfocusedSelected(__p1, __settings, wm))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , xc ??= __p1 => __that.InitializeUnfocusedSelected(__p1, __settings, wm))), }
+                            , wn ??= OnNormalCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , wo ??= OnNormalAlternatingRowCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , wq ??= OnPointerOverCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , wt ??= __p1 => __that.InitializeNormalSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , ww ??= __p1 => __that.InitializePointerOverSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , wz ??= __p1 => __that.InitializePointerOverUnfocusedSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , xc ??= __p1 => __that.InitializeUnfocusedSelected(__p1, __settings, __nameScopeOwner))), }
                         }
-                        , xd ??= __p1 => __that.InitializeCommonStates(__p1, __settings, wm));
+                        , xd ??= __p1 => __that.InitializeCommonStates(__p1, __settings, __nameScopeOwner));
                         __visualStateGroups__3[0] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(@__visualStateGroups_L1315F15_6);
                     }
 
@@ -223,10 +223,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                         var @__visualStateGroups_L1354F15_6 = global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
                         {
                             States = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , xe ??= __p1 => __that.InitializeValid(__p1, __settings, wm))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , xi ??= yo)), }
+                            , xe ??= __p1 => __that.InitializeValid(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , xi ??= OnInvalidCreated)), }
                         }
-                        , xj ??= ys);
+                        , xj ??= OnValidationStatesCreated);
                         __visualStateGroups__3[1] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(@__visualStateGroups_L1354F15_6);
                     }
 
@@ -239,12 +239,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
 
                 /// <summary>
                 /// Normal has no storyboard. Entering it drops any running state animation, so the
-                /// background falls back to its base fill from xp.
+                /// background falls back to its base fill from OnBackgroundRectangleCreated.
                 /// </summary>
-                internal void xw(global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void OnNormalCreated(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    wm.__nameScope.RegisterName(@"Normal", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"Normal", __p1);
                     __that.Normal = __p1;
                     // The x:Name is set on the state itself so the visual state manager can find
                     // it by name when switching states. The string must match the name the row
@@ -256,10 +256,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// NormalAlternatingRow also has no storyboard. Like Normal, entering it clears the
                 /// hover colour.
                 /// </summary>
-                internal void xx(global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void OnNormalAlternatingRowCreated(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    wm.__nameScope.RegisterName(@"NormalAlternatingRow", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"NormalAlternatingRow", __p1);
                     __that.NormalAlternatingRow = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"NormalAlternatingRow");
                 }
@@ -268,10 +268,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// PointerOver is the only state shown here that animates anything: it recolours
                 /// BackgroundRectangle.
                 /// </summary>
-                internal void xy(global::Microsoft.UI.Xaml.VisualState __p1)
+                internal void OnPointerOverCreated(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    wm.__nameScope.RegisterName(@"PointerOver", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName(@"PointerOver", __p1);
                     __that.PointerOver = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"PointerOver");
                     // The PointerOver storyboard is built lazily, on first use of the state rather
@@ -295,15 +295,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                                     // The animation gets the template's name scope so that the
                                     // target name set next can be resolved against the names
                                     // registered in this template.
-                                    global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, wm.__nameScope);
+                                    global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, __nameScopeOwner.__nameScope);
                                     // Both the name and a direct target are set. The name must
-                                    // match the name registered in xp, "BackgroundRectangle", or
+                                    // match the name registered in OnBackgroundRectangleCreated, "BackgroundRectangle", or
                                     // name-based lookup finds nothing.
                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__element, @"BackgroundRectangle");
-                                    global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__element, wm._BackgroundRectangleSubject);
+                                    global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(__element, __nameScopeOwner._BackgroundRectangleSubject);
                                     // This path animates the Color of the rectangle's Fill. It
                                     // only works while Fill is a SolidColorBrush, so the brush
-                                    // assigned in xp must stay a solid colour brush.
+                                    // assigned in OnBackgroundRectangleCreated must stay a solid colour brush.
                                     global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__element, @"(Microsoft.UI.Xaml.Shapes:Shape.Fill).(Microsoft.UI.Xaml.Media:SolidColorBrush.Color)");
                                     // The hover colour is a theme resource, so it follows a theme
                                     // change instead of keeping the value read at creation.

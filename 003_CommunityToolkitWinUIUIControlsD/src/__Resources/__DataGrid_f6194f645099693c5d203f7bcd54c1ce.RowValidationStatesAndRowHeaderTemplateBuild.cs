@@ -18,12 +18,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 		[global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdate]
 		public partial class __ResDicΞ40_StyΞ1_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class cd
+			internal sealed partial class TemplateMemberHandlers
 			{
-				internal void yo(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void OnInvalidCreated(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					wm.__nameScope.RegisterName("Invalid", (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName("Invalid", (object)__p1);
 					__that.Invalid = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName((object)__p1, "Invalid");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
@@ -54,7 +54,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "BackgroundRectangle");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, wm._BackgroundRectangleSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._BackgroundRectangleSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 									})), 
 									GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
@@ -66,7 +66,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@in, __settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@in, "InvalidVisualElement");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@in, wm._InvalidVisualElementSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@in, __nameScopeOwner._InvalidVisualElementSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@in, "Opacity");
 									}))
 								}
@@ -75,10 +75,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					);
 				}
 
-				internal void ys(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void OnValidationStatesCreated(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					wm.__nameScope.RegisterName("ValidationStates", (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName("ValidationStates", (object)__p1);
 					__that.ValidationStates = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName((object)__p1, "ValidationStates");
 				}
@@ -99,9 +99,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.ck c = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.ck();
+				__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.TemplateMemberHandlers c = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.TemplateMemberHandlers();
 				c.__settings = __settings;
-				c.zf = this;
+				c.__nameScopeOwner = this;
 				c.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem __rootInstance_1 = this;
@@ -116,17 +116,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star),
 							}, 
-							c.aax)), 
+							c.OnRowDefinition0Created)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 							{
 								Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star),
 							}, 
-							c.aay)), 
+							c.OnRowDefinition1Created)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 							{
 								Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto),
 							}, 
-							c.aaz))
+							c.OnRowDefinition2Created))
 						},
 						ColumnDefinitions = 
 						{
@@ -134,12 +134,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								Width = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto),
 							}, 
-							c.aba)), 
+							c.OnColumnDefinition0Created)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ColumnDefinition>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 							{
 								Width = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star),
 							}, 
-							c.abb))
+							c.OnColumnDefinition1Created))
 						},
 						Children = 
 						{
@@ -159,7 +159,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 											Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,
 											Opacity = (double)0.0,
 										}, 
-										c.abc)), 
+										c.OnRowInvalidVisualElementCreated)), 
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 										{
 											IsParsing = true,
@@ -167,12 +167,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 											Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,
 											Fill = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent),
 										}, 
-										c.abd))
+										c.OnBackgroundRectangleCreated))
 									}
 								}, 
-								c.abe))
+								c.OnBorderGridCreated))
 							}, 
-							c.abf)), 
+							c.OnBorderCreated)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 							{
 								IsParsing = true,
@@ -181,17 +181,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								Margin = new global::Microsoft.UI.Xaml.Thickness(1.0, 0.0, 1.0, 0.0),
 								HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 							}, 
-							c.abg)), 
+							c.OnHorizontalSeparatorCreated)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 							{
 								IsParsing = true,
 								VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 								HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 							}, 
-							c.abh))
+							c.OnContentPresenterCreated))
 						},
 					}, 
-					c.abi));
+					c.OnRowHeaderRootCreated));
 				global::Microsoft.UI.Xaml.FrameworkElement rootElement = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if (rootElement != null)
 				{

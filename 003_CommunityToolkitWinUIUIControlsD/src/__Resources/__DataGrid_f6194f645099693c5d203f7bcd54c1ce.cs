@@ -494,7 +494,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
 				var __that = this;
-				var __ba = new ba { __settings = __settings, __that = this, lu = this };
+				var handlers = new TemplateMemberHandlers { __settings = __settings, __that = this, __nameScopeOwner = this };
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 
 				// Column header template. An outer grid wraps an inner two-column grid that holds
@@ -559,14 +559,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 									VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 									Opacity = 0,
-								}, __ba.OnSortIconCreated)
+								}, handlers.OnSortIconCreated)
 )),
 							},
-						}, __ba.OnContentGridCreated)
+						}, handlers.OnContentGridCreated)
 )),
 					},
 				};
-				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, __ba.OnSortStatesGridCreated)
+				__rootInstance = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(((global::Microsoft.UI.Xaml.Controls.Grid)global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__uie, handlers.OnSortStatesGridCreated)
 ));
 				if((__rootInstance as global::Microsoft.UI.Xaml.FrameworkElement) is global::Microsoft.UI.Xaml.FrameworkElement fe)
 				{
