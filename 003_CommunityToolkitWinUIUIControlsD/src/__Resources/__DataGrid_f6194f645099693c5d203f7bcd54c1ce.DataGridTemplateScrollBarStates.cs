@@ -130,7 +130,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							// Only To is set, so the fade always ends fully transparent whatever
 							// opacity the corner has when it starts.
-							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)0d));
+							@__owner_Children.To = 0d;
 							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ok ?? (this.ok = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
@@ -190,7 +190,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var @__rootCollection = @__storyboard.Children;
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)1d));
+							@__owner_Children.To = 1d;
 							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oo ?? (this.oo = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
@@ -240,7 +240,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// still comes from the theme, so a nonzero begin time can delay even
 							// this immediate change.
 							@__owner_Children.Duration = new global::Microsoft.UI.Xaml.Duration(((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00")));
-							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)1d));
+							@__owner_Children.To = 1d;
 							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oq ?? (this.oq = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
@@ -288,7 +288,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// A zero duration gives an instant hide. To keep the change instant,
 							// this must not be replaced by the theme's contract duration.
 							@__owner_Children.Duration = new global::Microsoft.UI.Xaml.Duration(((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00")));
-							@__owner_Children.To = (double)((global::System.Double)((global::System.Double)0d));
+							@__owner_Children.To = 0d;
 							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ot ?? (this.ot = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
