@@ -143,7 +143,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				};
 				closure.OnArrowCreated(arrow);
 				grid.Children.Add(arrow);
-				BuildRowGroupHeaderRoot(grid, __settings);
+				BuildToggleButtonRoot(grid, __settings);
 				__rootInstance = grid;
 
 				if (__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement rootElement)

@@ -12,7 +12,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
     {
         public partial class __ResDicΞ42_ConTem
         {
-            private void BuildRowGroupHeaderRoot(Grid root, TemplateMaterializationSettings settings)
+            private void BuildToggleButtonRoot(Grid root, TemplateMaterializationSettings settings)
             {
                 MarkupHelper.OnTemplateMemberCreated(root, settings);
                 // The background follows the templated parent's Background, so changes on the
