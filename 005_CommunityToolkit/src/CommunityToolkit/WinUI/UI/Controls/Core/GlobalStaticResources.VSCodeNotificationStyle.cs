@@ -2,7 +2,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 {
 	public sealed partial class GlobalStaticResources
 	{
-		// The dictionary of VSCodeNotificationStyle.xaml, joining the entries that .7.cs builds (Get_1 to Get_13) under
+		// The dictionary of VSCodeNotificationStyle.xaml, joining the entries that GlobalStaticResources.VSCodeNotificationStyleEntries.cs builds (Get_1 to Get_13) under
 		// the keys of that file; its builders are in __Resources/__VSCodeNotificationStyle.
 		internal sealed partial class ResourceDictionarySingleton__VSCodeNotificationStyle_f65a8e98976d1dfc9fd38450635c4233
 		{
