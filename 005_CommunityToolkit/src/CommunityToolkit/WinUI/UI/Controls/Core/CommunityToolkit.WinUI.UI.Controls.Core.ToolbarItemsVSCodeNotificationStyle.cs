@@ -169,7 +169,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				}
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2075")]
-			public static void RegisterDefaultStyles_ToolbarButton_766e3a9dc710933cadc7ab6ef9d90601() => ((ResourceDictionarySingleton__ToolbarButton_766e3a9dc710933cadc7ab6ef9d90601)(object)Instance).RegisterDefaultStyles_ToolbarButton_766e3a9dc710933cadc7ab6ef9d90601_Core();
+			public static void RegisterDefaultStyles_ToolbarButton_766e3a9dc710933cadc7ab6ef9d90601() => ((ResourceDictionarySingleton__ToolbarButton_766e3a9dc710933cadc7ab6ef9d90601)Instance).RegisterDefaultStyles_ToolbarButton_766e3a9dc710933cadc7ab6ef9d90601_Core();
 			private void RegisterDefaultStyles_ToolbarButton_766e3a9dc710933cadc7ab6ef9d90601_Core()
 			{
 				if(__LinkerHints.Is_CommunityToolkit_WinUI_UI_Controls_TextToolbarButtons_ToolbarButton_Available)
@@ -268,7 +268,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Core
 				}
 			}
 			[global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessage("Trimming", "IL2075")]
-			public static void RegisterDefaultStyles_ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49() => ((ResourceDictionarySingleton__ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49)(object)Instance).RegisterDefaultStyles_ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49_Core();
+			public static void RegisterDefaultStyles_ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49() => ((ResourceDictionarySingleton__ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49)Instance).RegisterDefaultStyles_ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49_Core();
 			private void RegisterDefaultStyles_ToolbarSeparator_7746db3eb5b5b8874151622fec20fa49_Core()
 			{
 				if(__LinkerHints.Is_CommunityToolkit_WinUI_UI_Controls_TextToolbarButtons_ToolbarSeparator_Available)
