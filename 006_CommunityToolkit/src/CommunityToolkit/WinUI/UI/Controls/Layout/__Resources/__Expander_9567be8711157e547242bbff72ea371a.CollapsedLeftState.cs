@@ -3,7 +3,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 	{
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class au
+			internal sealed partial class TemplateBuilder
 			{
 				/// <summary>
 				/// Sets up the CollapsedLeft visual state. It registers the state under that name,
@@ -17,7 +17,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Registers the state in the template's name scope under "CollapsedLeft". Code
 					// that looks up the state by that name depends on this registration.
-					qx.__nameScope.RegisterName("CollapsedLeft", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("CollapsedLeft", __p1);
 					__that.CollapsedLeft = __p1;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CollapsedLeft");
 					// Everything inside this lambda runs only when the state is first used, not
@@ -28,7 +28,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				{
 					// The header spans two rows from row 0, so it covers the full height of the
 					// template's grid. It sits alone in column 1.
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 					Value = "0",
 				}, x =>
 			{
@@ -38,7 +38,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 					Value = "2",
 				}, x =>
 			{
@@ -48,7 +48,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 					Value = "1",
 				}, x =>
 			{
@@ -58,7 +58,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 					Value = "1",
 				}, x =>
 			{
@@ -70,7 +70,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				{
 					// The content also spans both rows but sits in column 0, to the left of the
 					// header. Its placement has to stay the same as the overlay's below.
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 					Value = "0",
 				}, x =>
 			{
@@ -80,7 +80,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 					Value = "2",
 				}, x =>
 			{
@@ -90,7 +90,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 					Value = "0",
 				}, x =>
 			{
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 					Value = "1",
 				}, x =>
 			{
@@ -112,7 +112,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				{
 					// The overlay uses the same row, column and spans as the content, so both
 					// occupy the same grid cell.
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 					Value = "0",
 				}, x =>
 			{
@@ -122,7 +122,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 					Value = "2",
 				}, x =>
 			{
@@ -132,7 +132,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 					Value = "0",
 				}, x =>
 			{
@@ -142,7 +142,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 					Value = "1",
 				}, x =>
 			{
@@ -156,7 +156,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					// along the left-hand column. The name suggests a layout transform, which
 					// would re-measure the header after rotation so the Auto column can size to
 					// its rotated width.
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._RotateLayoutTransformSubject, "Angle"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RotateLayoutTransformSubject, "Angle"),
 					Value = "-90",
 				}, x =>
 			{
@@ -170,7 +170,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					// so it shrinks to the rotated header. Together with the grid placements
 					// above, this puts the header in the narrow right column and the content in
 					// the wide left column.
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._ColumnOneSubject, "Width"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._ColumnOneSubject, "Width"),
 					Value = "*",
 				}, x =>
 			{
@@ -180,7 +180,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._ColumnTwoSubject, "Width"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._ColumnTwoSubject, "Width"),
 					Value = "Auto",
 				}, x =>
 			{
@@ -193,7 +193,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					// The render origin (1, 0.5) is the right edge at mid height. When ScaleX
 					// falls toward zero, the content therefore shrinks toward its right side, next
 					// to the header in column 1, and not toward its centre.
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "RenderTransformOrigin"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "RenderTransformOrigin"),
 					Value = "1, 0.5",
 				}, x =>
 			{
@@ -203,18 +203,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 								__p1.Setters.Add(
 				global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter 
 				{
-					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ExpanderToggleButtonSubject, "Background"),
+					Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ExpanderToggleButtonSubject, "Background"),
 				}, x =>
 			{
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 				// Keeps the setter in a field and gives it the template's name scope. Without that
 				// scope, the ElementName lookup below could not find PART_MainContent.
 				__that._component_0 = x;
-				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, qx.__nameScope);
+				global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_0, __nameScopeOwner.__nameScope);
 				// The toggle button's background follows the content's Background through a
 				// binding and is not copied once. If the content's Background changes while this
 				// state is active, the button changes with it.
-				global::Uno.UI.Xaml.BindingHelper.SetBinding(x, "Value", new global::Microsoft.UI.Xaml.Data.Binding { ElementName = "PART_MainContent", ElementNameSubject = qx._PART_MainContentSubject, Path = "Background", });
+				global::Uno.UI.Xaml.BindingHelper.SetBinding(x, "Value", new global::Microsoft.UI.Xaml.Data.Binding { ElementName = "PART_MainContent", ElementNameSubject = __nameScopeOwner._PART_MainContentSubject, Path = "Background", });
 			}))
 				);
 					__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.Animation.Storyboard
@@ -238,7 +238,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				// element reference are set, so a name lookup and a direct reference lead to the
 				// same element.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "ContentPresenter");
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, qx._ContentPresenterSubject);
+				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._ContentPresenterSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 			})),
 								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
@@ -251,7 +251,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				// The ScaleX, ScaleY and Visibility animations all target PART_MainContent, the
 				// same element whose grid placement and render origin are set above.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "PART_MainContent");
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, qx._PART_MainContentSubject);
+				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._PART_MainContentSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleX)");
 			})),
 								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation 
@@ -262,7 +262,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			{
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "PART_MainContent");
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, qx._PART_MainContentSubject);
+				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._PART_MainContentSubject);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)");
 			})),
 								global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames 
@@ -286,7 +286,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 			{
 				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, "PART_MainContent");
-				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, qx._PART_MainContentSubject);
+				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, __nameScopeOwner._PART_MainContentSubject);
 				// Visibility is an object property rather than a double, so it is changed with a
 				// discrete key frame instead of a DoubleAnimation.
 				global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "(Microsoft.UI.Xaml:UIElement.Visibility)");

@@ -17,14 +17,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     {
         public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
         {
-            internal sealed partial class au
+            internal sealed partial class TemplateBuilder
             {
                 internal void acq(Microsoft.UI.Xaml.VisualState __p1)
                 {
                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)__p1, __settings);
                     // Registering the name in the template's name scope lets storyboards and
                     // ElementName bindings inside the template resolve CollapsedRight.
-                    qx.__nameScope.RegisterName("CollapsedRight", (object)__p1);
+                    __nameScopeOwner.__nameScope.RegisterName("CollapsedRight", (object)__p1);
                     __that.CollapsedRight = __p1;
                     Uno.UI.Helpers.MarkupHelper.SetXName((object)__p1, "CollapsedRight");
                     // The setters and storyboard are built only when the state is first needed,
@@ -35,7 +35,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             Setter __iXD1 = new Setter();
                             // Every grid setter in this state is written as a string, such as "0"
                             // or "2", and is turned into an integer when the setter is applied.
-                            __iXD1.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
+                            __iXD1.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
                             __iXD1.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD1, 
     vh ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -46,7 +46,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             Setter __iXD2 = new Setter();
                             // A RowSpan of 2 lets the header run the full height of the control
                             // once the content is collapsed.
-                            __iXD2.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
+                            __iXD2.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
                             __iXD2.Value=(object)"2";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD2, 
     vi ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -58,7 +58,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             // Column 0 holds the header and columns 1 onwards hold the content,
                             // which puts the header strip to the left of the content area that
                             // shrinks away.
-                            __iXD3.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
+                            __iXD3.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
                             __iXD3.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD3, 
     vj ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -67,7 +67,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD4 = new Setter();
-                            __iXD4.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
+                            __iXD4.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
                             __iXD4.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD4, 
     vk ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -79,7 +79,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             // The content and the overlay get the same row, row span, column and
                             // column span, so the overlay keeps covering the content exactly while
                             // it shrinks.
-                            __iXD5.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
+                            __iXD5.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
                             __iXD5.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD5, 
     vl ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -88,7 +88,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD6 = new Setter();
-                            __iXD6.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
+                            __iXD6.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
                             __iXD6.Value=(object)"2";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD6, 
     vm ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -97,7 +97,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD7 = new Setter();
-                            __iXD7.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
+                            __iXD7.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
                             __iXD7.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD7, 
     vn ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -106,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD8 = new Setter();
-                            __iXD8.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
+                            __iXD8.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
                             __iXD8.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD8, 
     vo ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -115,7 +115,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD9 = new Setter();
-                            __iXD9.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
+                            __iXD9.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
                             __iXD9.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD9, 
     vp ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -124,7 +124,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD10 = new Setter();
-                            __iXD10.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
+                            __iXD10.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
                             __iXD10.Value=(object)"2";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD10, 
     vq ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -133,7 +133,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD11 = new Setter();
-                            __iXD11.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
+                            __iXD11.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
                             __iXD11.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD11, 
     vr ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -142,7 +142,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD12 = new Setter();
-                            __iXD12.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
+                            __iXD12.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
                             __iXD12.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD12, 
     vs ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -153,7 +153,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             Setter __iXD13 = new Setter();
                             // A -90 degree angle turns the header sideways so it reads from bottom
                             // to top along the right edge.
-                            __iXD13.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._RotateLayoutTransformSubject, (Microsoft.UI.Xaml.PropertyPath)"Angle");
+                            __iXD13.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._RotateLayoutTransformSubject, (Microsoft.UI.Xaml.PropertyPath)"Angle");
                             __iXD13.Value=(object)"-90";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD13, 
     vt ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
@@ -162,7 +162,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     })
     )));
                             Setter __iXD14 = new Setter();
-                            __iXD14.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ExpanderToggleButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Background");
+                            __iXD14.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ExpanderToggleButtonSubject, (Microsoft.UI.Xaml.PropertyPath)"Background");
                             // This setter has no Value of its own; its Value comes only from the
                             // binding set in the handler.
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD14, 
@@ -173,11 +173,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             // scope so that the ElementName binding below can find
                             // PART_MainContent.
                             __that._component_2 = setter;
-                            Microsoft.UI.Xaml.NameScope.SetNameScope((Microsoft.UI.Xaml.DependencyObject)__that._component_2, (Microsoft.UI.Xaml.Markup.INameScope)qx.__nameScope);
+                            Microsoft.UI.Xaml.NameScope.SetNameScope((Microsoft.UI.Xaml.DependencyObject)__that._component_2, (Microsoft.UI.Xaml.Markup.INameScope)__nameScopeOwner.__nameScope);
                             // The header's Background is bound to PART_MainContent's Background
                             // instead of holding a fixed value, so the rotated header strip keeps
                             // the content's colour whenever that brush changes.
-                            global::Uno.UI.Xaml.BindingHelper.SetBinding((global::Microsoft.UI.Xaml.DependencyObject)setter, "Value", (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding {ElementName = "PART_MainContent", ElementNameSubject = qx._PART_MainContentSubject, Path = (Microsoft.UI.Xaml.PropertyPath)"Background", });
+                            global::Uno.UI.Xaml.BindingHelper.SetBinding((global::Microsoft.UI.Xaml.DependencyObject)setter, "Value", (global::Microsoft.UI.Xaml.Data.BindingBase)new global::Microsoft.UI.Xaml.Data.Binding {ElementName = "PART_MainContent", ElementNameSubject = __nameScopeOwner._PART_MainContentSubject, Path = (Microsoft.UI.Xaml.PropertyPath)"Background", });
     })
     )));
                             Storyboard __iXD15 = new Storyboard();
@@ -190,7 +190,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "ContentPresenter");
-                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , qx._ContentPresenterSubject);
+                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , __nameScopeOwner._ContentPresenterSubject);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "(Microsoft.UI.Xaml:UIElement.Opacity)");
     })
     )));
@@ -204,7 +204,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "PART_MainContent");
-                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , qx._PART_MainContentSubject);
+                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , __nameScopeOwner._PART_MainContentSubject);
                             	// The property path assumes PART_MainContent has a ScaleTransform
                             	// as its RenderTransform; with any other transform type the path
                             	// cannot resolve.
@@ -220,7 +220,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "PART_MainContent");
-                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , qx._PART_MainContentSubject);
+                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , __nameScopeOwner._PART_MainContentSubject);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)");
     })
     )));
@@ -241,7 +241,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "PART_MainContent");
-                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , qx._PART_MainContentSubject);
+                            	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , __nameScopeOwner._PART_MainContentSubject);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "(Microsoft.UI.Xaml:UIElement.Visibility)");
     })
     )));

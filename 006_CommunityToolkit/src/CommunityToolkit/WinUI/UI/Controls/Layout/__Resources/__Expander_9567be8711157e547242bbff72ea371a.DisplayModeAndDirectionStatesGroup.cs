@@ -21,7 +21,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	{
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-            internal sealed partial class au
+            internal sealed partial class TemplateBuilder
             {
                 /// <summary>
                 /// Registers the display mode and direction state group under the template's name
@@ -31,7 +31,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                 internal void ado(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    qx.__nameScope.RegisterName("DisplayModeAndDirectionStates", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName("DisplayModeAndDirectionStates", __p1);
                     __that.DisplayModeAndDirectionStates = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisplayModeAndDirectionStates");
                 }

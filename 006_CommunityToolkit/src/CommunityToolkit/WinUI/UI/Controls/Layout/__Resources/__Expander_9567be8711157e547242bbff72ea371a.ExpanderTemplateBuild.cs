@@ -11,7 +11,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			{
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 			global::CommunityToolkit.WinUI.UI.Controls.Layout.__Resources.__Expander_9567be8711157e547242bbff72ea371a.__ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem that = this;
-				__scope = new au { __settings = __settings, qx = this, __that = this };
+				__builder = new TemplateBuilder { __settings = __settings, __nameScopeOwner = this, __that = this };
 			Microsoft.UI.Xaml.Controls.Border __rootBorder = new global::Microsoft.UI.Xaml.Controls.Border
 			{
 				IsParsing = true

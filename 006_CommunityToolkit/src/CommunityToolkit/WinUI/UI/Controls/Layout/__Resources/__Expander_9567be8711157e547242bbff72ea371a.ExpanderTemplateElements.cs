@@ -21,7 +21,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	{
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class au
+			internal sealed partial class TemplateBuilder
 			{
 				internal void xj(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
@@ -29,7 +29,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// Registering under this exact name lets the template lookup by name find this
 					// presenter; renaming it here without matching the lookup would leave the part
 					// unresolved.
-					qx.__nameScope.RegisterName("ContentPresenter", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("ContentPresenter", __p1);
 					// The same element is also kept on the owning object so later code can reach
 					// it without a name lookup.
 					__that.ContentPresenter = __p1;
@@ -61,7 +61,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void xk(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					qx.__nameScope.RegisterName("PART_MainContent", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("PART_MainContent", __p1);
 					__that.PART_MainContent = __p1;
 					// Row 1 places the content below whatever occupies row 0; a column span of 2
 					// makes it fill the full width of a two-column layout.
@@ -87,7 +87,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void xl(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					qx.__nameScope.RegisterName("PART_RootGrid", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("PART_RootGrid", __p1);
 					__that.PART_RootGrid = __p1;
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Expander_9567be8711157e547242bbff72ea371a);
 					__p1.CreationComplete();

@@ -1,4 +1,4 @@
-// The Expander template's scope class (au) and the handlers that Build names and no generated file holds: each
+// The Expander template's TemplateBuilder and the handlers that Build names and no generated file holds: each
 // registers its part under its name and keeps it; the header toggle and the overlay take their bindings from
 // ExpanderTemplateParts, the CollapsedUp state from ExpanderTemplateStates, and CollapsedDown is taken over from
 // the old-format copy of this template.
@@ -16,14 +16,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	{
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-			private au __scope;
+			private TemplateBuilder __builder;
 			private ExpanderTemplateParts __parts;
 
 			private ExpanderTemplateParts Parts => __parts ??= new ExpanderTemplateParts(GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.Instance.GetResourceDictionary());
 
 			private void Register(string name, DependencyObject part)
 			{
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(part, __scope.__settings);
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(part, __builder.__settings);
 				__nameScope.RegisterName(name, part);
 			}
 
@@ -60,7 +60,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			/// </summary>
 			private void ContentPresenter_Set(ContentControl p)
 			{
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __scope.__settings);
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __builder.__settings);
 				Parts.BindOverlayContent(p);
 				p.CreationComplete();
 			}
@@ -75,25 +75,25 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 
 			private void UpdateContentPresenterContentBindingOn_AfterXamlApply(ContentPresenter p)
 			{
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __scope.__settings);
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __builder.__settings);
 				foreach (var (property, path) in new[] { (ContentPresenter.ContentProperty, "Content"), (ContentPresenter.ContentTemplateProperty, "ContentTemplate"), (ContentPresenter.ContentTemplateSelectorProperty, "ContentTemplateSelector") })
 				{
 					p.SetBinding(property, new Binding { Path = path, RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) });
 				}
 
-				__scope.xj(p);
+				__builder.xj(p);
 			}
 
-			private void PART_MainContent_Set(Grid p) => __scope.xk(p);
+			private void PART_MainContent_Set(Grid p) => __builder.xk(p);
 
-			private void PART_RootGrid_Set(Grid p) => __scope.xl(p);
+			private void PART_RootGrid_Set(Grid p) => __builder.xl(p);
 
-			private void RootBorder_Set(Border p) => __scope.xm(p);
+			private void RootBorder_Set(Border p) => __builder.xm(p);
 
-			internal sealed partial class au
+			internal sealed partial class TemplateBuilder
 			{
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
-				public __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem qx;
+				public __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem __nameScopeOwner;
 				public __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem __that;
 
 				// Cached apply handlers of the states' setters and animations.
@@ -149,27 +149,27 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				public XamlApply.XamlApplyHandler9 wx;
 				public XamlApply.XamlApplyHandler15 wy;
 
-				internal void yl(VisualState p) => qx.BuildVisibleDownState(p, __settings);
+				internal void yl(VisualState p) => __nameScopeOwner.BuildVisibleDownState(p, __settings);
 
 				internal void abp(VisualState p)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
-					qx.__nameScope.RegisterName("CollapsedDown", p);
+					__nameScopeOwner.__nameScope.RegisterName("CollapsedDown", p);
 					__that.CollapsedDown = p;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(p, "CollapsedDown");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(p, () =>
 					{
-						var setter = new Setter { Target = new TargetPropertyPath(qx._PART_ExpanderToggleButtonSubject, new PropertyPath("Background")) };
-						global::Uno.UI.Xaml.BindingHelper.SetBinding(setter, "Value", new Binding { ElementName = "PART_MainContent", ElementNameSubject = qx._PART_MainContentSubject, Path = "Background" });
+						var setter = new Setter { Target = new TargetPropertyPath(__nameScopeOwner._PART_ExpanderToggleButtonSubject, new PropertyPath("Background")) };
+						global::Uno.UI.Xaml.BindingHelper.SetBinding(setter, "Value", new Binding { ElementName = "PART_MainContent", ElementNameSubject = __nameScopeOwner._PART_MainContentSubject, Path = "Background" });
 						p.Setters.Add(setter);
 						var duration = new Duration(global::System.TimeSpan.FromTicks(1500000L));
 						var storyboard = new Storyboard();
-						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new DoubleAnimation { From = 1D, To = 0D, Duration = duration }, (DoubleAnimation animation) => Target(animation, "ContentPresenter", qx._ContentPresenterSubject, "(Microsoft.UI.Xaml:UIElement.Opacity)")));
-						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new DoubleAnimation { To = 1D, Duration = duration }, (DoubleAnimation animation) => Target(animation, "PART_MainContent", qx._PART_MainContentSubject, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleX)")));
-						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new DoubleAnimation { From = 1D, To = 0D, Duration = duration }, (DoubleAnimation animation) => Target(animation, "PART_MainContent", qx._PART_MainContentSubject, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)")));
+						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new DoubleAnimation { From = 1D, To = 0D, Duration = duration }, (DoubleAnimation animation) => Target(animation, "ContentPresenter", __nameScopeOwner._ContentPresenterSubject, "(Microsoft.UI.Xaml:UIElement.Opacity)")));
+						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new DoubleAnimation { To = 1D, Duration = duration }, (DoubleAnimation animation) => Target(animation, "PART_MainContent", __nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleX)")));
+						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new DoubleAnimation { From = 1D, To = 0D, Duration = duration }, (DoubleAnimation animation) => Target(animation, "PART_MainContent", __nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)")));
 						var hide = new ObjectAnimationUsingKeyFrames();
 						hide.KeyFrames.Add(new DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(1500000L), Value = "Collapsed" });
-						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(hide, (ObjectAnimationUsingKeyFrames animation) => Target(animation, "PART_MainContent", qx._PART_MainContentSubject, "(Microsoft.UI.Xaml:UIElement.Visibility)")));
+						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(hide, (ObjectAnimationUsingKeyFrames animation) => Target(animation, "PART_MainContent", __nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml:UIElement.Visibility)")));
 						p.Storyboard = storyboard;
 					});
 				}
@@ -177,12 +177,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void abw(VisualState p)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
-					qx.__nameScope.RegisterName("CollapsedUp", p);
+					__nameScopeOwner.__nameScope.RegisterName("CollapsedUp", p);
 					__that.CollapsedUp = p;
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(p, "CollapsedUp");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(p, () =>
 					{
-						var state = ExpanderTemplateStates.CreateCollapsedUpState(qx._PART_LayoutTransformerSubject, __that.PART_MainContent, qx._PART_ContentOverlaySubject, qx._RowOneSubject, qx._RowTwoSubject, qx._RotateLayoutTransformSubject, qx._PART_ExpanderToggleButtonSubject, __that.ContentPresenter);
+						var state = ExpanderTemplateStates.CreateCollapsedUpState(__nameScopeOwner._PART_LayoutTransformerSubject, __that.PART_MainContent, __nameScopeOwner._PART_ContentOverlaySubject, __nameScopeOwner._RowOneSubject, __nameScopeOwner._RowTwoSubject, __nameScopeOwner._RotateLayoutTransformSubject, __nameScopeOwner._PART_ExpanderToggleButtonSubject, __that.ContentPresenter);
 						foreach (var setter in new global::System.Collections.Generic.List<SetterBase>(state.Setters))
 						{
 							state.Setters.Remove(setter);

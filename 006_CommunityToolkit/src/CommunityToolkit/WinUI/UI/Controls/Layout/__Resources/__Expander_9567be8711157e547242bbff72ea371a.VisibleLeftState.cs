@@ -13,19 +13,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	{
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class au
+			internal sealed partial class TemplateBuilder
 			{
 				internal void xn(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					qx.__nameScope.RegisterName((string)("VisibleLeft"), (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName((string)("VisibleLeft"), (object)__p1);
 					__that.VisibleLeft = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName((global::System.Object)__p1, (string)"VisibleLeft");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters1 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter1 = new global::Microsoft.UI.Xaml.Setter();
-						setter1.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
+						setter1.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
 						setter1.Value = (object)"0";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler1 = qy ?? (qy = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -34,7 +34,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters1).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter1, handler1)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters2 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter2 = new global::Microsoft.UI.Xaml.Setter();
-						setter2.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
+						setter2.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
 						setter2.Value = (object)"2";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler2 = qz ?? (qz = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -43,7 +43,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters2).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter2, handler2)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters3 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter3 = new global::Microsoft.UI.Xaml.Setter();
-						setter3.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
+						setter3.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
 						setter3.Value = (object)"1";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler3 = ra ?? (ra = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -52,7 +52,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters3).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter3, handler3)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters4 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter4 = new global::Microsoft.UI.Xaml.Setter();
-						setter4.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
+						setter4.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
 						setter4.Value = (object)"1";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler4 = rb ?? (rb = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -61,7 +61,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters4).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter4, handler4)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters5 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter5 = new global::Microsoft.UI.Xaml.Setter();
-						setter5.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
+						setter5.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
 						setter5.Value = (object)"0";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler5 = rc ?? (rc = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -70,7 +70,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters5).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter5, handler5)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters6 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter6 = new global::Microsoft.UI.Xaml.Setter();
-						setter6.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
+						setter6.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
 						setter6.Value = (object)"2";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler6 = rd ?? (rd = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -79,7 +79,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters6).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter6, handler6)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters7 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter7 = new global::Microsoft.UI.Xaml.Setter();
-						setter7.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
+						setter7.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
 						setter7.Value = (object)"0";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler7 = re ?? (re = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -88,7 +88,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters7).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter7, handler7)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters8 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter8 = new global::Microsoft.UI.Xaml.Setter();
-						setter8.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
+						setter8.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
 						setter8.Value = (object)"1";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler8 = rf ?? (rf = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -97,7 +97,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters8).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter8, handler8)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters9 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter9 = new global::Microsoft.UI.Xaml.Setter();
-						setter9.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
+						setter9.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
 						setter9.Value = (object)"0";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler9 = rg ?? (rg = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -106,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters9).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter9, handler9)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters10 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter10 = new global::Microsoft.UI.Xaml.Setter();
-						setter10.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
+						setter10.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
 						setter10.Value = (object)"2";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler10 = rh ?? (rh = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -115,7 +115,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters10).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter10, handler10)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters11 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter11 = new global::Microsoft.UI.Xaml.Setter();
-						setter11.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
+						setter11.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
 						setter11.Value = (object)"0";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler11 = ri ?? (ri = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -124,7 +124,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters11).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter11, handler11)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters12 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter12 = new global::Microsoft.UI.Xaml.Setter();
-						setter12.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
+						setter12.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
 						setter12.Value = (object)"1";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler12 = rj ?? (rj = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -133,7 +133,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters12).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter12, handler12)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters13 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter13 = new global::Microsoft.UI.Xaml.Setter();
-						setter13.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._RotateLayoutTransformSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Angle");
+						setter13.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._RotateLayoutTransformSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Angle");
 						setter13.Value = (object)"-90";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler13 = rk ?? (rk = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -142,7 +142,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters13).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter13, handler13)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters14 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter14 = new global::Microsoft.UI.Xaml.Setter();
-						setter14.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._ColumnOneSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Width");
+						setter14.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._ColumnOneSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Width");
 						setter14.Value = (object)"*";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler14 = rl ?? (rl = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -151,7 +151,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters14).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter14, handler14)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters15 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter15 = new global::Microsoft.UI.Xaml.Setter();
-						setter15.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._ColumnTwoSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Width");
+						setter15.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._ColumnTwoSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Width");
 						setter15.Value = (object)"Auto";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler15 = rm ?? (rm = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -160,7 +160,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters15).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter15, handler15)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters16 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter16 = new global::Microsoft.UI.Xaml.Setter();
-						setter16.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"RenderTransformOrigin");
+						setter16.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"RenderTransformOrigin");
 						setter16.Value = (object)"1, 0.5";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler16 = rn ?? (rn = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -169,7 +169,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)setters16).Add((global::Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter16, handler16)));
 						global::Microsoft.UI.Xaml.SetterBaseCollection setters17 = (global::Microsoft.UI.Xaml.SetterBaseCollection)__p1.Setters;
 						global::Microsoft.UI.Xaml.Setter setter17 = new global::Microsoft.UI.Xaml.Setter();
-						setter17.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)qx._ContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:TranslateTransform.Y)");
+						setter17.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._ContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:TranslateTransform.Y)");
 						setter17.Value = (object)"0";
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler17 = ro ?? (ro = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
@@ -211,7 +211,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"ContentPresenter");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, qx._ContentPresenterSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, __nameScopeOwner._ContentPresenterSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"(Microsoft.UI.Xaml:UIElement.Opacity)");
 						}));
 						opacityChildren.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(opacityAnimation, opacityHandler)));
@@ -224,7 +224,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"PART_MainContent");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, qx._PART_MainContentSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, __nameScopeOwner._PART_MainContentSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleX)");
 						}));
 						scaleXChildren.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(scaleXAnimation, scaleXHandler)));
@@ -236,7 +236,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"PART_MainContent");
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, qx._PART_MainContentSubject);
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, __nameScopeOwner._PART_MainContentSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)");
 						}));
 						scaleYChildren.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(scaleYAnimation, scaleYHandler)));

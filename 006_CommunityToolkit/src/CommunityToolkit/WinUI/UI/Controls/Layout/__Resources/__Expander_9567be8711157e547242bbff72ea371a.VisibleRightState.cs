@@ -27,7 +27,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 		[UnconditionalSuppressMessage("Trimming", "IL2111", Justification = "Generated code")]
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class au
+			internal sealed partial class TemplateBuilder
 			{
 			/// <summary>
 			/// Builds the VisibleRight visual state: the header is turned sideways in the first
@@ -43,7 +43,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				// The name is registered in the template's name scope so that storyboards and
 				// lookups by "VisibleRight" resolve to this instance. The field assignment that
 				// follows gives code-behind direct access to the same object.
-				qx.__nameScope.RegisterName("VisibleRight", (object)(__p1));
+				__nameScopeOwner.__nameScope.RegisterName("VisibleRight", (object)(__p1));
 				__that.VisibleRight = __p1;
 				Uno.UI.Helpers.MarkupHelper.SetXName((object)(__p1), "VisibleRight");
 				// Setters and the storyboard are deferred to this lazy callback. Until it runs,
@@ -55,7 +55,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// property's type when the setter is applied.
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 						Value = (object)"0"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -65,7 +65,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 						Value = (object)"2"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -77,7 +77,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// leaving column 1 free for the content.
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 						Value = (object)"0"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -87,7 +87,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 						Value = (object)"1"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -98,7 +98,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// The main content fills column 1 across both rows, beside the header.
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 						Value = (object)"0"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -108,7 +108,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 						Value = (object)"2"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -118,7 +118,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 						Value = (object)"1"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -128,7 +128,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 						Value = (object)"1"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -141,7 +141,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// the two will be misaligned in this state.
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 						Value = (object)"0"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -151,7 +151,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 						Value = (object)"2"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -161,7 +161,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 						Value = (object)"1"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					})));
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 						Value = (object)"1"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -183,7 +183,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// RenderTransform is a TranslateTransform, or the path won't resolve.
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._ContentPresenterSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:TranslateTransform.Y)"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._ContentPresenterSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:TranslateTransform.Y)"),
 						Value = (object)"0"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -195,7 +195,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// text runs bottom-to-top along the left edge.
 					__p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Microsoft.UI.Xaml.Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new Microsoft.UI.Xaml.Setter()
 					{
-						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)qx._RotateLayoutTransformSubject, (Microsoft.UI.Xaml.PropertyPath)"Angle"),
+						Target = new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._RotateLayoutTransformSubject, (Microsoft.UI.Xaml.PropertyPath)"Angle"),
 						Value = (object)"-90"
                         ,
 					}, (Microsoft.UI.Xaml.Setter _) =>
@@ -247,7 +247,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// is the live template part, so the animation doesn't depend on a name
 						// lookup.
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), "ContentPresenter");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), qx._ContentPresenterSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), __nameScopeOwner._ContentPresenterSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), "(Microsoft.UI.Xaml:UIElement.Opacity)");
 						return;
 					})));
@@ -263,7 +263,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)(_), __settings);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), "PART_MainContent");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), qx._PART_MainContentSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), __nameScopeOwner._PART_MainContentSubject);
 						// This path expects PART_MainContent's RenderTransform to be a
 						// ScaleTransform. If the template gives it some other transform, the path
 						// won't resolve.
@@ -281,7 +281,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					{
 						Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)(_), __settings);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), "PART_MainContent");
-						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), qx._PART_MainContentSubject);
+						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), __nameScopeOwner._PART_MainContentSubject);
 						Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((Microsoft.UI.Xaml.Media.Animation.Timeline)(_), "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)");
 						return;
 					})));

@@ -6,7 +6,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	{
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-			internal sealed partial class au
+			internal sealed partial class TemplateBuilder
 			{
 				internal void yw(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
@@ -14,14 +14,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// is also stored on __that, so that visual state changes by that name and code
 					// holding the field both reach this same instance.
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					qx.__nameScope.RegisterName("VisibleUp", __p1);
+					__nameScopeOwner.__nameScope.RegisterName("VisibleUp", __p1);
 					__that.VisibleUp = __p1;
 
 					// apply XName.Name
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "VisibleUp");
 					// The setters and storyboard are built only when the state is first needed,
 					// not when the template loads. Anything the closure reads through
-					// qx must exist by then, or the setter targets will be null.
+					// __nameScopeOwner must exist by then, or the setter targets will be null.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						{
@@ -32,7 +32,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								// holds. Like every value in this state, the "1" is a string. The
 								// setter converts it to the target property's type when the state
 								// applies, so it must stay parseable as that type.
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 								// force a boxed set of the parameter
 								Value = (object)"1",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -40,7 +40,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 								// force a boxed set of the parameter
 								Value = (object)"1",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -48,7 +48,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 								// force a boxed set of the parameter
 								Value = (object)"0",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -56,7 +56,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_LayoutTransformerSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 								// force a boxed set of the parameter
 								Value = (object)"2",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -67,7 +67,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// exactly the same cell as the content it lies over.
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 								// force a boxed set of the parameter
 								Value = (object)"0",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -75,7 +75,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 								// force a boxed set of the parameter
 								Value = (object)"1",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -83,7 +83,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 								// force a boxed set of the parameter
 								Value = (object)"0",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -91,7 +91,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 								// force a boxed set of the parameter
 								Value = (object)"2",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -99,7 +99,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)"),
 								// force a boxed set of the parameter
 								Value = (object)"0",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -107,7 +107,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.RowSpan)"),
 								// force a boxed set of the parameter
 								Value = (object)"1",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -115,7 +115,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)"),
 								// force a boxed set of the parameter
 								Value = (object)"0",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -123,7 +123,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_ContentOverlaySubject, "(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)"),
 								// force a boxed set of the parameter
 								Value = (object)"2",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -135,7 +135,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								// and row two sizes to its content with "Auto". The header sits in
 								// row 1, the auto row, and the content and overlay sit in row 0,
 								// the star row, so the content fills the space above the header.
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._RowOneSubject, "Height"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowOneSubject, "Height"),
 								// force a boxed set of the parameter
 								Value = (object)"*",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -143,7 +143,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						{
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._RowTwoSubject, "Height"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowTwoSubject, "Height"),
 								// force a boxed set of the parameter
 								Value = (object)"Auto",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -154,7 +154,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// leave the header turned.
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._RotateLayoutTransformSubject, "Angle"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RotateLayoutTransformSubject, "Angle"),
 								// force a boxed set of the parameter
 								Value = (object)"0",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -166,7 +166,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// (0, 0), it would grow downward from the top instead.
 							__p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Setter
 							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(qx._PART_MainContentSubject, "RenderTransformOrigin"),
+								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._PART_MainContentSubject, "RenderTransformOrigin"),
 								// force a boxed set of the parameter
 								Value = (object)"0.5, 1",
 							}, setter => global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(setter, __settings))));
@@ -199,7 +199,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 										// match the element named "ContentPresenter" in the
 										// template.
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(owner, "ContentPresenter");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, qx._ContentPresenterSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, __nameScopeOwner._ContentPresenterSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(owner, "(Microsoft.UI.Xaml:UIElement.Opacity)");
 									})),
 									(global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimationUsingKeyFrames
@@ -215,7 +215,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(owner, __settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(owner, "ContentPresenter");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, qx._ContentPresenterSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, __nameScopeOwner._ContentPresenterSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(owner, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:TranslateTransform.Y)");
 									})),
 									(global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation
@@ -227,7 +227,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(owner, __settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(owner, "PART_MainContent");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, qx._PART_MainContentSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, __nameScopeOwner._PART_MainContentSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(owner, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleX)");
 									})),
 									(global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation
@@ -240,7 +240,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(owner, __settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(owner, "PART_MainContent");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, qx._PART_MainContentSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(owner, __nameScopeOwner._PART_MainContentSubject);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(owner, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:ScaleTransform.ScaleY)");
 									})),
 								},
