@@ -10,7 +10,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				/// stores it on the owner and defers building its setters and storyboard until the
 				/// state is first needed.
 				/// </summary>
-				internal void aas(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildCollapsedLeftState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Applies the template member settings to the state before the state is named
 					// and stored.

@@ -19,7 +19,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
         {
             internal sealed partial class TemplateBuilder
             {
-                internal void acq(Microsoft.UI.Xaml.VisualState __p1)
+                internal void BuildCollapsedRightState(Microsoft.UI.Xaml.VisualState __p1)
                 {
                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)__p1, __settings);
                     // Registering the name in the template's name scope lets storyboards and

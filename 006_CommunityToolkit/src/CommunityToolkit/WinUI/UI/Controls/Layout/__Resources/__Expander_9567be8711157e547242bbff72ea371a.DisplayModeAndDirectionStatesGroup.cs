@@ -28,7 +28,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                 /// scope and stores it on the owning object, so state changes and name lookups by
                 /// "DisplayModeAndDirectionStates" both reach this group.
                 /// </summary>
-                internal void ado(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+                internal void BuildDisplayModeAndDirectionStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
                     __nameScopeOwner.__nameScope.RegisterName("DisplayModeAndDirectionStates", __p1);

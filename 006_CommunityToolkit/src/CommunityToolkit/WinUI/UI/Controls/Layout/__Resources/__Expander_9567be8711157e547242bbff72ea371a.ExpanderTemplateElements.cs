@@ -23,7 +23,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 		{
 			internal sealed partial class TemplateBuilder
 			{
-				internal void xj(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
+				internal void OnContentPresenterCreated(global::Microsoft.UI.Xaml.Controls.ContentPresenter __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Registering under this exact name lets the template lookup by name find this
@@ -58,7 +58,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Sets up the main content grid: it occupies row 1 and spans both columns 0 and 1
 				/// of its parent grid.
 				/// </summary>
-				internal void xk(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnMainContentCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName("PART_MainContent", __p1);
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// <summary>
 				/// The root grid is only named and registered; it has no bindings of its own.
 				/// </summary>
-				internal void xl(global::Microsoft.UI.Xaml.Controls.Grid __p1)
+				internal void OnRootGridCreated(global::Microsoft.UI.Xaml.Controls.Grid __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName("PART_RootGrid", __p1);
@@ -97,7 +97,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Sets up the outer border: binds its brush and thickness to the hosting control
 				/// and attaches the single group of visual states.
 				/// </summary>
-				internal void xm(global::Microsoft.UI.Xaml.Controls.Border __p1)
+				internal void BuildRootBorder(global::Microsoft.UI.Xaml.Controls.Border __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// Border brush and thickness come from the hosting control, so the control's
@@ -128,13 +128,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> states = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState state = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_82 = rv;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_82 = visibleLeftStateHandler;
 					// Each state handler is created once and stored in a field, so later
 					// applications of this template reuse the same delegate instead of allocating
 					// a new one per state.
 					if(xamlApplyExecute0_82 == null)
 					{
-						rv = xamlApplyExecute0_82 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(xn);
+						visibleLeftStateHandler = xamlApplyExecute0_82 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildVisibleLeftState);
 					}
 					// The state is added only after its setup handler is attached, so the group's
 					// States list holds fully configured states in declaration order; the order
@@ -143,70 +143,70 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_83 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_87 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_88 = sg;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_88 = visibleDownStateHandler;
 					if(xamlApplyExecute0_88 == null)
 					{
-						sg = xamlApplyExecute0_88 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(yl);
+						visibleDownStateHandler = xamlApplyExecute0_88 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildVisibleDownState);
 					}
 					xamlApplyBlocks0_83.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_87, xamlApplyExecute0_88)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_93 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_97 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_98 = tb;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_98 = visibleUpStateHandler;
 					if(xamlApplyExecute0_98 == null)
 					{
-						tb = xamlApplyExecute0_98 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(yw);
+						visibleUpStateHandler = xamlApplyExecute0_98 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildVisibleUpState);
 					}
 					xamlApplyBlocks0_93.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_97, xamlApplyExecute0_98)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_103 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_107 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_108 = uc;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_108 = visibleRightStateHandler;
 					if(xamlApplyExecute0_108 == null)
 					{
-						uc = xamlApplyExecute0_108 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(zr);
+						visibleRightStateHandler = xamlApplyExecute0_108 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildVisibleRightState);
 					}
 					xamlApplyBlocks0_103.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_107, xamlApplyExecute0_108)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_113 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_117 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_118 = uz;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_118 = collapsedLeftStateHandler;
 					if(xamlApplyExecute0_118 == null)
 					{
-						uz = xamlApplyExecute0_118 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(aas);
+						collapsedLeftStateHandler = xamlApplyExecute0_118 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCollapsedLeftState);
 					}
 					xamlApplyBlocks0_113.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_117, xamlApplyExecute0_118)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_123 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_127 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_128 = vg;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_128 = collapsedDownStateHandler;
 					if(xamlApplyExecute0_128 == null)
 					{
-						vg = xamlApplyExecute0_128 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(abp);
+						collapsedDownStateHandler = xamlApplyExecute0_128 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCollapsedDownState);
 					}
 					xamlApplyBlocks0_123.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_127, xamlApplyExecute0_128)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_133 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_137 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_138 = wa;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_138 = collapsedUpStateHandler;
 					if(xamlApplyExecute0_138 == null)
 					{
-						wa = xamlApplyExecute0_138 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(abw);
+						collapsedUpStateHandler = xamlApplyExecute0_138 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCollapsedUpState);
 					}
 					xamlApplyBlocks0_133.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_137, xamlApplyExecute0_138)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> xamlApplyBlocks0_143 = stateGroup.States;
 					global::Microsoft.UI.Xaml.VisualState xamlApplyBlocks0_147 = new global::Microsoft.UI.Xaml.VisualState() 
 					;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_148 = wx;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 xamlApplyExecute0_148 = collapsedRightStateHandler;
 					if(xamlApplyExecute0_148 == null)
 					{
-						wx = xamlApplyExecute0_148 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(acq);
+						collapsedRightStateHandler = xamlApplyExecute0_148 = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCollapsedRightState);
 					}
 					xamlApplyBlocks0_143.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(xamlApplyBlocks0_147, xamlApplyExecute0_148)));
 					// The group is assigned to slot 0 only after all eight states are added; the
 					// handler delegate is cached in the same lazy way as the state handlers, so
 					// repeated template builds reuse one instance.
-					visualStateGroup[visualStateGroupIndex] = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(stateGroup, wy ?? (wy = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(ado))));
+					visualStateGroup[visualStateGroupIndex] = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(stateGroup, displayModeAndDirectionStatesGroupHandler ?? (displayModeAndDirectionStatesGroupHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(BuildDisplayModeAndDirectionStatesGroup))));
 					// The group array is set on the border itself, so state changes are looked up
 					// on this element; the array must already be filled, as a null slot would
 					// leave the group missing.

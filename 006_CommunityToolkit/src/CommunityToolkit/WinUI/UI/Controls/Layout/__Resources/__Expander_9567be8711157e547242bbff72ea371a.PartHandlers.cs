@@ -81,14 +81,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					p.SetBinding(property, new Binding { Path = path, RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) });
 				}
 
-				__builder.xj(p);
+				__builder.OnContentPresenterCreated(p);
 			}
 
-			private void PART_MainContent_Set(Grid p) => __builder.xk(p);
+			private void PART_MainContent_Set(Grid p) => __builder.OnMainContentCreated(p);
 
-			private void PART_RootGrid_Set(Grid p) => __builder.xl(p);
+			private void PART_RootGrid_Set(Grid p) => __builder.OnRootGridCreated(p);
 
-			private void RootBorder_Set(Border p) => __builder.xm(p);
+			private void RootBorder_Set(Border p) => __builder.BuildRootBorder(p);
 
 			internal sealed partial class TemplateBuilder
 			{
@@ -120,12 +120,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				public XamlApply.XamlApplyHandler24 rs;
 				public XamlApply.XamlApplyHandler11 rt;
 				public XamlApply.XamlApplyHandler11 ru;
-				public XamlApply.XamlApplyHandler9 rv;
-				public XamlApply.XamlApplyHandler9 sg;
-				public XamlApply.XamlApplyHandler9 tb;
-				public XamlApply.XamlApplyHandler9 uc;
-				public XamlApply.XamlApplyHandler9 uz;
-				public XamlApply.XamlApplyHandler9 vg;
+				public XamlApply.XamlApplyHandler9 visibleLeftStateHandler;
+				public XamlApply.XamlApplyHandler9 visibleDownStateHandler;
+				public XamlApply.XamlApplyHandler9 visibleUpStateHandler;
+				public XamlApply.XamlApplyHandler9 visibleRightStateHandler;
+				public XamlApply.XamlApplyHandler9 collapsedLeftStateHandler;
+				public XamlApply.XamlApplyHandler9 collapsedDownStateHandler;
 				public XamlApply.XamlApplyHandler0 vh;
 				public XamlApply.XamlApplyHandler0 vi;
 				public XamlApply.XamlApplyHandler0 vj;
@@ -145,13 +145,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				public XamlApply.XamlApplyHandler11 vx;
 				public XamlApply.XamlApplyHandler12 vy;
 				public XamlApply.XamlApplyHandler13 vz;
-				public XamlApply.XamlApplyHandler9 wa;
-				public XamlApply.XamlApplyHandler9 wx;
-				public XamlApply.XamlApplyHandler15 wy;
+				public XamlApply.XamlApplyHandler9 collapsedUpStateHandler;
+				public XamlApply.XamlApplyHandler9 collapsedRightStateHandler;
+				public XamlApply.XamlApplyHandler15 displayModeAndDirectionStatesGroupHandler;
 
-				internal void yl(VisualState p) => __nameScopeOwner.BuildVisibleDownState(p, __settings);
+				internal void BuildVisibleDownState(VisualState p) => __nameScopeOwner.BuildVisibleDownState(p, __settings);
 
-				internal void abp(VisualState p)
+				internal void BuildCollapsedDownState(VisualState p)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 					__nameScopeOwner.__nameScope.RegisterName("CollapsedDown", p);
@@ -174,7 +174,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					});
 				}
 
-				internal void abw(VisualState p)
+				internal void BuildCollapsedUpState(VisualState p)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
 					__nameScopeOwner.__nameScope.RegisterName("CollapsedUp", p);

@@ -15,7 +15,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 		{
 			internal sealed partial class TemplateBuilder
 			{
-				internal void xn(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildVisibleLeftState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName((string)("VisibleLeft"), (object)__p1);

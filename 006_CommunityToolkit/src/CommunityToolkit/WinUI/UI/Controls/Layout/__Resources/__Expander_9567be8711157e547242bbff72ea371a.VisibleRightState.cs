@@ -35,7 +35,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			/// in and scales up the content. Only the name registration and field assignment run at
 			/// once; setters and storyboard are built when the state is first needed.
 			/// </summary>
-			internal void zr(Microsoft.UI.Xaml.VisualState __p1)
+			internal void BuildVisibleRightState(Microsoft.UI.Xaml.VisualState __p1)
 			{
 				// This runs before the name is registered, so the state gets the template settings
 				// before anything else refers to it.

@@ -8,7 +8,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 		{
 			internal sealed partial class TemplateBuilder
 			{
-				internal void yw(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildVisibleUpState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// The state is registered in the template's name scope under "VisibleUp". It
 					// is also stored on __that, so that visual state changes by that name and code
