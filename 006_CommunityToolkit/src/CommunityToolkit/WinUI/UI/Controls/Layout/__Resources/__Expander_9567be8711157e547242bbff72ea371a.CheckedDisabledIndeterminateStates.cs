@@ -24,7 +24,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// template can find it, then defers building its storyboard until the state is
 				/// first needed.
 				/// </summary>
-				internal void oe(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildCheckedDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The name is registered in the shared template name scope before the
@@ -148,7 +148,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Builds the indeterminate visual state with the same pattern: it is named and
 				/// registered at once, while its storyboard is built lazily on first use.
 				/// </summary>
-				internal void om(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildIndeterminateState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName("Indeterminate", (object)__p1);

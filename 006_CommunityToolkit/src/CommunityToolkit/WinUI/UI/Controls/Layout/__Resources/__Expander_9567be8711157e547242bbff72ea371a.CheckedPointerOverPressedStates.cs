@@ -34,7 +34,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 
 				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14 la;
 
-				internal void nu( global::Microsoft.UI.Xaml.VisualState  __p1)
+				internal void BuildCheckedPointerOverState( global::Microsoft.UI.Xaml.VisualState  __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated( __p1, __settings);
 							__nameScopeOwner.__nameScope.RegisterName("CheckedPointerOver", __p1);
@@ -106,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							);
 				}
 
-				internal void nz( global::Microsoft.UI.Xaml.VisualState  __p1)
+				internal void BuildCheckedPressedState( global::Microsoft.UI.Xaml.VisualState  __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated( __p1, __settings);
 							__nameScopeOwner.__nameScope.RegisterName("CheckedPressed", __p1);

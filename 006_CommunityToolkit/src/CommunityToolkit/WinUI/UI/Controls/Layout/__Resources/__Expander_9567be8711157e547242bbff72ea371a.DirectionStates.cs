@@ -24,7 +24,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// the Arrow foreground and the ContentPresenter foreground to the disabled theme
 				/// brushes.
 				/// </summary>
-				internal void pg(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildIndeterminateDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					// The state is registered in the template's name scope and on the owner field.
@@ -155,7 +155,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Registers the CommonStates group under its name. Its states are attached
 				/// elsewhere.
 				/// </summary>
-				internal void pn(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildCommonStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName(
@@ -169,7 +169,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// RightDirection has no setters, so entering it leaves the arrow rotation at
 				/// whatever value the template declares.
 				/// </summary>
-				internal void po(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildRightDirectionState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName(
@@ -182,7 +182,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// <summary>
 				/// DownDirection has no setters either. It keeps the template's arrow rotation.
 				/// </summary>
-				internal void pp(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildDownDirectionState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName(
@@ -196,7 +196,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Builds the LeftDirection state, which turns the arrow through a setter rather
 				/// than a storyboard.
 				/// </summary>
-				internal void pq(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildLeftDirectionState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName(
@@ -234,7 +234,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Builds the UpDirection state, which rotates the arrow through the same rotation
 				/// subject as LeftDirection.
 				/// </summary>
-				internal void ps(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildUpDirectionState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName(
@@ -264,7 +264,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				/// Registers the ExpandDirectionStates group by name. The control can then switch
 				/// between the four direction states by name.
 				/// </summary>
-				internal void pu(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+				internal void BuildExpandDirectionStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 					__nameScopeOwner.__nameScope.RegisterName(

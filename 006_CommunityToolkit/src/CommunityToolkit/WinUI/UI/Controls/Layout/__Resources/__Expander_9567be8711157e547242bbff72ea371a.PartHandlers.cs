@@ -236,28 +236,28 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				// Cached apply handlers of the states, setters and animations.
 				public XamlApply.XamlApplyHandler10 jw;
 				public XamlApply.XamlApplyHandler11 jx;
-				public XamlApply.XamlApplyHandler9 jy;
+				public XamlApply.XamlApplyHandler9 normalStateHandler;
 				public XamlApply.XamlApplyHandler12 jz;
 				public XamlApply.XamlApplyHandler13 ka;
 				public XamlApply.XamlApplyHandler10 kb;
 				public XamlApply.XamlApplyHandler11 kc;
-				public XamlApply.XamlApplyHandler9 kd;
+				public XamlApply.XamlApplyHandler9 pointerOverStateHandler;
 				public XamlApply.XamlApplyHandler12 ke;
 				public XamlApply.XamlApplyHandler13 kf;
 				public XamlApply.XamlApplyHandler11 kg;
 				public XamlApply.XamlApplyHandler14 kh;
-				public XamlApply.XamlApplyHandler9 ki;
+				public XamlApply.XamlApplyHandler9 pressedStateHandler;
 				public XamlApply.XamlApplyHandler12 kj;
 				public XamlApply.XamlApplyHandler13 kk;
 				public XamlApply.XamlApplyHandler11 kl;
-				public XamlApply.XamlApplyHandler9 km;
+				public XamlApply.XamlApplyHandler9 disabledStateHandler;
 				public XamlApply.XamlApplyHandler12 kn;
 				public XamlApply.XamlApplyHandler13 ko;
 				public XamlApply.XamlApplyHandler10 kp;
 				public XamlApply.XamlApplyHandler11 kq;
-				public XamlApply.XamlApplyHandler9 kr;
-				public XamlApply.XamlApplyHandler9 kw;
-				public XamlApply.XamlApplyHandler9 lb;
+				public XamlApply.XamlApplyHandler9 checkedStateHandler;
+				public XamlApply.XamlApplyHandler9 checkedPointerOverStateHandler;
+				public XamlApply.XamlApplyHandler9 checkedPressedStateHandler;
 				public XamlApply.XamlApplyHandler12 lc;
 				public XamlApply.XamlApplyHandler13 ld;
 				public XamlApply.XamlApplyHandler12 le;
@@ -265,30 +265,30 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				public XamlApply.XamlApplyHandler12 lg;
 				public XamlApply.XamlApplyHandler13 lh;
 				public XamlApply.XamlApplyHandler11 li;
-				public XamlApply.XamlApplyHandler9 lj;
+				public XamlApply.XamlApplyHandler9 checkedDisabledStateHandler;
 				public XamlApply.XamlApplyHandler10 lk;
-				public XamlApply.XamlApplyHandler9 ll;
-				public XamlApply.XamlApplyHandler9 lt;
-				public XamlApply.XamlApplyHandler9 mb;
+				public XamlApply.XamlApplyHandler9 indeterminateStateHandler;
+				public XamlApply.XamlApplyHandler9 indeterminatePointerOverStateHandler;
+				public XamlApply.XamlApplyHandler9 indeterminatePressedStateHandler;
 				public XamlApply.XamlApplyHandler12 mc;
 				public XamlApply.XamlApplyHandler13 md;
 				public XamlApply.XamlApplyHandler12 me;
 				public XamlApply.XamlApplyHandler13 mf;
 				public XamlApply.XamlApplyHandler12 mg;
 				public XamlApply.XamlApplyHandler13 mh;
-				public XamlApply.XamlApplyHandler9 mi;
-				public XamlApply.XamlApplyHandler15 mj;
-				public XamlApply.XamlApplyHandler9 mk;
-				public XamlApply.XamlApplyHandler9 ml;
+				public XamlApply.XamlApplyHandler9 indeterminateDisabledStateHandler;
+				public XamlApply.XamlApplyHandler15 commonStatesGroupHandler;
+				public XamlApply.XamlApplyHandler9 rightDirectionStateHandler;
+				public XamlApply.XamlApplyHandler9 downDirectionStateHandler;
 				public XamlApply.XamlApplyHandler0 mm;
-				public XamlApply.XamlApplyHandler9 mn;
+				public XamlApply.XamlApplyHandler9 leftDirectionStateHandler;
 				public XamlApply.XamlApplyHandler0 mo;
-				public XamlApply.XamlApplyHandler9 mp;
-				public XamlApply.XamlApplyHandler15 mq;
+				public XamlApply.XamlApplyHandler9 upDirectionStateHandler;
+				public XamlApply.XamlApplyHandler15 expandDirectionStatesGroupHandler;
 
-				internal void op(VisualState p) => __that.ApplyIndeterminatePointerOver(p, __settings);
+				internal void BuildIndeterminatePointerOverState(VisualState p) => __that.ApplyIndeterminatePointerOver(p, __settings);
 
-				internal void oy(VisualState p) => __that.ApplyIndeterminatePressed(p, __settings);
+				internal void BuildIndeterminatePressedState(VisualState p) => __that.ApplyIndeterminatePressed(p, __settings);
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				/// <summary>
 				/// ⚠️ This method is used by generated code, everything in it can change without any notice ⚠️
 				/// </summary>
-				internal void ng(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildPressedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Builds the Pressed visual state. Registration and naming happen right away,
 					// so the state can be found by name in the template's name scope before its
@@ -118,7 +118,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				/// <summary>
 				/// ⚠️ This method is used by generated code, everything in it can change without any notice ⚠️
 				/// </summary>
-				internal void nl(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildDisabledState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Builds the Disabled visual state. It follows the same order as Pressed:
 					// register the name, then build the storyboard lazily.
@@ -186,7 +186,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 				/// <summary>
 				/// ⚠️ This method is used by generated code, everything in it can change without any notice ⚠️
 				/// </summary>
-				internal void np(global::Microsoft.UI.Xaml.VisualState __p1)
+				internal void BuildCheckedState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					// Builds the Checked visual state. This is the only state whose arrow angle is
 					// not fixed.

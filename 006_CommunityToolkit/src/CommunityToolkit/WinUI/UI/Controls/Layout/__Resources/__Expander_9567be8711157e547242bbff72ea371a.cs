@@ -43,14 +43,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					global::Microsoft.UI.Xaml.VisualStateGroup by = new global::Microsoft.UI.Xaml.VisualStateGroup();
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @do = by.States;
 					global::Microsoft.UI.Xaml.VisualState dp = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 @is = jy;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 @is = normalStateHandler;
 					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 a;
 					// Each state handler is created once, stored in its field, and reused on later
 					// builds of the template. This keeps repeated template builds from allocating
 					// new delegates. The same null-check pattern repeats for every state below.
 					if(@is == null)
 					{
-						jy = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildNormalState);
+						normalStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildNormalState);
 						@is = a;
 					}
 					// The order of Add calls sets the order of States in the group. The first
@@ -58,110 +58,110 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					@do.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(dp, @is)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> on = by.States;
 					global::Microsoft.UI.Xaml.VisualState @or = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 ams = kd;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 ams = pointerOverStateHandler;
 					if(ams == null)
 					{
-						kd = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildPointerOverState);
+						pointerOverStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildPointerOverState);
 						ams = a;
 					}
 					on.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(@or, ams)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> amt = by.States;
 					global::Microsoft.UI.Xaml.VisualState amu = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 amx = ki;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 amx = pressedStateHandler;
 					if(amx == null)
 					{
-						ki = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(ng);
+						pressedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildPressedState);
 						amx = a;
 					}
 					amt.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(amu, amx)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> amy = by.States;
 					global::Microsoft.UI.Xaml.VisualState amz = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anc = km;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anc = disabledStateHandler;
 					if(anc == null)
 					{
-						km = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(nl);
+						disabledStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildDisabledState);
 						anc = a;
 					}
 					amy.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(amz, anc)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @and = by.States;
 					global::Microsoft.UI.Xaml.VisualState ane = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anh = kr;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anh = checkedStateHandler;
 					if(anh == null)
 					{
-						kr = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(np);
+						checkedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedState);
 						anh = a;
 					}
 					@and.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(ane, anh)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ani = by.States;
 					global::Microsoft.UI.Xaml.VisualState anj = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anm = kw;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anm = checkedPointerOverStateHandler;
 					if(anm == null)
 					{
-						kw = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(nu);
+						checkedPointerOverStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedPointerOverState);
 						anm = a;
 					}
 					ani.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(anj, anm)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ann = by.States;
 					global::Microsoft.UI.Xaml.VisualState ano = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anr = lb;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anr = checkedPressedStateHandler;
 					if(anr == null)
 					{
-						lb = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(nz);
+						checkedPressedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedPressedState);
 						anr = a;
 					}
 					ann.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(ano, anr)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ans = by.States;
 					global::Microsoft.UI.Xaml.VisualState ant = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anw = lj;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anw = checkedDisabledStateHandler;
 					if(anw == null)
 					{
-						lj = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(oe);
+						checkedDisabledStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedDisabledState);
 						anw = a;
 					}
 					ans.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(ant, anw)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> anx = by.States;
 					global::Microsoft.UI.Xaml.VisualState any = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aob = ll;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aob = indeterminateStateHandler;
 					if(aob == null)
 					{
-						ll = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(om);
+						indeterminateStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminateState);
 						aob = a;
 					}
 					anx.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(any, aob)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aoc = by.States;
 					global::Microsoft.UI.Xaml.VisualState aod = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aog = lt;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aog = indeterminatePointerOverStateHandler;
 					if(aog == null)
 					{
-						lt = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(op);
+						indeterminatePointerOverStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminatePointerOverState);
 						aog = a;
 					}
 					aoc.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aod, aog)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aoh = by.States;
 					global::Microsoft.UI.Xaml.VisualState aoi = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aol = mb;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aol = indeterminatePressedStateHandler;
 					if(aol == null)
 					{
-						mb = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(oy);
+						indeterminatePressedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminatePressedState);
 						aol = a;
 					}
 					aoh.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aoi, aol)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aom = by.States;
 					global::Microsoft.UI.Xaml.VisualState aon = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aoq = mi;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aoq = indeterminateDisabledStateHandler;
 					if(aoq == null)
 					{
-						mi = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(pg);
+						indeterminateDisabledStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminateDisabledState);
 						aoq = a;
 					}
 					aom.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aon, aoq)));
 					// The group handler has a different handler type from the state handlers, so
 					// it is cached in its own field and local.
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 aot = mj;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 aot = commonStatesGroupHandler;
 					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 b;
 					if(aot == null)
 					{
-						mj = b = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(pn);
+						commonStatesGroupHandler = b = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(BuildCommonStatesGroup);
 						aot = b;
 					}
 					// The first group is stored only after all twelve of its states have been
@@ -174,44 +174,44 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					global::Microsoft.UI.Xaml.VisualStateGroup aow = new global::Microsoft.UI.Xaml.VisualStateGroup();
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aox = aow.States;
 					global::Microsoft.UI.Xaml.VisualState aoy = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apb = mk;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apb = rightDirectionStateHandler;
 					if(apb == null)
 					{
-						mk = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(po);
+						rightDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildRightDirectionState);
 						apb = a;
 					}
 					aox.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aoy, apb)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> apc = aow.States;
 					global::Microsoft.UI.Xaml.VisualState apd = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apg = ml;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apg = downDirectionStateHandler;
 					if(apg == null)
 					{
-						ml = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(pp);
+						downDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildDownDirectionState);
 						apg = a;
 					}
 					apc.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(apd, apg)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aph = aow.States;
 					global::Microsoft.UI.Xaml.VisualState api = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apl = mn;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apl = leftDirectionStateHandler;
 					if(apl == null)
 					{
-						mn = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(pq);
+						leftDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildLeftDirectionState);
 						apl = a;
 					}
 					aph.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(api, apl)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> apm = aow.States;
 					global::Microsoft.UI.Xaml.VisualState apn = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apq = mp;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apq = upDirectionStateHandler;
 					if(apq == null)
 					{
-						mp = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(ps);
+						upDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildUpDirectionState);
 						apq = a;
 					}
 					apm.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(apn, apq)));
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 apt = mq;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 apt = expandDirectionStatesGroupHandler;
 					if(apt == null)
 					{
-						mq = b = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(pu);
+						expandDirectionStatesGroupHandler = b = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(BuildExpandDirectionStatesGroup);
 						apt = b;
 					}
 					// The second group goes into slot 1 once its four states are in place. Slot 0
