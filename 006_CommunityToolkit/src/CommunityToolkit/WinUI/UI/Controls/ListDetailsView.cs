@@ -35,7 +35,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public object SelectedItem
         {
-            get => (object)GetValue(SelectedItemProperty);
+            get => GetValue(SelectedItemProperty);
             set => SetValue(SelectedItemProperty, value);
         }
 
@@ -53,7 +53,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public object ListHeader
         {
-            get => (object)GetValue(ListHeaderProperty);
+            get => GetValue(ListHeaderProperty);
             set => SetValue(ListHeaderProperty, value);
         }
 
@@ -71,7 +71,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public object ListPaneEmptyContent
         {
-            get => (object)GetValue(ListPaneEmptyContentProperty);
+            get => GetValue(ListPaneEmptyContentProperty);
             set => SetValue(ListPaneEmptyContentProperty, value);
         }
 
@@ -107,7 +107,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public object NoSelectionContent
         {
-            get => (object)GetValue(NoSelectionContentProperty);
+            get => GetValue(NoSelectionContentProperty);
             set => SetValue(NoSelectionContentProperty, value);
         }
 
@@ -152,7 +152,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
 
         public object DetailsHeader
         {
-            get => (object)GetValue(DetailsHeaderProperty);
+            get => GetValue(DetailsHeaderProperty);
             set => SetValue(DetailsHeaderProperty, value);
         }
 
