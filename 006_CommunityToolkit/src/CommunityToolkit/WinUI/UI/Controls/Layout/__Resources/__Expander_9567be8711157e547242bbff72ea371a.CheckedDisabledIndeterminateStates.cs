@@ -47,7 +47,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// A zero key time with a discrete key frame swaps the brush at the instant
 						// the state starts, without interpolating.
 						discreteobjectkeyframe5.KeyTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection4).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe5, lc ??= (keyFrame =>
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection4).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe5, checkedDisabledHoverPanelFillFrameHandler ??= (keyFrame =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_10 = keyFrame;
@@ -58,7 +58,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// share the disabled brush.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
-						timelinecollection2.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes3, ld ??= (animation =>
+						timelinecollection2.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes3, checkedDisabledHoverPanelFillAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HoverPanel");
@@ -76,14 +76,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						var objectkeyframecollection9 = objectanimationusingkeyframes6.KeyFrames;
 						var discreteobjectkeyframe10 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						discreteobjectkeyframe10.KeyTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection9).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe10, le ??= (keyFrame =>
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection9).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe10, checkedDisabledArrowForegroundFrameHandler ??= (keyFrame =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_11 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
-						timeline8.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes6, lf ??= (animation =>
+						timeline8.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes6, checkedDisabledArrowForegroundAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
@@ -95,14 +95,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						var objectkeyframecollection15 = objectanimationusingkeyframes14.KeyFrames;
 						var discreteobjectkeyframe16 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						discreteobjectkeyframe16.KeyTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection15).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe16, lg ??= (keyFrame =>
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection15).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe16, checkedDisabledContentPresenterForegroundFrameHandler ??= (keyFrame =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_12 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
-						timeline13.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes14, lh ??= (animation =>
+						timeline13.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes14, checkedDisabledContentPresenterForegroundAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
@@ -117,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// 1,000,000 ticks at 100 ns per tick gives a duration of 0.1 s for the
 						// rotation.
 						doubleanimationusingkeyframes20.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						timeline19.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(doubleanimationusingkeyframes20, li ??= (animation =>
+						timeline19.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(doubleanimationusingkeyframes20, checkedDisabledArrowAngleAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							__that._component_13 = animation;
@@ -163,7 +163,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// platform, not from values in this template. It has no target property,
 						// only a target element.
 						var pointerupthemeanimation24 = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-						timelinecollection23.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerupthemeanimation24, lk ??= (animation =>
+						timelinecollection23.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerupthemeanimation24, indeterminateRootGridPointerUpHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "RootGrid");

@@ -38,7 +38,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD1.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
                             __iXD1.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD1, 
-    vh ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightLayoutTransformerRowSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -49,7 +49,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD2.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
                             __iXD2.Value=(object)"2";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD2, 
-    vi ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightLayoutTransformerRowSpanSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -61,7 +61,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD3.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
                             __iXD3.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD3, 
-    vj ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightLayoutTransformerColumnSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -70,7 +70,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD4.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
                             __iXD4.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD4, 
-    vk ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightLayoutTransformerColumnSpanSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -82,7 +82,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD5.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
                             __iXD5.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD5, 
-    vl ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightMainContentRowSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -91,7 +91,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD6.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
                             __iXD6.Value=(object)"2";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD6, 
-    vm ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightMainContentRowSpanSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD7.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
                             __iXD7.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD7, 
-    vn ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightMainContentColumnSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -109,7 +109,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD8.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
                             __iXD8.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD8, 
-    vo ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightMainContentColumnSpanSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -118,7 +118,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD9.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
                             __iXD9.Value=(object)"0";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD9, 
-    vp ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightContentOverlayRowSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -127,7 +127,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD10.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
                             __iXD10.Value=(object)"2";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD10, 
-    vq ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightContentOverlayRowSpanSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -136,7 +136,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD11.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
                             __iXD11.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD11, 
-    vr ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightContentOverlayColumnSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -145,7 +145,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD12.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
                             __iXD12.Value=(object)"1";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD12, 
-    vs ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightContentOverlayColumnSpanSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -156,7 +156,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             __iXD13.Target=new Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._RotateLayoutTransformSubject, (Microsoft.UI.Xaml.PropertyPath)"Angle");
                             __iXD13.Value=(object)"-90";
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD13, 
-    vt ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightRotateLayoutTransformAngleSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
     })
@@ -166,7 +166,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             // This setter has no Value of its own; its Value comes only from the
                             // binding set in the handler.
                             __p1.Setters.Add((Microsoft.UI.Xaml.SetterBase)GlobalStaticResources.__PreserveProperties<Setter>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD14, 
-    vu ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
+    collapsedRightExpanderToggleButtonBackgroundSetterHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0)(setter => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)setter, __settings);
                             // The setter is kept in _component_2 and given the template's name
@@ -186,7 +186,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             DoubleAnimation __iXD16 = new DoubleAnimation{From = (double?) 1, To = (double?) 0};
                             __iXD16.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1500000L));
                             __iXD15.Children.Add((Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD16, 
-    vv ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11)(animation => 
+    collapsedRightContentPresenterOpacityAnimationHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11)(animation => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "ContentPresenter");
@@ -200,7 +200,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             DoubleAnimation __iXD17 = new DoubleAnimation{To = (double?) 0};
                             __iXD17.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1500000L));
                             __iXD15.Children.Add((Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD17, 
-    vw ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11)(animation => 
+    collapsedRightMainContentScaleXAnimationHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11)(animation => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "PART_MainContent");
@@ -216,7 +216,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                             DoubleAnimation __iXD18 = new DoubleAnimation{To = (double?) 1};
                             __iXD18.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1500000L));
                             __iXD15.Children.Add((Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD18, 
-    vx ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11)(animation => 
+    collapsedRightMainContentScaleYAnimationHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11)(animation => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "PART_MainContent");
@@ -231,13 +231,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                                 // could be seen.
                                 DiscreteObjectKeyFrame __iXD20 = new DiscreteObjectKeyFrame{KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(1500000L), Value = (object)"Collapsed"};
                             __iXD19.KeyFrames.Add((Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD20, 
-    vy ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12)(keyFrame => 
+    collapsedRightMainContentVisibilityFrameHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12)(keyFrame => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)keyFrame, __settings);
     })
     )));
                             __iXD15.Children.Add((Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(__iXD19, 
-    vz ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13)(animation => 
+    collapsedRightMainContentVisibilityAnimationHandler ??= (Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13)(animation => 
     {
                                 Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)animation, __settings);
                             	global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((Microsoft.UI.Xaml.Media.Animation.Timeline)animation , "PART_MainContent");

@@ -54,9 +54,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// The initializer is created only once, when the field is still null.
 						// Later builds of this state reuse the same delegate instead of allocating
 						// a new one.
-						if (mc == null)
+						if (indeterminateDisabledHoverPanelFillFrameHandler == null)
 						{
-							mc = __instance =>
+							indeterminateDisabledHoverPanelFillFrameHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								__that._component_20 = __instance;
@@ -73,10 +73,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// The initializer runs as the frame is applied, before the frame is added.
 						// This way the frame already holds its brush and name scope when the
 						// storyboard first starts.
-						hoverPanelAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(hoverPanelFrame, mc)));
-						if (md == null)
+						hoverPanelAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(hoverPanelFrame, indeterminateDisabledHoverPanelFillFrameHandler)));
+						if (indeterminateDisabledHoverPanelFillAnimationHandler == null)
 						{
-							md = __instance =>
+							indeterminateDisabledHoverPanelFillAnimationHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__instance, "HoverPanel");
@@ -90,14 +90,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// The target is set on each animation before it joins the storyboard. An
 						// animation without a target would have nothing to animate when the state
 						// is entered.
-						nestedInstance.Children.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(hoverPanelAnimation, md)));
+						nestedInstance.Children.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(hoverPanelAnimation, indeterminateDisabledHoverPanelFillAnimationHandler)));
 
 						var arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var arrowFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						arrowFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-						if (me == null)
+						if (indeterminateDisabledArrowForegroundFrameHandler == null)
 						{
-							me = __instance =>
+							indeterminateDisabledArrowForegroundFrameHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								__that._component_21 = __instance;
@@ -105,10 +105,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__instance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							};
 						}
-						arrowAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowFrame, me)));
-						if (mf == null)
+						arrowAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowFrame, indeterminateDisabledArrowForegroundFrameHandler)));
+						if (indeterminateDisabledArrowForegroundAnimationHandler == null)
 						{
-							mf = __instance =>
+							indeterminateDisabledArrowForegroundAnimationHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__instance, "Arrow");
@@ -116,14 +116,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__instance, "Foreground");
 							};
 						}
-						nestedInstance.Children.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, mf)));
+						nestedInstance.Children.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, indeterminateDisabledArrowForegroundAnimationHandler)));
 
 						var contentPresenterAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
 						var contentPresenterFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						contentPresenterFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-						if (mg == null)
+						if (indeterminateDisabledContentPresenterForegroundFrameHandler == null)
 						{
-							mg = __instance =>
+							indeterminateDisabledContentPresenterForegroundFrameHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								__that._component_22 = __instance;
@@ -131,10 +131,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__instance, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", isThemeResourceExtension: true, isHotReloadSupported: false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							};
 						}
-						contentPresenterAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(contentPresenterFrame, mg)));
-						if (mh == null)
+						contentPresenterAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(contentPresenterFrame, indeterminateDisabledContentPresenterForegroundFrameHandler)));
+						if (indeterminateDisabledContentPresenterForegroundAnimationHandler == null)
 						{
-							mh = __instance =>
+							indeterminateDisabledContentPresenterForegroundAnimationHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__instance, "ContentPresenter");
@@ -142,7 +142,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(__instance, "Foreground");
 							};
 						}
-						nestedInstance.Children.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(contentPresenterAnimation, mh)));
+						nestedInstance.Children.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(contentPresenterAnimation, indeterminateDisabledContentPresenterForegroundAnimationHandler)));
 
 						// The storyboard is assigned only after all three animations have been
 						// added. The header fill, the arrow and the content are therefore greyed
@@ -217,16 +217,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						// type when the setter is applied. For example, "-90" gives a rotation of
 						// minus ninety degrees.
 						setter.Value = "-90";
-						if (mm == null)
+						if (leftDirectionArrowRotationValueSetterHandler == null)
 						{
-							mm = __instance =>
+							leftDirectionArrowRotationValueSetterHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 							};
 						}
 						// The setter is added inside the lazy builder, so the rotation applies
 						// only once this state has been entered and built.
-						__p1.Setters.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter, mm)));
+						__p1.Setters.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter, leftDirectionArrowRotationValueSetterHandler)));
 					}
 					);
 				}
@@ -249,14 +249,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						var setter = new global::Microsoft.UI.Xaml.Setter();
 						setter.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._ArrowRotationSubject, new global::Microsoft.UI.Xaml.PropertyPath("Value"));
 						setter.Value = "-90";
-						if (mo == null)
+						if (upDirectionArrowRotationValueSetterHandler == null)
 						{
-							mo = __instance =>
+							upDirectionArrowRotationValueSetterHandler = __instance =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
 							};
 						}
-						__p1.Setters.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter, mo)));
+						__p1.Setters.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(setter, upDirectionArrowRotationValueSetterHandler)));
 					}
 					);
 				}

@@ -37,9 +37,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						// The apply handler is cached in a field, so the lambda is created at most
 						// once and reused each time this template is expanded. The same caching
 						// pattern is used for every handler below.
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 ab = ke;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 ab = pressedHoverPanelFillFrameHandler;
 						if (ab == null)
-						ke = ab = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+						pressedHoverPanelFillFrameHandler = ab = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
 							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame ac) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ac, __settings);
@@ -57,9 +57,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						// The key frame must be configured before it is added, because the apply
 						// handler runs inside this call.
 						z.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(aa, ab)));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ad = kf;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ad = pressedHoverPanelFillAnimationHandler;
 						if (ad == null)
-						kf = ad = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+						pressedHoverPanelFillAnimationHandler = ad = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
 							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames ae) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ae, __settings);
@@ -80,9 +80,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						ag.BeginTime = global::System.TimeSpan.FromTicks(0);
 						((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)(ag)).To = 0D;
 						ag.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 ah = kg;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 ah = pressedArrowAngleAnimationHandler;
 						if (ah == null)
-						kg = ah = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+						pressedArrowAngleAnimationHandler = ah = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
 							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation ai) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ai, __settings);
@@ -99,9 +99,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						// The press effect targets RootGrid. It plays alongside the fill and arrow
 						// animations in the same storyboard.
 						global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation al = new global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation();
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14 am = kh;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14 am = pressedRootGridPointerDownHandler;
 						if (am == null)
-						kh = am = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14(
+						pressedRootGridPointerDownHandler = am = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14(
 							(global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation an) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(an, __settings);
@@ -135,9 +135,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection au = at.KeyFrames;
 						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame av = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						av.KeyTime = global::System.TimeSpan.FromTicks(0);
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 aw = kj;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 aw = disabledHoverPanelFillFrameHandler;
 						if (aw == null)
-						kj = aw = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+						disabledHoverPanelFillFrameHandler = aw = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
 							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame ax) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ax, __settings);
@@ -149,9 +149,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							}
 						);
 						au.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(av, aw)));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ay = kk;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ay = disabledHoverPanelFillAnimationHandler;
 						if (ay == null)
-						kk = ay = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+						disabledHoverPanelFillAnimationHandler = ay = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
 							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames az) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(az, __settings);
@@ -166,9 +166,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						bb.BeginTime = global::System.TimeSpan.FromTicks(0);
 						((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)(bb)).To = 0D;
 						bb.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 bc = kl;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 bc = disabledArrowAngleAnimationHandler;
 						if (bc == null)
-						kl = bc = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+						disabledArrowAngleAnimationHandler = bc = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
 							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bd) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bd, __settings);
@@ -203,9 +203,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection bi = bh.KeyFrames;
 						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame bj = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						bj.KeyTime = global::System.TimeSpan.FromTicks(0);
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 bk = kn;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 bk = checkedHoverPanelFillFrameHandler;
 						if (bk == null)
-						kn = bk = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+						checkedHoverPanelFillFrameHandler = bk = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
 							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame bl) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bl, __settings);
@@ -218,9 +218,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 							}
 						);
 						bi.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bj, bk)));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 bm = ko;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 bm = checkedHoverPanelFillAnimationHandler;
 						if (bm == null)
-						ko = bm = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+						checkedHoverPanelFillAnimationHandler = bm = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
 							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames bn) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bn, __settings);
@@ -234,9 +234,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						// The release effect on RootGrid pairs with the press effect in the
 						// Pressed state.
 						global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation bp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 bq = kp;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 bq = checkedRootGridPointerUpHandler;
 						if (bq == null)
-						kp = bq = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10(
+						checkedRootGridPointerUpHandler = bq = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10(
 							(global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation br) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(br, __settings);
@@ -251,9 +251,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bt = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 						bt.BeginTime = global::System.TimeSpan.FromTicks(0);
 						bt.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 bu = kq;
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 bu = checkedArrowAngleAnimationHandler;
 						if (bu == null)
-						kq = bu = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+						checkedArrowAngleAnimationHandler = bu = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
 							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bv) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bv, __settings);

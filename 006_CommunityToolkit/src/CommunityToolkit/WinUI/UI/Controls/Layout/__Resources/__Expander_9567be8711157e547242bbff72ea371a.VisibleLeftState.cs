@@ -27,7 +27,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter1 = new global::Microsoft.UI.Xaml.Setter();
 						setter1.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
 						setter1.Value = (object)"0";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler1 = qy ?? (qy = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler1 = visibleLeftLayoutTransformerRowSetterHandler ?? (visibleLeftLayoutTransformerRowSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -36,7 +36,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter2 = new global::Microsoft.UI.Xaml.Setter();
 						setter2.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
 						setter2.Value = (object)"2";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler2 = qz ?? (qz = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler2 = visibleLeftLayoutTransformerRowSpanSetterHandler ?? (visibleLeftLayoutTransformerRowSpanSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -45,7 +45,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter3 = new global::Microsoft.UI.Xaml.Setter();
 						setter3.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
 						setter3.Value = (object)"1";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler3 = ra ?? (ra = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler3 = visibleLeftLayoutTransformerColumnSetterHandler ?? (visibleLeftLayoutTransformerColumnSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -54,7 +54,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter4 = new global::Microsoft.UI.Xaml.Setter();
 						setter4.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_LayoutTransformerSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
 						setter4.Value = (object)"1";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler4 = rb ?? (rb = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler4 = visibleLeftLayoutTransformerColumnSpanSetterHandler ?? (visibleLeftLayoutTransformerColumnSpanSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -63,7 +63,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter5 = new global::Microsoft.UI.Xaml.Setter();
 						setter5.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
 						setter5.Value = (object)"0";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler5 = rc ?? (rc = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler5 = visibleLeftMainContentRowSetterHandler ?? (visibleLeftMainContentRowSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -72,7 +72,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter6 = new global::Microsoft.UI.Xaml.Setter();
 						setter6.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
 						setter6.Value = (object)"2";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler6 = rd ?? (rd = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler6 = visibleLeftMainContentRowSpanSetterHandler ?? (visibleLeftMainContentRowSpanSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -81,7 +81,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter7 = new global::Microsoft.UI.Xaml.Setter();
 						setter7.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
 						setter7.Value = (object)"0";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler7 = re ?? (re = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler7 = visibleLeftMainContentColumnSetterHandler ?? (visibleLeftMainContentColumnSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -90,7 +90,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter8 = new global::Microsoft.UI.Xaml.Setter();
 						setter8.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
 						setter8.Value = (object)"1";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler8 = rf ?? (rf = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler8 = visibleLeftMainContentColumnSpanSetterHandler ?? (visibleLeftMainContentColumnSpanSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -99,7 +99,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter9 = new global::Microsoft.UI.Xaml.Setter();
 						setter9.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Row)");
 						setter9.Value = (object)"0";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler9 = rg ?? (rg = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler9 = visibleLeftContentOverlayRowSetterHandler ?? (visibleLeftContentOverlayRowSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -108,7 +108,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter10 = new global::Microsoft.UI.Xaml.Setter();
 						setter10.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.RowSpan)");
 						setter10.Value = (object)"2";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler10 = rh ?? (rh = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler10 = visibleLeftContentOverlayRowSpanSetterHandler ?? (visibleLeftContentOverlayRowSpanSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -117,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter11 = new global::Microsoft.UI.Xaml.Setter();
 						setter11.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.Column)");
 						setter11.Value = (object)"0";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler11 = ri ?? (ri = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler11 = visibleLeftContentOverlayColumnSetterHandler ?? (visibleLeftContentOverlayColumnSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -126,7 +126,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter12 = new global::Microsoft.UI.Xaml.Setter();
 						setter12.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_ContentOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml.Controls:Grid.ColumnSpan)");
 						setter12.Value = (object)"1";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler12 = rj ?? (rj = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler12 = visibleLeftContentOverlayColumnSpanSetterHandler ?? (visibleLeftContentOverlayColumnSpanSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -135,7 +135,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter13 = new global::Microsoft.UI.Xaml.Setter();
 						setter13.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._RotateLayoutTransformSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Angle");
 						setter13.Value = (object)"-90";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler13 = rk ?? (rk = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler13 = visibleLeftRotateLayoutTransformAngleSetterHandler ?? (visibleLeftRotateLayoutTransformAngleSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -144,7 +144,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter14 = new global::Microsoft.UI.Xaml.Setter();
 						setter14.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._ColumnOneSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Width");
 						setter14.Value = (object)"*";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler14 = rl ?? (rl = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler14 = visibleLeftColumnOneWidthSetterHandler ?? (visibleLeftColumnOneWidthSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -153,7 +153,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter15 = new global::Microsoft.UI.Xaml.Setter();
 						setter15.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._ColumnTwoSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Width");
 						setter15.Value = (object)"Auto";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler15 = rm ?? (rm = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler15 = visibleLeftColumnTwoWidthSetterHandler ?? (visibleLeftColumnTwoWidthSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -162,7 +162,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter16 = new global::Microsoft.UI.Xaml.Setter();
 						setter16.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._PART_MainContentSubject, (global::Microsoft.UI.Xaml.PropertyPath)"RenderTransformOrigin");
 						setter16.Value = (object)"1, 0.5";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler16 = rn ?? (rn = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler16 = visibleLeftMainContentRenderTransformOriginSetterHandler ?? (visibleLeftMainContentRenderTransformOriginSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Setter setter17 = new global::Microsoft.UI.Xaml.Setter();
 						setter17.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath((object)__nameScopeOwner._ContentPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:TranslateTransform.Y)");
 						setter17.Value = (object)"0";
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler17 = ro ?? (ro = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0 handler17 = visibleLeftContentPresenterYSetterHandler ?? (visibleLeftContentPresenterYSetterHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler0(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -184,7 +184,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame keyFrame1 = new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame();
 						keyFrame1.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0L);
 						keyFrame1.Value = 0D;
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23 keyFrameHandler1 = rp ?? (rp = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23 keyFrameHandler1 = visibleLeftContentPresenterOpacityFrame1Handler ?? (visibleLeftContentPresenterOpacityFrame1Handler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -193,7 +193,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame keyFrame2 = new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame();
 						keyFrame2.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(1500000L);
 						keyFrame2.Value = 0D;
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23 keyFrameHandler2 = rq ?? (rq = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23 keyFrameHandler2 = visibleLeftContentPresenterOpacityFrame2Handler ?? (visibleLeftContentPresenterOpacityFrame2Handler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
@@ -202,12 +202,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame keyFrame3 = new global::Microsoft.UI.Xaml.Media.Animation.LinearDoubleKeyFrame();
 						keyFrame3.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(2500000L);
 						keyFrame3.Value = 1D;
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23 keyFrameHandler3 = rr ?? (rr = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23 keyFrameHandler3 = visibleLeftContentPresenterOpacityFrame3Handler ?? (visibleLeftContentPresenterOpacityFrame3Handler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler23(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 						}));
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame>)keyFrames3).Add((global::Microsoft.UI.Xaml.Media.Animation.DoubleKeyFrame)GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(keyFrame3, keyFrameHandler3)));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler24 opacityHandler = rs ?? (rs = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler24(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler24 opacityHandler = visibleLeftContentPresenterOpacityAnimationHandler ?? (visibleLeftContentPresenterOpacityAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler24(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"ContentPresenter");
@@ -220,7 +220,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						scaleXAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000L));
 						scaleXAnimation.From = 0D;
 						scaleXAnimation.To = 1D;
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 scaleXHandler = rt ?? (rt = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 scaleXHandler = visibleLeftMainContentScaleXAnimationHandler ?? (visibleLeftMainContentScaleXAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"PART_MainContent");
@@ -232,7 +232,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation scaleYAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 						scaleYAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(2000000L));
 						scaleYAnimation.To = 1D;
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 scaleYHandler = ru ?? (ru = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(x =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 scaleYHandler = visibleLeftMainContentScaleYAnimationHandler ?? (visibleLeftMainContentScaleYAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(x =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)x, (string)"PART_MainContent");

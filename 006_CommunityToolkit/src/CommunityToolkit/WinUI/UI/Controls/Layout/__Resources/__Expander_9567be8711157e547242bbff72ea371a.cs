@@ -248,10 +248,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// The pointer-up theme animation targets the root grid, so leaving the
 							// pressed look returns the whole panel to rest.
 							global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation y = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 @as = jw;
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 @as = normalRootGridPointerUpHandler;
 							if(@as == null)
 							{
-								@as = jw = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
+								@as = normalRootGridPointerUpHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
 									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -277,10 +277,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// Together with BeginTime 0 and To 0, the arrow turns back to angle 0
 							// over a tenth of a second, starting right away.
 							@do.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 @in = jx;
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 @in = normalArrowAngleAnimationHandler;
 							if(@in == null)
 							{
-								@in = jx = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
+								@in = normalArrowAngleAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
 									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -323,10 +323,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// with no fade.
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame by = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							by.KeyTime = global::System.TimeSpan.FromTicks(0);
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 @if = jz;
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 @if = pointerOverHoverPanelFillFrameHandler;
 							if(@if == null)
 							{
-								@if = jz = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12((
+								@if = pointerOverHoverPanelFillFrameHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12((
 									global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -343,10 +343,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								);
 							}
 							@as.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(by, @if)));
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 on = ka;
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 on = pointerOverHoverPanelFillAnimationHandler;
 							if(on == null)
 							{
-								on = ka = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13((
+								on = pointerOverHoverPanelFillAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13((
 									global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -365,10 +365,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// which clears any pressed tilt left over when the pointer moves from
 							// pressed to hover.
 							global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation @add = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 amt = kb;
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 amt = pointerOverRootGridPointerUpHandler;
 							if(amt == null)
 							{
-								amt = kb = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
+								amt = pointerOverRootGridPointerUpHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
 									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -386,10 +386,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// angle 0 as in Normal, so hovering never leaves the arrow partly
 							// rotated.
 							amv.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 amy = kc;
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 amy = pointerOverArrowAngleAnimationHandler;
 							if(amy == null)
 							{
-								amy = kc = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
+								amy = pointerOverArrowAngleAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
 									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
