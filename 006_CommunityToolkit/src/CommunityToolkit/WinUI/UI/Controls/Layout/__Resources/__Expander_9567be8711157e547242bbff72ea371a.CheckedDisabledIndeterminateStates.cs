@@ -30,7 +30,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// The name is registered in the shared template name scope before the
 					// storyboard exists, so a state change by name can resolve this state even
 					// though its animations are built later.
-					__nameScopeOwner.__nameScope.RegisterName("CheckedDisabled", (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName("CheckedDisabled", __p1);
 					__that.CheckedDisabled = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "CheckedDisabled");
 					// The storyboard is built lazily inside this callback. Anything it touches
@@ -151,7 +151,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void BuildIndeterminateState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					__nameScopeOwner.__nameScope.RegisterName("Indeterminate", (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName("Indeterminate", __p1);
 					__that.Indeterminate = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Indeterminate");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>

@@ -24,7 +24,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
                     Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated((Microsoft.UI.Xaml.DependencyObject)__p1, __settings);
                     // Registering the name in the template's name scope lets storyboards and
                     // ElementName bindings inside the template resolve CollapsedRight.
-                    __nameScopeOwner.__nameScope.RegisterName("CollapsedRight", (object)__p1);
+                    __nameScopeOwner.__nameScope.RegisterName("CollapsedRight", __p1);
                     __that.CollapsedRight = __p1;
                     Uno.UI.Helpers.MarkupHelper.SetXName((object)__p1, "CollapsedRight");
                     // The setters and storyboard are built only when the state is first needed,

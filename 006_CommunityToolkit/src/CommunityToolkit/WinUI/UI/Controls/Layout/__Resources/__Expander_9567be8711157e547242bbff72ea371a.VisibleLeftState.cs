@@ -18,7 +18,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				internal void BuildVisibleLeftState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
 					Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-					__nameScopeOwner.__nameScope.RegisterName((string)("VisibleLeft"), (object)__p1);
+					__nameScopeOwner.__nameScope.RegisterName("VisibleLeft", __p1);
 					__that.VisibleLeft = __p1;
 					Uno.UI.Helpers.MarkupHelper.SetXName((global::System.Object)__p1, (string)"VisibleLeft");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>

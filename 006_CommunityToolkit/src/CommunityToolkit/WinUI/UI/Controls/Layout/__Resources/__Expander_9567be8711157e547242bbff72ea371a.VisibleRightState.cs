@@ -43,7 +43,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				// The name is registered in the template's name scope so that storyboards and
 				// lookups by "VisibleRight" resolve to this instance. The field assignment that
 				// follows gives code-behind direct access to the same object.
-				__nameScopeOwner.__nameScope.RegisterName("VisibleRight", (object)(__p1));
+				__nameScopeOwner.__nameScope.RegisterName("VisibleRight", __p1);
 				__that.VisibleRight = __p1;
 				Uno.UI.Helpers.MarkupHelper.SetXName((object)(__p1), "VisibleRight");
 				// Setters and the storyboard are deferred to this lazy callback. Until it runs,
