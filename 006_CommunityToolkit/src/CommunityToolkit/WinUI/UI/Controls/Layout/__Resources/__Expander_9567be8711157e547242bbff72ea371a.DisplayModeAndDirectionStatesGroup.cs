@@ -21,17 +21,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 	{
 		public partial class __ResDicΞ3_StyΞ4_Set_ValΞ0_ConTem
 		{
-            internal sealed partial class au
+            internal sealed partial class TemplateBuilder
             {
                 /// <summary>
                 /// Registers the display mode and direction state group under the template's name
                 /// scope and stores it on the owning object, so state changes and name lookups by
                 /// "DisplayModeAndDirectionStates" both reach this group.
                 /// </summary>
-                internal void ado(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
+                internal void BuildDisplayModeAndDirectionStatesGroup(global::Microsoft.UI.Xaml.VisualStateGroup __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
-                    qx.__nameScope.RegisterName("DisplayModeAndDirectionStates", __p1);
+                    __nameScopeOwner.__nameScope.RegisterName("DisplayModeAndDirectionStates", __p1);
                     __that.DisplayModeAndDirectionStates = __p1;
                     global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "DisplayModeAndDirectionStates");
                 }
