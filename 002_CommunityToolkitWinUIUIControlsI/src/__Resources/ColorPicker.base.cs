@@ -31,7 +31,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// The handler is cached in a field with ??=, so all materializations
 							// share one delegate per setter instead of allocating a new one each
 							// time.
-							__setter2.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item16, vh ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter2.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item16, hsvSelectedChannel1TextBlockSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -41,7 +41,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item18 = new global::Microsoft.UI.Xaml.Setter();
 							__item18.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel2TextBlockSubject, "Text");
 							__item18.Value = "S";
-							__setter17.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item18, vi ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter17.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item18, hsvSelectedChannel2TextBlockSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -51,7 +51,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item20 = new global::Microsoft.UI.Xaml.Setter();
 							__item20.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel3TextBlockSubject, "Text");
 							__item20.Value = "V";
-							__setter19.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item20, vj ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter19.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item20, hsvSelectedChannel3TextBlockSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -64,7 +64,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// Name property instead of the accessibility name.
 							__item22.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel1TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item22.Value = "Hue Channel";
-							__setter21.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item22, vk ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter21.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item22, hsvSelectedChannel1TextBoxSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -74,7 +74,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item24 = new global::Microsoft.UI.Xaml.Setter();
 							__item24.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel2TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item24.Value = "Saturation Channel";
-							__setter23.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item24, vl ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter23.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item24, hsvSelectedChannel2TextBoxSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item26 = new global::Microsoft.UI.Xaml.Setter();
 							__item26.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel3TextBoxSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item26.Value = "Value Channel";
-							__setter25.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item26, vm ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter25.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item26, hsvSelectedChannel3TextBoxSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -96,7 +96,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// screen readers announce both controls for a channel alike.
 							__item28.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel1SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item28.Value = "Hue Channel";
-							__setter27.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item28, vn ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter27.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item28, hsvSelectedChannel1SliderSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -106,7 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item30 = new global::Microsoft.UI.Xaml.Setter();
 							__item30.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel2SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item30.Value = "Saturation Channel";
-							__setter29.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item30, vo ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter29.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item30, hsvSelectedChannel2SliderSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -116,7 +116,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item32 = new global::Microsoft.UI.Xaml.Setter();
 							__item32.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._Channel3SliderSubject, "(Microsoft.UI.Xaml.Automation:AutomationProperties.Name)");
 							__item32.Value = "Value Channel";
-							__setter31.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item32, vp ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter31.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item32, hsvSelectedChannel3SliderSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -166,7 +166,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// The string "Collapsed" is converted to the Visibility enum when the
 							// setter is applied, so the text must match an enum member exactly.
 							__item34.Value = "Collapsed";
-							__setter33.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item34, vt ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter33.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item34, hexInputCollapsedGridSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -200,7 +200,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item36 = new global::Microsoft.UI.Xaml.Setter();
 							__item36.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._ColorSpectrumAlphaSliderSubject, "Visibility");
 							__item36.Value = "Collapsed";
-							__setter35.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item36, vw ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter35.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item36, alphaDisabledSpectrumSliderSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -210,7 +210,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item38 = new global::Microsoft.UI.Xaml.Setter();
 							__item38.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._AlphaChannelBorderSubject, "Visibility");
 							__item38.Value = "Collapsed";
-							__setter37.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item38, vx ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter37.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item38, alphaDisabledChannelBorderSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -220,7 +220,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item40 = new global::Microsoft.UI.Xaml.Setter();
 							__item40.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._AlphaChannelTextBoxSubject, "Visibility");
 							__item40.Value = "Collapsed";
-							__setter39.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item40, vy ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter39.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item40, alphaDisabledChannelTextBoxSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));
@@ -230,7 +230,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var __item42 = new global::Microsoft.UI.Xaml.Setter();
 							__item42.Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@owner._AlphaChannelSliderSubject, "Visibility");
 							__item42.Value = "Collapsed";
-							__setter41.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item42, vz ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter41.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item42, alphaDisabledChannelSliderSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));

@@ -81,84 +81,84 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// active at a time.
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uc ?? (uc = OnPreviousColorCollapsedVerticalCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ud ?? (ud = OnPreviousColorVisibleVerticalCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ue ?? (ue = OnPreviousColorCollapsedHorizontalCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uf ?? (uf = OnPreviousColorVisibleHorizontalCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), previousColorCollapsedVerticalStateHandler ?? (previousColorCollapsedVerticalStateHandler = OnPreviousColorCollapsedVerticalCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), previousColorVisibleVerticalStateHandler ?? (previousColorVisibleVerticalStateHandler = OnPreviousColorVisibleVerticalCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), previousColorCollapsedHorizontalStateHandler ?? (previousColorCollapsedHorizontalStateHandler = OnPreviousColorCollapsedHorizontalCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), previousColorVisibleHorizontalStateHandler ?? (previousColorVisibleHorizontalStateHandler = OnPreviousColorVisibleHorizontalCreated))),
 					},
-				}, ug ?? (ug = OnPreviousColorVisibilityCreated))),
+				}, previousColorVisibilityGroupHandler ?? (previousColorVisibilityGroupHandler = OnPreviousColorVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uh ?? (uh = OnThirdDimensionSliderVisibleCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uj ?? (uj = OnThirdDimensionSliderCollapsedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), thirdDimensionSliderVisibleStateHandler ?? (thirdDimensionSliderVisibleStateHandler = OnThirdDimensionSliderVisibleCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), thirdDimensionSliderCollapsedStateHandler ?? (thirdDimensionSliderCollapsedStateHandler = OnThirdDimensionSliderCollapsedCreated))),
 					},
-				}, uk ?? (uk = OnThirdDimensionSliderVisibilityCreated))),
+				}, thirdDimensionSliderVisibilityGroupHandler ?? (thirdDimensionSliderVisibilityGroupHandler = OnThirdDimensionSliderVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ul ?? (ul = OnAlphaSliderVisibleCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uq ?? (uq = OnAlphaSliderCollapsedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), alphaSliderVisibleStateHandler ?? (alphaSliderVisibleStateHandler = OnAlphaSliderVisibleCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), alphaSliderCollapsedStateHandler ?? (alphaSliderCollapsedStateHandler = OnAlphaSliderCollapsedCreated))),
 					},
-				}, ur ?? (ur = OnAlphaSliderVisibilityCreated))),
+				}, alphaSliderVisibilityGroupHandler ?? (alphaSliderVisibilityGroupHandler = OnAlphaSliderVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), us ?? (us = OnMoreButtonVisibleCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ut ?? (ut = OnMoreButtonCollapsedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), moreButtonVisibleStateHandler ?? (moreButtonVisibleStateHandler = OnMoreButtonVisibleCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), moreButtonCollapsedStateHandler ?? (moreButtonCollapsedStateHandler = OnMoreButtonCollapsedCreated))),
 					},
-				}, uu ?? (uu = OnMoreButtonVisibilityCreated))),
+				}, moreButtonVisibilityGroupHandler ?? (moreButtonVisibilityGroupHandler = OnMoreButtonVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uv ?? (uv = OnTextEntryGridCollapsedCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uw ?? (uw = OnTextEntryGridVisibleCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), textEntryGridCollapsedStateHandler ?? (textEntryGridCollapsedStateHandler = OnTextEntryGridCollapsedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), textEntryGridVisibleStateHandler ?? (textEntryGridVisibleStateHandler = OnTextEntryGridVisibleCreated))),
 					},
-				}, ux ?? (ux = OnTextEntryGridVisibilityCreated))),
+				}, textEntryGridVisibilityGroupHandler ?? (textEntryGridVisibilityGroupHandler = OnTextEntryGridVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), uy ?? (uy = OnColorChannelTextInputVisibleCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), va ?? (va = OnColorChannelTextInputCollapsedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), colorChannelTextInputVisibleStateHandler ?? (colorChannelTextInputVisibleStateHandler = OnColorChannelTextInputVisibleCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), colorChannelTextInputCollapsedStateHandler ?? (colorChannelTextInputCollapsedStateHandler = OnColorChannelTextInputCollapsedCreated))),
 					},
-				}, vb ?? (vb = OnColorChannelTextInputVisibilityCreated))),
+				}, colorChannelTextInputVisibilityGroupHandler ?? (colorChannelTextInputVisibilityGroupHandler = OnColorChannelTextInputVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vc ?? (vc = OnAlphaTextInputVisibleCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ve ?? (ve = OnAlphaTextInputCollapsedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), alphaTextInputVisibleStateHandler ?? (alphaTextInputVisibleStateHandler = OnAlphaTextInputVisibleCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), alphaTextInputCollapsedStateHandler ?? (alphaTextInputCollapsedStateHandler = OnAlphaTextInputCollapsedCreated))),
 					},
-				}, vf ?? (vf = OnAlphaTextInputVisibilityCreated))),
+				}, alphaTextInputVisibilityGroupHandler ?? (alphaTextInputVisibilityGroupHandler = OnAlphaTextInputVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vg ?? (vg = OnRgbSelectedCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vq ?? (vq = OnHsvSelectedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), rgbSelectedStateHandler ?? (rgbSelectedStateHandler = OnRgbSelectedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), hsvSelectedStateHandler ?? (hsvSelectedStateHandler = OnHsvSelectedCreated))),
 					},
-				}, vr ?? (vr = OnColorRepresentationSelectedCreated))),
+				}, colorRepresentationSelectedGroupHandler ?? (colorRepresentationSelectedGroupHandler = OnColorRepresentationSelectedCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vs ?? (vs = OnHexInputVisibleCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), vu ?? (vu = OnHexInputCollapsedCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), hexInputVisibleStateHandler ?? (hexInputVisibleStateHandler = OnHexInputVisibleCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), hexInputCollapsedStateHandler ?? (hexInputCollapsedStateHandler = OnHexInputCollapsedCreated))),
 					},
-				}, vv ?? (vv = OnHexInputVisibilityCreated))),
+				}, hexInputVisibilityGroupHandler ?? (hexInputVisibilityGroupHandler = OnHexInputVisibilityCreated))),
 				GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 				{
 					States = 
 					{
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), wa ?? (wa = OnAlphaDisabledCreated))),
-						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), wb ?? (wb = OnAlphaEnabledCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), alphaDisabledStateHandler ?? (alphaDisabledStateHandler = OnAlphaDisabledCreated))),
+						GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), alphaEnabledStateHandler ?? (alphaEnabledStateHandler = OnAlphaEnabledCreated))),
 					},
-				}, wc ?? (wc = OnAlphaEnabledStateCreated))),
+				}, alphaEnabledStateGroupHandler ?? (alphaEnabledStateGroupHandler = OnAlphaEnabledStateCreated))),
 				});
 				
 				// Apply Uno.UI.FrameworkElementHelper.SetBaseUri

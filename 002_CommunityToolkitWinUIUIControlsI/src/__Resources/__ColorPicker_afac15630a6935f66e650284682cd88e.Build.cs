@@ -293,9 +293,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public __ResDicΞ6_ConTem owner;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
 				public StateBuilders states;
-				public X.XamlApplyHandler18 uc, ud, ue, uf, uh, uj, ul, uq, us, ut, uv, uw, uy, va, vc, ve, vg, vq, vs, vu, wa, wb;
-				public X.XamlApplyHandler19 ug, uk, ur, uu, ux, vb, vf, vr, vv, wc;
-				public X.XamlApplyHandler2 vh, vi, vj, vk, vl, vm, vn, vo, vp, vt, vw, vx, vy, vz;
+				public X.XamlApplyHandler18 previousColorCollapsedVerticalStateHandler, previousColorVisibleVerticalStateHandler, previousColorCollapsedHorizontalStateHandler, previousColorVisibleHorizontalStateHandler, thirdDimensionSliderVisibleStateHandler, thirdDimensionSliderCollapsedStateHandler, alphaSliderVisibleStateHandler, alphaSliderCollapsedStateHandler, moreButtonVisibleStateHandler, moreButtonCollapsedStateHandler, textEntryGridCollapsedStateHandler, textEntryGridVisibleStateHandler, colorChannelTextInputVisibleStateHandler, colorChannelTextInputCollapsedStateHandler, alphaTextInputVisibleStateHandler, alphaTextInputCollapsedStateHandler, rgbSelectedStateHandler, hsvSelectedStateHandler, hexInputVisibleStateHandler, hexInputCollapsedStateHandler, alphaDisabledStateHandler, alphaEnabledStateHandler;
+				public X.XamlApplyHandler19 previousColorVisibilityGroupHandler, thirdDimensionSliderVisibilityGroupHandler, alphaSliderVisibilityGroupHandler, moreButtonVisibilityGroupHandler, textEntryGridVisibilityGroupHandler, colorChannelTextInputVisibilityGroupHandler, alphaTextInputVisibilityGroupHandler, colorRepresentationSelectedGroupHandler, hexInputVisibilityGroupHandler, alphaEnabledStateGroupHandler;
+				public X.XamlApplyHandler2 hsvSelectedChannel1TextBlockSetterHandler, hsvSelectedChannel2TextBlockSetterHandler, hsvSelectedChannel3TextBlockSetterHandler, hsvSelectedChannel1TextBoxSetterHandler, hsvSelectedChannel2TextBoxSetterHandler, hsvSelectedChannel3TextBoxSetterHandler, hsvSelectedChannel1SliderSetterHandler, hsvSelectedChannel2SliderSetterHandler, hsvSelectedChannel3SliderSetterHandler, hexInputCollapsedGridSetterHandler, alphaDisabledSpectrumSliderSetterHandler, alphaDisabledChannelBorderSetterHandler, alphaDisabledChannelTextBoxSetterHandler, alphaDisabledChannelSliderSetterHandler;
 
 				internal Grid Root(Grid grid)
 				{
