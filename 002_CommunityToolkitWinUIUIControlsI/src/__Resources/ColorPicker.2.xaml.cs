@@ -30,14 +30,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// A zero-tick duration makes the check appear instantly on selection
 							// rather than fading in.
 							checkOpacity.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
-							// The per-element setup delegates are cached in fields (afc through
-							// afo) and reused across every build of this storyboard; only the
+							// The per-element setup delegates are cached in the selected…Handler
+							// fields and reused across every build of this storyboard; only the
 							// first build allocates them, so they must not capture anything
 							// specific to one build beyond owner and __settings.
-							var checkOpacityHandler = afc;
+							var checkOpacityHandler = selectedMultiSelectCheckOpacityAnimationHandler;
 							if (checkOpacityHandler == null)
 							{
-								afc = checkOpacityHandler = animation =>
+								selectedMultiSelectCheckOpacityAnimationHandler = checkOpacityHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									// Both the target name and the direct target are set; the name
@@ -57,10 +57,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var borderTimelines = storyboard.Children;
 							var borderOpacity = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 1.0 };
 							borderOpacity.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
-							var borderOpacityHandler = afd;
+							var borderOpacityHandler = selectedBorderRectangleOpacityAnimationHandler;
 							if (borderOpacityHandler == null)
 							{
-								afd = borderOpacityHandler = animation =>
+								selectedBorderRectangleOpacityAnimationHandler = borderOpacityHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "BorderRectangle");
@@ -76,10 +76,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var borderStrokeFrames = borderStroke.KeyFrames;
 							var borderStrokeFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							borderStrokeFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-							var borderStrokeFrameHandler = afe;
+							var borderStrokeFrameHandler = selectedBorderRectangleStrokeFrameHandler;
 							if (borderStrokeFrameHandler == null)
 							{
-								afe = borderStrokeFrameHandler = frame =>
+								selectedBorderRectangleStrokeFrameHandler = borderStrokeFrameHandler = frame =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 									// The stroke brush is bound rather than fixed:
@@ -93,10 +93,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								};
 							}
 							borderStrokeFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(borderStrokeFrame, borderStrokeFrameHandler)));
-							var borderStrokeHandler = aff;
+							var borderStrokeHandler = selectedBorderRectangleStrokeAnimationHandler;
 							if (borderStrokeHandler == null)
 							{
-								aff = borderStrokeHandler = animation =>
+								selectedBorderRectangleStrokeAnimationHandler = borderStrokeHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "BorderRectangle");
@@ -110,10 +110,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var foregroundFrames = foreground.KeyFrames;
 							var foregroundFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							foregroundFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-							var foregroundFrameHandler = afg;
+							var foregroundFrameHandler = selectedContentPresenterForegroundFrameHandler;
 							if (foregroundFrameHandler == null)
 							{
-								afg = foregroundFrameHandler = frame =>
+								selectedContentPresenterForegroundFrameHandler = foregroundFrameHandler = frame =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 									// This frame is kept on the owner as _component_13 and given
@@ -130,10 +130,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								};
 							}
 							foregroundFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, foregroundFrameHandler)));
-							var foregroundHandler = afh;
+							var foregroundHandler = selectedContentPresenterForegroundAnimationHandler;
 							if (foregroundHandler == null)
 							{
-								afh = foregroundHandler = animation =>
+								selectedContentPresenterForegroundAnimationHandler = foregroundHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
@@ -147,10 +147,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var focusBrushFrames = focusBrush.KeyFrames;
 							var focusBrushFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							focusBrushFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-							var focusBrushFrameHandler = afi;
+							var focusBrushFrameHandler = selectedContentBorderFocusBrushFrameHandler;
 							if (focusBrushFrameHandler == null)
 							{
-								afi = focusBrushFrameHandler = frame =>
+								selectedContentBorderFocusBrushFrameHandler = focusBrushFrameHandler = frame =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 									// Same contrast binding as the border stroke, so the secondary
@@ -160,10 +160,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								};
 							}
 							focusBrushFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrushFrame, focusBrushFrameHandler)));
-							var focusBrushHandler = afj;
+							var focusBrushHandler = selectedContentBorderFocusBrushAnimationHandler;
 							if (focusBrushHandler == null)
 							{
-								afj = focusBrushHandler = animation =>
+								selectedContentBorderFocusBrushAnimationHandler = focusBrushHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
@@ -182,19 +182,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// FocusVisualSecondaryThickness. This frame therefore needs no
 							// binding, and its setup delegate only reports creation.
 							focusThicknessFrame.Value = "2";
-							var focusThicknessFrameHandler = afk;
+							var focusThicknessFrameHandler = selectedContentBorderFocusThicknessFrameHandler;
 							if (focusThicknessFrameHandler == null)
 							{
-								afk = focusThicknessFrameHandler = frame =>
+								selectedContentBorderFocusThicknessFrameHandler = focusThicknessFrameHandler = frame =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 								};
 							}
 							focusThicknessFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThicknessFrame, focusThicknessFrameHandler)));
-							var focusThicknessHandler = afl;
+							var focusThicknessHandler = selectedContentBorderFocusThicknessAnimationHandler;
 							if (focusThicknessHandler == null)
 							{
-								afl = focusThicknessHandler = animation =>
+								selectedContentBorderFocusThicknessAnimationHandler = focusThicknessHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
@@ -208,10 +208,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							var squareBackgroundFrames = squareBackground.KeyFrames;
 							var squareBackgroundFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							squareBackgroundFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
-							var squareBackgroundFrameHandler = afm;
+							var squareBackgroundFrameHandler = selectedMultiSelectSquareBackgroundFrameHandler;
 							if (squareBackgroundFrameHandler == null)
 							{
-								afm = squareBackgroundFrameHandler = frame =>
+								selectedMultiSelectSquareBackgroundFrameHandler = squareBackgroundFrameHandler = frame =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 									// The multi-select square background uses the same contrast
@@ -221,10 +221,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								};
 							}
 							squareBackgroundFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(squareBackgroundFrame, squareBackgroundFrameHandler)));
-							var squareBackgroundHandler = afn;
+							var squareBackgroundHandler = selectedMultiSelectSquareBackgroundAnimationHandler;
 							if (squareBackgroundHandler == null)
 							{
-								afn = squareBackgroundHandler = animation =>
+								selectedMultiSelectSquareBackgroundAnimationHandler = squareBackgroundHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
@@ -239,10 +239,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// completes. It animates a fixed transform, so no target property is
 							// set.
 							var pointerUp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-							var pointerUpHandler = afo;
+							var pointerUpHandler = selectedPointerUpAnimationHandler;
 							if (pointerUpHandler == null)
 							{
-								pointerUpHandler = afo = animation =>
+								pointerUpHandler = selectedPointerUpAnimationHandler = animation =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");

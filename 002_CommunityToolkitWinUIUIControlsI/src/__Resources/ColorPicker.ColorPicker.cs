@@ -45,10 +45,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// The handler is cached in a field on first build and reused on any
 							// later build of this storyboard, so repeated builds do not allocate a
 							// new delegate.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 v = this.agu;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 v = this.disabledContentBorderOpacityAnimationHandler;
 							if (v == null)
 							{
-								this.agu = v = (p) =>
+								this.disabledContentBorderOpacityAnimationHandler = v = (p) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, this.__settings);
 									this.__that._component_19 = p;
@@ -107,14 +107,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// to fade, even when the square was already collapsed.
 							@as.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							@as.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.agx;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.multiSelectDisabledSquareVisibleFrameHandler;
 							// The local a is shared by both keyframe handlers and reassigned for
 							// each one. It must be copied into dp or kb straight after assignment,
 							// before the next branch overwrites it.
 							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
 							if (dp == null)
 							{
-								this.agx = a = (by) =>
+								this.multiSelectDisabledSquareVisibleFrameHandler = a = (by) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(by, this.__settings);
 								}
@@ -130,10 +130,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// layout.
 							k.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(3330000);
 							k.Value = (object)"Collapsed";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 kb = this.agy;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 kb = this.multiSelectDisabledSquareCollapsedFrameHandler;
 							if (kb == null)
 							{
-								this.agy = a = (@do) =>
+								this.multiSelectDisabledSquareCollapsedFrameHandler = a = (@do) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@do, this.__settings);
 								}
@@ -143,10 +143,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							bz.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(k, kb)));
 							// The keyframe animation is aimed at the square's Visibility both by
 							// name and by direct reference.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 box = this.agz;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 box = this.multiSelectDisabledSquareVisibilityAnimationHandler;
 							if (box == null)
 							{
-								this.agz = box = (is1) =>
+								this.multiSelectDisabledSquareVisibilityAnimationHandler = box = (is1) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(is1, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(is1, "MultiSelectSquare");
@@ -163,10 +163,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// without the keyframes it fades but keeps its layout slot.
 							global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation bql = new global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
 							bql.TargetName = "MultiSelectSquare";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler29 bqp = this.aha;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler29 bqp = this.multiSelectDisabledSquareFadeOutAnimationHandler;
 							if (bqp == null)
 							{
-								this.aha = bqp = (bqo) =>
+								this.multiSelectDisabledSquareFadeOutAnimationHandler = bqp = (bqo) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bqo, this.__settings);
 									// The fade gets the template's name scope because it is aimed
@@ -205,20 +205,20 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// would run on an element that takes no space and draws nothing.
 							@as.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							@as.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.ahc;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.multiSelectEnabledSquareVisibleFrameHandler;
 							if (dp == null)
 							{
-								this.ahc = dp = (by) =>
+								this.multiSelectEnabledSquareVisibleFrameHandler = dp = (by) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(by, this.__settings);
 								}
 							;
 							}
 							v.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@as, dp)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @is = this.ahd;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @is = this.multiSelectEnabledSquareVisibilityAnimationHandler;
 							if (@is == null)
 							{
-								this.ahd = @is = (@do) =>
+								this.multiSelectEnabledSquareVisibilityAnimationHandler = @is = (@do) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@do, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@do, "MultiSelectSquare");
@@ -233,10 +233,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// name scope in its handler.
 							global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation @or = new global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation();
 							@or.TargetName = "MultiSelectSquare";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler30 box = this.ahe;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler30 box = this.multiSelectEnabledSquareFadeInAnimationHandler;
 							if (box == null)
 							{
-								this.ahe = box = (@if) =>
+								this.multiSelectEnabledSquareFadeInAnimationHandler = box = (@if) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@if, this.__settings);
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(@if, this.owner.__nameScope);
@@ -295,14 +295,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame v = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							v.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							v.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 @do = this.ahi;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 @do = this.dataPlaceholderTextBlockVisibleFrameHandler;
 							// The locals a and d are reused across the two keyframe handlers and
 							// the two target handlers. Each is copied into its own local right
 							// after assignment, before the next branch reassigns it.
 							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
 							if (@do == null)
 							{
-								this.ahi = a = (@as) =>
+								this.dataPlaceholderTextBlockVisibleFrameHandler = a = (@as) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@as, this.__settings);
 								}
@@ -310,11 +310,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								@do = a;
 							}
 							s.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(v, @do)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @in = this.ahj;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @in = this.dataPlaceholderTextBlockVisibilityAnimationHandler;
 							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 d;
 							if (@in == null)
 							{
-								this.ahj = d = (by) =>
+								this.dataPlaceholderTextBlockVisibilityAnimationHandler = d = (by) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(by, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(by, "PlaceholderTextBlock");
@@ -334,10 +334,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame @add = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							@add.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
 							@add.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 bql = this.ahk;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 bql = this.dataPlaceholderRectVisibleFrameHandler;
 							if (bql == null)
 							{
-								this.ahk = a = (dp) =>
+								this.dataPlaceholderRectVisibleFrameHandler = a = (dp) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(dp, this.__settings);
 								}
@@ -345,10 +345,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								bql = a;
 							}
 							@or.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@add, bql)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 bqo = this.ahl;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 bqo = this.dataPlaceholderRectVisibilityAnimationHandler;
 							if (bqo == null)
 							{
-								this.ahl = d = (@if) =>
+								this.dataPlaceholderRectVisibilityAnimationHandler = d = (@if) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@if, this.__settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@if, "PlaceholderRect");

@@ -119,12 +119,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			internal sealed partial class StateBuilders
 			{
 				// The handlers that the states of this scope cache on first use.
-				public X.XamlApplyHandler24 adz, aeh, aej, ael, aen, afe, afg, afi, afk, afm, agx, agy, ahc, ahi, ahk;
-				public X.XamlApplyHandler25 aea, aei, aek, aem, aeo, aff, afh, afj, afl, afn, agz, ahd, ahj, ahl;
-				public X.XamlApplyHandler26 aee, aep, afo;
-				public X.XamlApplyHandler27 aeg, afc, afd, agu;
-				public X.XamlApplyHandler29 aha;
-				public X.XamlApplyHandler30 ahe;
+				public X.XamlApplyHandler24 focusedBorderRectangleVisibilityFrameHandler, pointerOverBorderRectangleStrokeFrameHandler, pointerOverContentPresenterForegroundFrameHandler, pointerOverContentBorderFocusBrushFrameHandler, pointerOverContentBorderFocusThicknessFrameHandler, selectedBorderRectangleStrokeFrameHandler, selectedContentPresenterForegroundFrameHandler, selectedContentBorderFocusBrushFrameHandler, selectedContentBorderFocusThicknessFrameHandler, selectedMultiSelectSquareBackgroundFrameHandler, multiSelectDisabledSquareVisibleFrameHandler, multiSelectDisabledSquareCollapsedFrameHandler, multiSelectEnabledSquareVisibleFrameHandler, dataPlaceholderTextBlockVisibleFrameHandler, dataPlaceholderRectVisibleFrameHandler;
+				public X.XamlApplyHandler25 focusedBorderRectangleVisibilityAnimationHandler, pointerOverBorderRectangleStrokeAnimationHandler, pointerOverContentPresenterForegroundAnimationHandler, pointerOverContentBorderFocusBrushAnimationHandler, pointerOverContentBorderFocusThicknessAnimationHandler, selectedBorderRectangleStrokeAnimationHandler, selectedContentPresenterForegroundAnimationHandler, selectedContentBorderFocusBrushAnimationHandler, selectedContentBorderFocusThicknessAnimationHandler, selectedMultiSelectSquareBackgroundAnimationHandler, multiSelectDisabledSquareVisibilityAnimationHandler, multiSelectEnabledSquareVisibilityAnimationHandler, dataPlaceholderTextBlockVisibilityAnimationHandler, dataPlaceholderRectVisibilityAnimationHandler;
+				public X.XamlApplyHandler26 normalPointerUpAnimationHandler, pointerOverPointerUpAnimationHandler, selectedPointerUpAnimationHandler;
+				public X.XamlApplyHandler27 pointerOverBorderRectangleOpacityAnimationHandler, selectedMultiSelectCheckOpacityAnimationHandler, selectedBorderRectangleOpacityAnimationHandler, disabledContentBorderOpacityAnimationHandler;
+				public X.XamlApplyHandler29 multiSelectDisabledSquareFadeOutAnimationHandler;
+				public X.XamlApplyHandler30 multiSelectEnabledSquareFadeInAnimationHandler;
 			}
 		}
 	}

@@ -31,16 +31,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							KeyTime = KeyTime.FromTimeSpan(TimeSpan.Zero),
 							Value = "Collapsed",
 						};
-						// The handler is cached in adz on first use and reused on later builds of
+						// The handler is cached in focusedBorderRectangleVisibilityFrameHandler on first use and reused on later builds of
 						// this storyboard. It must therefore capture nothing that is specific to
 						// one build.
-						adz ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
+						focusedBorderRectangleVisibilityFrameHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 						});
 						visibilityAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(collapsedFrame, adz)));
-						aea ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(collapsedFrame, focusedBorderRectangleVisibilityFrameHandler)));
+						focusedBorderRectangleVisibilityAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							// Both the target name and the subject object are set. The name keeps
@@ -51,7 +51,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							Storyboard.SetTargetProperty(animation, "Visibility");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(visibilityAnimation, aea)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(visibilityAnimation, focusedBorderRectangleVisibilityAnimationHandler)));
 
 						__p1.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					});
@@ -95,14 +95,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// border, stroke and foreground changes made in PointerOver are undone
 						// because that storyboard stops when this state takes over.
 						var pointerUpAnimation = new PointerUpThemeAnimation();
-						aee ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler26(animation =>
+						normalPointerUpAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler26(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentPresenter");
 							Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<PointerUpThemeAnimation>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUpAnimation, aee)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUpAnimation, normalPointerUpAnimationHandler)));
 
 						__p1.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					});
@@ -123,7 +123,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							To = 1d,
 							Duration = new Duration(TimeSpan.Zero),
 						};
-						aeg ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27(animation =>
+						pointerOverBorderRectangleOpacityAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "BorderRectangle");
@@ -131,14 +131,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							Storyboard.SetTargetProperty(animation, "Opacity");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<DoubleAnimation>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(opacityAnimation, aeg)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(opacityAnimation, pointerOverBorderRectangleOpacityAnimationHandler)));
 
 						var strokeAnimation = new ObjectAnimationUsingKeyFrames();
 						var strokeFrame = new DiscreteObjectKeyFrame { KeyTime = KeyTime.FromTimeSpan(TimeSpan.Zero) };
-						// Handlers are cached per slot, aeh here, even where the delegate type
-						// matches adz. Each slot captures its own target and resource key, so the
+						// Handlers are cached per slot, pointerOverBorderRectangleStrokeFrameHandler here, even where the delegate type
+						// matches focusedBorderRectangleVisibilityFrameHandler. Each slot captures its own target and resource key, so the
 						// slots must not be shared.
-						aeh ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
+						pointerOverBorderRectangleStrokeFrameHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							// The frame is kept on the owning component so its theme brush stays
@@ -152,8 +152,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							ResourceResolverSingleton.Instance.ApplyResource(frame, ObjectKeyFrame.ValueProperty, "SystemControlHighlightListLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						});
 						strokeAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(strokeFrame, aeh)));
-						aei ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(strokeFrame, pointerOverBorderRectangleStrokeFrameHandler)));
+						pointerOverBorderRectangleStrokeAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "BorderRectangle");
@@ -161,11 +161,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							Storyboard.SetTargetProperty(animation, "Stroke");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(strokeAnimation, aei)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(strokeAnimation, pointerOverBorderRectangleStrokeAnimationHandler)));
 
 						var foregroundAnimation = new ObjectAnimationUsingKeyFrames();
 						var foregroundFrame = new DiscreteObjectKeyFrame { KeyTime = KeyTime.FromTimeSpan(TimeSpan.Zero) };
-						aej ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
+						pointerOverContentPresenterForegroundFrameHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_8 = frame;
@@ -173,8 +173,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							ResourceResolverSingleton.Instance.ApplyResource(frame, ObjectKeyFrame.ValueProperty, "SystemControlForegroundBaseHighBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						});
 						foregroundAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, aej)));
-						aek ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundFrame, pointerOverContentPresenterForegroundFrameHandler)));
+						pointerOverContentPresenterForegroundAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentPresenter");
@@ -182,13 +182,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							Storyboard.SetTargetProperty(animation, "Foreground");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, aek)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(foregroundAnimation, pointerOverContentPresenterForegroundAnimationHandler)));
 
 						// This brush sets the secondary focus visual on ContentBorder, separately
 						// from the BorderRectangle stroke set above.
 						var focusBrushAnimation = new ObjectAnimationUsingKeyFrames();
 						var focusBrushFrame = new DiscreteObjectKeyFrame { KeyTime = KeyTime.FromTimeSpan(TimeSpan.Zero) };
-						ael ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
+						pointerOverContentBorderFocusBrushFrameHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 							__that._component_9 = frame;
@@ -196,8 +196,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							ResourceResolverSingleton.Instance.ApplyResource(frame, ObjectKeyFrame.ValueProperty, "SystemControlHighlightListLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 						});
 						focusBrushAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrushFrame, ael)));
-						aem ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrushFrame, pointerOverContentBorderFocusBrushFrameHandler)));
+						pointerOverContentBorderFocusBrushAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentBorder");
@@ -205,7 +205,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryBrush");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrushAnimation, aem)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusBrushAnimation, pointerOverContentBorderFocusBrushAnimationHandler)));
 
 						var focusThicknessAnimation = new ObjectAnimationUsingKeyFrames();
 						var focusThicknessFrame = new DiscreteObjectKeyFrame
@@ -213,13 +213,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							KeyTime = KeyTime.FromTimeSpan(TimeSpan.Zero),
 							Value = "2",
 						};
-						aen ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
+						pointerOverContentBorderFocusThicknessFrameHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24(frame =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(frame, __settings);
 						});
 						focusThicknessAnimation.KeyFrames.Add(GlobalStaticResources.__PreserveProperties<DiscreteObjectKeyFrame>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThicknessFrame, aen)));
-						aeo ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThicknessFrame, pointerOverContentBorderFocusThicknessFrameHandler)));
+						pointerOverContentBorderFocusThicknessAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentBorder");
@@ -227,20 +227,20 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							Storyboard.SetTargetProperty(animation, "FocusVisualSecondaryThickness");
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<ObjectAnimationUsingKeyFrames>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThicknessAnimation, aeo)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(focusThicknessAnimation, pointerOverContentBorderFocusThicknessAnimationHandler)));
 
 						// This is a second PointerUpThemeAnimation, separate from the one in
-						// Normal, with its own cached handler aep. Moving between the two states
+						// Normal, with its own cached handler pointerOverPointerUpAnimationHandler. Moving between the two states
 						// therefore replays the release animation on ContentPresenter.
 						var pointerUpAnimation = new PointerUpThemeAnimation();
-						aep ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler26(animation =>
+						pointerOverPointerUpAnimationHandler ??= new ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler26(animation =>
 						{
 							MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							Storyboard.SetTargetName(animation, "ContentPresenter");
 							Storyboard.SetTarget(animation, owner._ContentPresenterSubject);
 						});
 						storyboard.Children.Add(GlobalStaticResources.__PreserveProperties<PointerUpThemeAnimation>(
-							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUpAnimation, aep)));
+							ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(pointerUpAnimation, pointerOverPointerUpAnimationHandler)));
 
 						__p1.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					});
