@@ -166,7 +166,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// The string "Collapsed" is converted to the Visibility enum when the
 							// setter is applied, so the text must match an enum member exactly.
 							__item34.Value = "Collapsed";
-							__setter33.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item34, hexInputCollapsedGridSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
+							__setter33.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item34, hexInputCollapsedSetterHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler2((__p3) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p3, __settings);
 								}))));

@@ -117,7 +117,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					{
 						// The slider part is used here before any setter applies, so the part must
 						// exist by the time the lazy block runs.
-						AddCollapsedSetter(__p1.Setters, owner._ColorSpectrumThirdDimensionSliderSubject, ref ui);
+						AddCollapsedSetter(__p1.Setters, owner._ColorSpectrumThirdDimensionSliderSubject, ref thirdDimensionSliderCollapsedSetterHandler);
 					});
 				}
 
@@ -149,12 +149,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// site needs its own cached delegate.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						AddCollapsedSetter(__p1.Setters, owner._ColorSpectrumAlphaSliderSubject, ref um);
-						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelBorderSubject, ref un);
+						AddCollapsedSetter(__p1.Setters, owner._ColorSpectrumAlphaSliderSubject, ref alphaSliderCollapsedSpectrumSliderSetterHandler);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelBorderSubject, ref alphaSliderCollapsedChannelBorderSetterHandler);
 						// The alpha text box is also hidden by AlphaTextInputCollapsed, so it can
 						// be collapsed through either state; the two use separate handler fields.
-						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelTextBoxSubject, ref uo);
-						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelSliderSubject, ref up);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelTextBoxSubject, ref alphaSliderCollapsedChannelTextBoxSetterHandler);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelSliderSubject, ref alphaSliderCollapsedChannelSliderSetterHandler);
 					});
 				}
 
@@ -239,7 +239,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// Collapsing channel text input hides the channel list item and nothing else.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						AddCollapsedSetter(__p1.Setters, owner._ChannelsListBoxItemSubject, ref uz);
+						AddCollapsedSetter(__p1.Setters, owner._ChannelsListBoxItemSubject, ref colorChannelTextInputCollapsedSetterHandler);
 					});
 				}
 
@@ -269,7 +269,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					// AlphaSliderCollapsed is the state that hides those as well.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelTextBoxSubject, ref vd);
+						AddCollapsedSetter(__p1.Setters, owner._AlphaChannelTextBoxSubject, ref alphaTextInputCollapsedSetterHandler);
 					});
 				}
 
