@@ -34,13 +34,13 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem owner;
 				public __ColorPicker_afac15630a6935f66e650284682cd88e.__ResDicΞ7_StyΞ15_Set_ValΞ0_ConTem __that;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
-				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 ahq;
-				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 ahs;
-				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 ahu;
-				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 ahw;
+				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 bottomReorderHintDragOverAnimationHandler;
+				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 topReorderHintDragOverAnimationHandler;
+				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 rightReorderHintDragOverAnimationHandler;
+				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler32 leftReorderHintDragOverAnimationHandler;
 
-				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 aib;
-				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler33 aic;
+				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 draggingContentBorderOpacityAnimationHandler;
+				public ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler33 draggingDragItemAnimationHandler;
 
 				internal void ApplyBottomReorderHintState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
@@ -73,9 +73,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								// storyboard does not allocate a new closure. Because it writes
 								// _component_20 each time it runs, that field always refers to the
 								// most recently built animation.
-								if (ahq is null)
+								if (bottomReorderHintDragOverAnimationHandler is null)
 								{
-									ahq = (
+									bottomReorderHintDragOverAnimationHandler = (
 										p =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
@@ -107,7 +107,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								// The animation passes through the apply handler before it is
 								// added, so the name scope and offset are set before the
 								// storyboard can run.
-								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, ahq)));
+								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, bottomReorderHintDragOverAnimationHandler)));
 							}
 							// The storyboard is attached only after all its children are added, so
 							// the state never exposes a half-built storyboard.
@@ -140,9 +140,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									Direction = global::Microsoft.UI.Xaml.Controls.Primitives.AnimationDirection.Top,
 									TargetName = "ContentBorder"
 								};
-								if (ahs is null)
+								if (topReorderHintDragOverAnimationHandler is null)
 								{
-									ahs = (
+									topReorderHintDragOverAnimationHandler = (
 										p =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
@@ -160,7 +160,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										}
 									);
 								}
-								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, ahs)));
+								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, topReorderHintDragOverAnimationHandler)));
 							}
 							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
@@ -190,9 +190,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									Direction = global::Microsoft.UI.Xaml.Controls.Primitives.AnimationDirection.Right,
 									TargetName = "ContentBorder"
 								};
-								if (ahu is null)
+								if (rightReorderHintDragOverAnimationHandler is null)
 								{
-									ahu = (
+									rightReorderHintDragOverAnimationHandler = (
 										p =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
@@ -210,7 +210,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										}
 									);
 								}
-								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, ahu)));
+								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, rightReorderHintDragOverAnimationHandler)));
 							}
 							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
@@ -240,9 +240,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									Direction = global::Microsoft.UI.Xaml.Controls.Primitives.AnimationDirection.Left,
 									TargetName = "ContentBorder"
 								};
-								if (ahw is null)
+								if (leftReorderHintDragOverAnimationHandler is null)
 								{
-									ahw = (
+									leftReorderHintDragOverAnimationHandler = (
 										p =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
@@ -260,7 +260,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										}
 									);
 								}
-								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, ahw)));
+								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, leftReorderHintDragOverAnimationHandler)));
 							}
 							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
@@ -320,9 +320,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								// A zero-tick duration makes the fade happen at once, so the item
 								// shows the drag opacity in the first frame of the drag.
 								var __item_0 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)) };
-								if (aib is null)
+								if (draggingContentBorderOpacityAnimationHandler is null)
 								{
-									aib = (
+									draggingContentBorderOpacityAnimationHandler = (
 										s =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
@@ -350,15 +350,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										}
 									);
 								}
-								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, aib)));
+								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, draggingContentBorderOpacityAnimationHandler)));
 							}
 							{
 								// DragItemThemeAnimation gets only a target name and a name scope.
 								// All of its motion comes from the theme animation itself.
 								var __item_0 = new global::Microsoft.UI.Xaml.Media.Animation.DragItemThemeAnimation() { TargetName = "ContentBorder" };
-								if (aic is null)
+								if (draggingDragItemAnimationHandler is null)
 								{
-									aic = (
+									draggingDragItemAnimationHandler = (
 										v =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(v, __settings);
@@ -366,7 +366,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										}
 									);
 								}
-								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, aic)));
+								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, draggingDragItemAnimationHandler)));
 							}
 							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
