@@ -59,7 +59,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 													// switch values in steps.
 													KeyTime = global::System.TimeSpan.FromTicks(0)
 												},
-												this.bjj ?? (this.bjj = (keyFrame) =>
+												this.disabledHeaderContentPresenterForegroundFrameHandler ?? (this.disabledHeaderContentPresenterForegroundFrameHandler = (keyFrame) =>
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													// Keeps a reference to this key frame on the owning
@@ -77,7 +77,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												})))
 										}
 									},
-									this.bjk ?? (this.bjk = (animation) =>
+									this.disabledHeaderContentPresenterForegroundAnimationHandler ?? (this.disabledHeaderContentPresenterForegroundAnimationHandler = (animation) =>
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HeaderContentPresenter");
@@ -101,7 +101,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													KeyTime = global::System.TimeSpan.FromTicks(0)
 												},
-												this.bjl ?? (this.bjl = (keyFrame) =>
+												this.disabledContentElementForegroundFrameHandler ?? (this.disabledContentElementForegroundFrameHandler = (keyFrame) =>
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_7 = keyFrame;
@@ -110,7 +110,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												})))
 										}
 									},
-									this.bjm ?? (this.bjm = (animation) =>
+									this.disabledContentElementForegroundAnimationHandler ?? (this.disabledContentElementForegroundAnimationHandler = (animation) =>
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentElement");
@@ -130,7 +130,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													KeyTime = global::System.TimeSpan.FromTicks(0)
 												},
-												this.bjn ?? (this.bjn = (keyFrame) =>
+												this.disabledPlaceholderTextForegroundFrameHandler ?? (this.disabledPlaceholderTextForegroundFrameHandler = (keyFrame) =>
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_8 = keyFrame;
@@ -139,7 +139,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												})))
 										}
 									},
-									this.bjo ?? (this.bjo = (animation) =>
+									this.disabledPlaceholderTextForegroundAnimationHandler ?? (this.disabledPlaceholderTextForegroundAnimationHandler = (animation) =>
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PlaceholderTextContentPresenter");
@@ -193,7 +193,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													KeyTime = global::System.TimeSpan.FromTicks(0)
 												},
-												this.bjr ?? (this.bjr = (keyFrame) =>
+												this.pointerOverPlaceholderTextForegroundFrameHandler ?? (this.pointerOverPlaceholderTextForegroundFrameHandler = (keyFrame) =>
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_9 = keyFrame;
@@ -204,7 +204,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												})))
 										}
 									},
-									this.bjs ?? (this.bjs = (animation) =>
+									this.pointerOverPlaceholderTextForegroundAnimationHandler ?? (this.pointerOverPlaceholderTextForegroundAnimationHandler = (animation) =>
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PlaceholderTextContentPresenter");
@@ -221,7 +221,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												{
 													KeyTime = global::System.TimeSpan.FromTicks(0)
 												},
-												this.bjt ?? (this.bjt = (keyFrame) =>
+												this.pointerOverContentElementForegroundFrameHandler ?? (this.pointerOverContentElementForegroundFrameHandler = (keyFrame) =>
 												{
 													global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, this.__settings);
 													this.__that._component_10 = keyFrame;
@@ -230,7 +230,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 												})))
 										}
 									},
-									this.bju ?? (this.bju = (animation) =>
+									this.pointerOverContentElementForegroundAnimationHandler ?? (this.pointerOverContentElementForegroundAnimationHandler = (animation) =>
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentElement");

@@ -40,7 +40,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// A key time of zero means the value applies immediately on entering
 							// the state, with no fade.
 							KeyTime = global::System.TimeSpan.FromTicks(0),
-						}, bhu ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler5(_ =>
+						}, pressedButtonLayoutGridBackgroundFrameHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler5(_ =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							__that._component_5 = _;
@@ -54,7 +54,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						})
 									)),
 								},
-							}, bhv ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler6(_ =>
+							}, pressedButtonLayoutGridBackgroundAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler6(_ =>
 							{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "ButtonLayoutGrid");
@@ -72,7 +72,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 						{
 							KeyTime = global::System.TimeSpan.FromTicks(0),
-						}, bhw ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler5(_ =>
+						}, pressedButtonLayoutGridBorderBrushFrameHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler5(_ =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							__that._component_6 = _;
@@ -81,7 +81,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						})
 									)),
 								},
-							}, bhx ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler6(_ =>
+							}, pressedButtonLayoutGridBorderBrushAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler6(_ =>
 							{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "ButtonLayoutGrid");
@@ -96,7 +96,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 									GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame()
 						{
 							KeyTime = global::System.TimeSpan.FromTicks(0),
-						}, bhy ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler5(_ =>
+						}, pressedGlyphElementForegroundFrameHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler5(_ =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							__that._component_7 = _;
@@ -105,7 +105,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						})
 									)),
 								},
-							}, bhz ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler6(_ =>
+							}, pressedGlyphElementForegroundAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler6(_ =>
 							{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "GlyphElement");
@@ -140,7 +140,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						{
 							GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() 
 							{To = 0.0,
-							Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),}, bib ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler7(_ =>
+							Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),}, disabledButtonLayoutGridOpacityAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.XamlApplyHandler7(_ =>
 							{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(_, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(_, "ButtonLayoutGrid");

@@ -70,7 +70,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 											// once on entering the state, with no tween between
 											// the old and hover brushes.
 											KeyTime = global::System.TimeSpan.FromTicks(0),
-										}, bhn ??= (__p2) =>
+										}, pointerOverButtonLayoutGridBackgroundFrameHandler ??= (__p2) =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 											__that._component_2 = __p2;
@@ -84,7 +84,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlButtonBackgroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 										})),
 									},
-								}, bho ??= (__p2) =>
+								}, pointerOverButtonLayoutGridBackgroundAnimationHandler ??= (__p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "ButtonLayoutGrid");
@@ -101,7 +101,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 										{
 											KeyTime = global::System.TimeSpan.FromTicks(0),
-										}, bhp ??= (__p2) =>
+										}, pointerOverButtonLayoutGridBorderBrushFrameHandler ??= (__p2) =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 											__that._component_3 = __p2;
@@ -111,7 +111,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlButtonBorderBrushPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 										})),
 									},
-								}, bhq ??= (__p2) =>
+								}, pointerOverButtonLayoutGridBorderBrushAnimationHandler ??= (__p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "ButtonLayoutGrid");
@@ -125,7 +125,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 										global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame
 										{
 											KeyTime = global::System.TimeSpan.FromTicks(0),
-										}, bhr ??= (__p2) =>
+										}, pointerOverGlyphElementForegroundFrameHandler ??= (__p2) =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 											__that._component_4 = __p2;
@@ -136,7 +136,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p2, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "TextControlButtonForegroundPointerOver", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97.GetParseContext());
 										})),
 									},
-								}, bhs ??= (__p2) =>
+								}, pointerOverGlyphElementForegroundAnimationHandler ??= (__p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, "GlyphElement");

@@ -142,10 +142,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem owner;
 				public __ResDicΞ4_StyΞ16_Set_ValΞ0_ConTem __that;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
-				public X.XamlApplyHandler5 bjj, bjl, bjn, bjr, bjt;
-				public X.XamlApplyHandler6 bjk, bjm, bjo, bjs, bju;
-				public X.XamlApplyHandler4 bjp, bjq, bjv, bke, bki, bkj;
-				public X.XamlApplyHandler8 bkf, bkk;
+				public X.XamlApplyHandler5 disabledHeaderContentPresenterForegroundFrameHandler, disabledContentElementForegroundFrameHandler, disabledPlaceholderTextForegroundFrameHandler, pointerOverPlaceholderTextForegroundFrameHandler, pointerOverContentElementForegroundFrameHandler;
+				public X.XamlApplyHandler6 disabledHeaderContentPresenterForegroundAnimationHandler, disabledContentElementForegroundAnimationHandler, disabledPlaceholderTextForegroundAnimationHandler, pointerOverPlaceholderTextForegroundAnimationHandler, pointerOverContentElementForegroundAnimationHandler;
+				public X.XamlApplyHandler4 disabledStateHandler, normalStateHandler, pointerOverStateHandler, focusedStateHandler, buttonCollapsedStateHandler, buttonVisibleStateHandler;
+				public X.XamlApplyHandler8 commonStatesGroupHandler, buttonStatesGroupHandler;
 
 				// The states that the root grid's groups hold and that the template class itself sets up.
 				internal void ApplyFocusedState(VisualState state) => owner.__Apply__150_0(state);
@@ -168,9 +168,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem owner;
 				public __ResDicΞ2_StyΞ0_Set_ValΞ0_ConTem __that;
 				public global::Uno.UI.TemplateMaterializationSettings __settings;
-				public X.XamlApplyHandler5 bhn, bhp, bhr, bhu, bhw, bhy;
-				public X.XamlApplyHandler6 bho, bhq, bhs, bhv, bhx, bhz;
-				public X.XamlApplyHandler7 bib;
+				public X.XamlApplyHandler5 pointerOverButtonLayoutGridBackgroundFrameHandler, pointerOverButtonLayoutGridBorderBrushFrameHandler, pointerOverGlyphElementForegroundFrameHandler, pressedButtonLayoutGridBackgroundFrameHandler, pressedButtonLayoutGridBorderBrushFrameHandler, pressedGlyphElementForegroundFrameHandler;
+				public X.XamlApplyHandler6 pointerOverButtonLayoutGridBackgroundAnimationHandler, pointerOverButtonLayoutGridBorderBrushAnimationHandler, pointerOverGlyphElementForegroundAnimationHandler, pressedButtonLayoutGridBackgroundAnimationHandler, pressedButtonLayoutGridBorderBrushAnimationHandler, pressedGlyphElementForegroundAnimationHandler;
+				public X.XamlApplyHandler7 disabledButtonLayoutGridOpacityAnimationHandler;
 			}
 		}
 	}

@@ -71,16 +71,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					var groups = new VisualStateGroup[2];
 
 					var firstGroup = new VisualStateGroup();
-					firstGroup.States.Add(CreateState(ref bjp, ApplyDisabledState));
-					firstGroup.States.Add(CreateState(ref bjq, ApplyNormalState));
-					firstGroup.States.Add(CreateState(ref bjv, ApplyPointerOverState));
-					firstGroup.States.Add(CreateState(ref bke, ApplyFocusedState));
-					groups[0] = ApplyGroup(firstGroup, ref bkf, ApplyCommonStatesGroup);
+					firstGroup.States.Add(CreateState(ref disabledStateHandler, ApplyDisabledState));
+					firstGroup.States.Add(CreateState(ref normalStateHandler, ApplyNormalState));
+					firstGroup.States.Add(CreateState(ref pointerOverStateHandler, ApplyPointerOverState));
+					firstGroup.States.Add(CreateState(ref focusedStateHandler, ApplyFocusedState));
+					groups[0] = ApplyGroup(firstGroup, ref commonStatesGroupHandler, ApplyCommonStatesGroup);
 
 					var secondGroup = new VisualStateGroup();
-					secondGroup.States.Add(CreateState(ref bki, ApplyButtonCollapsedState));
-					secondGroup.States.Add(CreateState(ref bkj, ApplyButtonVisibleState));
-					groups[1] = ApplyGroup(secondGroup, ref bkk, ApplyButtonStatesGroup);
+					secondGroup.States.Add(CreateState(ref buttonCollapsedStateHandler, ApplyButtonCollapsedState));
+					secondGroup.States.Add(CreateState(ref buttonVisibleStateHandler, ApplyButtonVisibleState));
+					groups[1] = ApplyGroup(secondGroup, ref buttonStatesGroupHandler, ApplyButtonStatesGroup);
 
 					// Set only after both groups hold their states, so the manager sees complete
 					// groups.
