@@ -35,40 +35,39 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// allocates this storyboard.
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 						{
-							global::Microsoft.UI.Xaml.VisualState d = __p1;
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard e = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection i = e.Children;
-							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation o = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelines = storyboard.Children;
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation opacityAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							// A zero duration makes the opacity jump to the disabled value at once
 							// instead of animating.
-							o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
+							opacityAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0));
 							// The handler is cached in a field on first build and reused on any
 							// later build of this storyboard, so repeated builds do not allocate a
 							// new delegate.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 v = this.disabledContentBorderOpacityAnimationHandler;
-							if (v == null)
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler27 handler = this.disabledContentBorderOpacityAnimationHandler;
+							if (handler == null)
 							{
-								this.disabledContentBorderOpacityAnimationHandler = v = (p) =>
+								this.disabledContentBorderOpacityAnimationHandler = handler = (animation) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, this.__settings);
-									this.__that._component_19 = p;
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
+									this.__that._component_19 = animation;
 									global::Microsoft.UI.Xaml.NameScope.SetNameScope(this.__that._component_19, this.owner.__nameScope);
 									// The target is set both by name and by direct reference to
 									// the ContentBorder subject, and the name scope above lets the
 									// name resolve as well.
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(p, "ContentBorder");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(p, this.owner._ContentBorderSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(p, "Opacity");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentBorder");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._ContentBorderSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 									// The To value comes from the theme resource
 									// "ListViewItemDisabledThemeOpacity" rather than a fixed
 									// number, so the disabled opacity follows the theme's
 									// resources.
-									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(p, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemDisabledThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
+									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemDisabledThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 								}
 							;
 							}
-							i.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(o, v)));
-							d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(e);
+							timelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(opacityAnimation, handler)));
+							__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(storyboard);
 						}
 						);
 					}
@@ -97,87 +96,86 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultiSelectDisabled");
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 						{
-							global::Microsoft.UI.Xaml.VisualState i = __p1;
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard o = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection p = o.Children;
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection v = s.KeyFrames;
-							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame @as = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelines = storyboard.Children;
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames visibilityAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames = visibilityAnimation.KeyFrames;
+							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame visibleFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							// The square is forced Visible at zero so the fade-out has something
 							// to fade, even when the square was already collapsed.
-							@as.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-							@as.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.multiSelectDisabledSquareVisibleFrameHandler;
-							// The local a is shared by both keyframe handlers and reassigned for
-							// each one. It must be copied into dp or kb straight after assignment,
+							visibleFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
+							visibleFrame.Value = (object)"Visible";
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 visibleFrameHandler = this.multiSelectDisabledSquareVisibleFrameHandler;
+							// The local frameHandler is shared by both keyframe handlers and reassigned for
+							// each one. It must be copied into visibleFrameHandler or collapsedFrameHandler straight after assignment,
 							// before the next branch overwrites it.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
-							if (dp == null)
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 frameHandler;
+							if (visibleFrameHandler == null)
 							{
-								this.multiSelectDisabledSquareVisibleFrameHandler = a = (by) =>
+								this.multiSelectDisabledSquareVisibleFrameHandler = frameHandler = (frame) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(by, this.__settings);
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, this.__settings);
 								}
 								;
-								dp = a;
+								visibleFrameHandler = frameHandler;
 							}
-							v.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@as, dp)));
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection bz = s.KeyFrames;
-							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame k = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+							keyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(visibleFrame, visibleFrameHandler)));
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection collapsedKeyFrames = visibilityAnimation.KeyFrames;
+							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame collapsedFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							// 3,330,000 ticks at 100 ns each is 333 ms. The square stays Visible
 							// through that window while the fade-out below runs, and only then
 							// collapses, so the fade is seen before the square drops out of
 							// layout.
-							k.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(3330000);
-							k.Value = (object)"Collapsed";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 kb = this.multiSelectDisabledSquareCollapsedFrameHandler;
-							if (kb == null)
+							collapsedFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(3330000);
+							collapsedFrame.Value = (object)"Collapsed";
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 collapsedFrameHandler = this.multiSelectDisabledSquareCollapsedFrameHandler;
+							if (collapsedFrameHandler == null)
 							{
-								this.multiSelectDisabledSquareCollapsedFrameHandler = a = (@do) =>
+								this.multiSelectDisabledSquareCollapsedFrameHandler = frameHandler = (frame) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@do, this.__settings);
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, this.__settings);
 								}
 								;
-								kb = a;
+								collapsedFrameHandler = frameHandler;
 							}
-							bz.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(k, kb)));
+							collapsedKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(collapsedFrame, collapsedFrameHandler)));
 							// The keyframe animation is aimed at the square's Visibility both by
 							// name and by direct reference.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 box = this.multiSelectDisabledSquareVisibilityAnimationHandler;
-							if (box == null)
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 visibilityHandler = this.multiSelectDisabledSquareVisibilityAnimationHandler;
+							if (visibilityHandler == null)
 							{
-								this.multiSelectDisabledSquareVisibilityAnimationHandler = box = (is1) =>
+								this.multiSelectDisabledSquareVisibilityAnimationHandler = visibilityHandler = (animation) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(is1, this.__settings);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(is1, "MultiSelectSquare");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(is1, this.owner._MultiSelectSquareSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(is1, "Visibility");
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._MultiSelectSquareSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}
 							;
 							}
-							p.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(s, box)));
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection on = o.Children;
+							timelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(visibilityAnimation, visibilityHandler)));
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection fadeTimelines = storyboard.Children;
 							// This fade runs in the same storyboard as the Visibility keyframes.
 							// Both start at time zero, so removing either changes what the user
 							// sees: without the fade the square vanishes abruptly at 333 ms, and
 							// without the keyframes it fades but keeps its layout slot.
-							global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation bql = new global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
-							bql.TargetName = "MultiSelectSquare";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler29 bqp = this.multiSelectDisabledSquareFadeOutAnimationHandler;
-							if (bqp == null)
+							global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation fadeOut = new global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation();
+							fadeOut.TargetName = "MultiSelectSquare";
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler29 fadeOutHandler = this.multiSelectDisabledSquareFadeOutAnimationHandler;
+							if (fadeOutHandler == null)
 							{
-								this.multiSelectDisabledSquareFadeOutAnimationHandler = bqp = (bqo) =>
+								this.multiSelectDisabledSquareFadeOutAnimationHandler = fadeOutHandler = (animation) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bqo, this.__settings);
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
 									// The fade gets the template's name scope because it is aimed
 									// only by TargetName. Without the scope, "MultiSelectSquare"
 									// has nothing to resolve against.
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(bqo, this.owner.__nameScope);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, this.owner.__nameScope);
 								}
 							;
 							}
-							on.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(bql, bqp)));
-							i.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(o);
+							fadeTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeOutThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(fadeOut, fadeOutHandler)));
+							__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(storyboard);
 						}
 						);
 					}
@@ -195,56 +193,55 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultiSelectEnabled");
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 						{
-							global::Microsoft.UI.Xaml.VisualState i = __p1;
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard o = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection p = o.Children;
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames s = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection v = s.KeyFrames;
-							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame @as = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelines = storyboard.Children;
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames visibilityAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection keyFrames = visibilityAnimation.KeyFrames;
+							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame visibleFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							// The square must be Visible from time zero, or the fade-in below
 							// would run on an element that takes no space and draws nothing.
-							@as.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-							@as.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 dp = this.multiSelectEnabledSquareVisibleFrameHandler;
-							if (dp == null)
+							visibleFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
+							visibleFrame.Value = (object)"Visible";
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 visibleFrameHandler = this.multiSelectEnabledSquareVisibleFrameHandler;
+							if (visibleFrameHandler == null)
 							{
-								this.multiSelectEnabledSquareVisibleFrameHandler = dp = (by) =>
+								this.multiSelectEnabledSquareVisibleFrameHandler = visibleFrameHandler = (frame) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(by, this.__settings);
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, this.__settings);
 								}
 							;
 							}
-							v.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@as, dp)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @is = this.multiSelectEnabledSquareVisibilityAnimationHandler;
-							if (@is == null)
+							keyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(visibleFrame, visibleFrameHandler)));
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 visibilityHandler = this.multiSelectEnabledSquareVisibilityAnimationHandler;
+							if (visibilityHandler == null)
 							{
-								this.multiSelectEnabledSquareVisibilityAnimationHandler = @is = (@do) =>
+								this.multiSelectEnabledSquareVisibilityAnimationHandler = visibilityHandler = (animation) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@do, this.__settings);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@do, "MultiSelectSquare");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@do, this.owner._MultiSelectSquareSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@do, "Visibility");
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "MultiSelectSquare");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._MultiSelectSquareSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}
 							;
 							}
-							p.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(s, @is)));
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection on = o.Children;
+							timelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(visibilityAnimation, visibilityHandler)));
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection fadeTimelines = storyboard.Children;
 							// Like the fade-out, this targets only by name and gets the template
 							// name scope in its handler.
-							global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation @or = new global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation();
-							@or.TargetName = "MultiSelectSquare";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler30 box = this.multiSelectEnabledSquareFadeInAnimationHandler;
-							if (box == null)
+							global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation fadeIn = new global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation();
+							fadeIn.TargetName = "MultiSelectSquare";
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler30 fadeInHandler = this.multiSelectEnabledSquareFadeInAnimationHandler;
+							if (fadeInHandler == null)
 							{
-								this.multiSelectEnabledSquareFadeInAnimationHandler = box = (@if) =>
+								this.multiSelectEnabledSquareFadeInAnimationHandler = fadeInHandler = (animation) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@if, this.__settings);
-									global::Microsoft.UI.Xaml.NameScope.SetNameScope(@if, this.owner.__nameScope);
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
+									global::Microsoft.UI.Xaml.NameScope.SetNameScope(animation, this.owner.__nameScope);
 								}
 							;
 							}
-							on.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@or, box)));
-							i.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(o);
+							fadeTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.FadeInThemeAnimation>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(fadeIn, fadeInHandler)));
+							__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(storyboard);
 						}
 						);
 					}
@@ -287,79 +284,78 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						// a keyframe.
 						global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 						{
-							global::Microsoft.UI.Xaml.VisualState e = __p1;
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard i = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection o = i.Children;
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames p = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection s = p.KeyFrames;
-							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame v = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-							v.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-							v.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 @do = this.dataPlaceholderTextBlockVisibleFrameHandler;
-							// The locals a and d are reused across the two keyframe handlers and
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection textBlockTimelines = storyboard.Children;
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames textBlockAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection textBlockKeyFrames = textBlockAnimation.KeyFrames;
+							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame textBlockFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+							textBlockFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
+							textBlockFrame.Value = (object)"Visible";
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 textBlockFrameHandler = this.dataPlaceholderTextBlockVisibleFrameHandler;
+							// The locals frameHandler and animationHandler are reused across the two keyframe handlers and
 							// the two target handlers. Each is copied into its own local right
 							// after assignment, before the next branch reassigns it.
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 a;
-							if (@do == null)
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 frameHandler;
+							if (textBlockFrameHandler == null)
 							{
-								this.dataPlaceholderTextBlockVisibleFrameHandler = a = (@as) =>
+								this.dataPlaceholderTextBlockVisibleFrameHandler = frameHandler = (frame) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@as, this.__settings);
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, this.__settings);
 								}
 								;
-								@do = a;
+								textBlockFrameHandler = frameHandler;
 							}
-							s.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(v, @do)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 @in = this.dataPlaceholderTextBlockVisibilityAnimationHandler;
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 d;
-							if (@in == null)
+							textBlockKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(textBlockFrame, textBlockFrameHandler)));
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 textBlockHandler = this.dataPlaceholderTextBlockVisibilityAnimationHandler;
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 animationHandler;
+							if (textBlockHandler == null)
 							{
-								this.dataPlaceholderTextBlockVisibilityAnimationHandler = d = (by) =>
+								this.dataPlaceholderTextBlockVisibilityAnimationHandler = animationHandler = (animation) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(by, this.__settings);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(by, "PlaceholderTextBlock");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(by, this.owner._PlaceholderTextBlockSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(by, "Visibility");
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PlaceholderTextBlock");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._PlaceholderTextBlockSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}
 							;
-								@in = d;
+								textBlockHandler = animationHandler;
 							}
-							o.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(p, @in)));
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @is = i.Children;
+							textBlockTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(textBlockAnimation, textBlockHandler)));
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection rectTimelines = storyboard.Children;
 							// This is a second, independent keyframe animation, so the rectangle
 							// and the text block can be retargeted separately. Both share the same
 							// zero-time Visible keyframe.
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames on = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection @or = on.KeyFrames;
-							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame @add = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-							@add.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
-							@add.Value = (object)"Visible";
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 bql = this.dataPlaceholderRectVisibleFrameHandler;
-							if (bql == null)
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames rectAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection rectKeyFrames = rectAnimation.KeyFrames;
+							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame rectFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+							rectFrame.KeyTime = (global::Microsoft.UI.Xaml.Media.Animation.KeyTime)global::System.TimeSpan.FromTicks(0);
+							rectFrame.Value = (object)"Visible";
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler24 rectFrameHandler = this.dataPlaceholderRectVisibleFrameHandler;
+							if (rectFrameHandler == null)
 							{
-								this.dataPlaceholderRectVisibleFrameHandler = a = (dp) =>
+								this.dataPlaceholderRectVisibleFrameHandler = frameHandler = (frame) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(dp, this.__settings);
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(frame, this.__settings);
 								}
 							;
-								bql = a;
+								rectFrameHandler = frameHandler;
 							}
-							@or.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(@add, bql)));
-							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 bqo = this.dataPlaceholderRectVisibilityAnimationHandler;
-							if (bqo == null)
+							rectKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(rectFrame, rectFrameHandler)));
+							global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.XamlApplyHandler25 rectHandler = this.dataPlaceholderRectVisibilityAnimationHandler;
+							if (rectHandler == null)
 							{
-								this.dataPlaceholderRectVisibilityAnimationHandler = d = (@if) =>
+								this.dataPlaceholderRectVisibilityAnimationHandler = animationHandler = (animation) =>
 								{
-									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@if, this.__settings);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@if, "PlaceholderRect");
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@if, this.owner._PlaceholderRectSubject);
-									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@if, "Visibility");
+									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, this.__settings);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "PlaceholderRect");
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, this.owner._PlaceholderRectSubject);
+									global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Visibility");
 								}
 							;
-								bqo = d;
+								rectHandler = animationHandler;
 							}
-							@is.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(on, bqo)));
-							e.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(i);
+							rectTimelines.Add(global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.Input.__Resources.ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(rectAnimation, rectHandler)));
+							__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(storyboard);
 						}
 						);
 					}
