@@ -23,7 +23,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(
 						__p1, () =>
 						{
-							var visualState = __p1;
 							var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							var checkTimelines = storyboard.Children;
 							var checkOpacity = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() { To = 1.0 };
@@ -254,7 +253,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							// added, so the state never exposes a partly built storyboard. Every
 							// timeline starts at time zero, so their order in Children does not
 							// change the result.
-							visualState.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(storyboard);
+							__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}

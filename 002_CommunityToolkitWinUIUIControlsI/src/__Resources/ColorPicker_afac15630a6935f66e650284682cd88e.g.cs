@@ -16,7 +16,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "MultipleDraggingPrimary");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState element1335 = __p1;
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard element1336 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection element1337 = element1336.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation element1338 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
@@ -131,7 +130,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(element1360, owner.__nameScope);
 							}
 						)));
-						element1335.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(element1336);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(element1336);
 					});
 				}
 
@@ -159,7 +158,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Reordering");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState element1361 = __p1;
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard element1362 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection element1363 = element1362.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation element1364 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -177,7 +175,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element1365, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemReorderThemeOpacity", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 							}
 						)));
-						element1361.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(element1362);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(element1362);
 					});
 				}
 
@@ -189,7 +187,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ReorderingTarget");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState element1366 = __p1;
 						global::Microsoft.UI.Xaml.Media.Animation.Storyboard element1367 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection element1368 = element1367.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation element1369 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
@@ -239,7 +236,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(element1376, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, "ListViewItemReorderTargetThemeScale", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__ColorPicker_afac15630a6935f66e650284682cd88e.GetParseContext());
 							}
 						)));
-						element1366.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(element1367);
+						__p1.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(element1367);
 					});
 				}
 			}

@@ -55,7 +55,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								// when the template is built. Errors in resource keys therefore
 								// show up at that point, not at template creation.
 								Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-				global::Microsoft.UI.Xaml.VisualState __contextItem = __p1;
 				var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection storyboard_Children = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames storyboard_Children_i0 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -150,7 +149,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				storyboard_Children_i1.Add(GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(storyboard_Children_i1_i0, storyboard_Children_i1_i0_ApplyXamlHandler)));
 				// The storyboard is assigned last, after both animations are in place. Until this
 				// line runs, the state has no storyboard to play.
-				__contextItem.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+				__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 				}
 				);
 			#pragma warning restore CS0618 // Type or member is obsolete
@@ -176,7 +175,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Selected");
 
 								Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-				global::Microsoft.UI.Xaml.VisualState __contextItem = __p1;
 				var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection storyboard_Children = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames storyboard_Children_i0 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -243,7 +241,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				});
 
 				storyboard_Children_i1.Add(GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(storyboard_Children_i1_i0, storyboard_Children_i1_i0_ApplyXamlHandler)));
-				__contextItem.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+				__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 				}
 				);
 			#pragma warning restore CS0618 // Type or member is obsolete
@@ -269,7 +267,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "SelectedUnfocused");
 
 								Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-				global::Microsoft.UI.Xaml.VisualState __contextItem = __p1;
 				var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 				global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection storyboard_Children = storyboard.Children;
 				global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames storyboard_Children_i0 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
@@ -336,7 +333,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				});
 
 				storyboard_Children_i1.Add(GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(storyboard_Children_i1_i0, storyboard_Children_i1_i0_ApplyXamlHandler)));
-				__contextItem.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+				__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 				}
 				);
 			#pragma warning restore CS0618 // Type or member is obsolete

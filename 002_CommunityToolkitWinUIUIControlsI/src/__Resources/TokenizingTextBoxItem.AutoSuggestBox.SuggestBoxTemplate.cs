@@ -263,13 +263,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 				__nameScope.RegisterName("LayoutRoot", __p1);
 				__that.LayoutRoot = __p1;
-						var templateRoot = __p1;
 					
 						#pragma warning disable 436 // Suppress the warning when a user type and an internal type share the same name.
 						// One group named Orientation with two states, Landscape and Portrait.
 						// Neither state sets anything, so switching between them changes no
 						// property.
-						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(templateRoot, new[]
+						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, new[]
 						{
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97XamlApplyExtensions.TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
 							{
@@ -313,8 +312,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						});
 						#pragma warning restore 436
 					
-					global::Uno.UI.FrameworkElementHelper.SetBaseUri(templateRoot, __baseUri_TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97);
-					templateRoot.CreationComplete();
+					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_TokenizingTextBoxItem_AutoSuggestBox_90d44b7ee2765d3fdbd85e0d63ccaf97);
+					__p1.CreationComplete();
 				}
 				)));
 				// On Loading, the list's theme resource bindings are resolved again against the

@@ -60,7 +60,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__p1,
 						() =>
 						{
-							var visualState = __p1;
 							var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelineCollection = (global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection)storyboard.Children;
 							{
@@ -111,7 +110,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 							}
 							// The storyboard is attached only after all its children are added, so
 							// the state never exposes a half-built storyboard.
-							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+							__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}
@@ -131,7 +130,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__p1,
 						() =>
 						{
-							var visualState = __p1;
 							var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelineCollection = (global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection)storyboard.Children;
 							{
@@ -162,7 +160,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, topReorderHintDragOverAnimationHandler)));
 							}
-							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+							__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}
@@ -181,7 +179,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__p1,
 						() =>
 						{
-							var visualState = __p1;
 							var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelineCollection = (global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection)storyboard.Children;
 							{
@@ -212,7 +209,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, rightReorderHintDragOverAnimationHandler)));
 							}
-							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+							__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}
@@ -231,7 +228,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__p1,
 						() =>
 						{
-							var visualState = __p1;
 							var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelineCollection = (global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection)storyboard.Children;
 							{
@@ -262,7 +258,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, leftReorderHintDragOverAnimationHandler)));
 							}
-							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+							__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}
@@ -313,7 +309,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						__p1,
 						() =>
 						{
-							var visualState = __p1;
 							var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
 							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection timelineCollection = (global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection)storyboard.Children;
 							{
@@ -368,7 +363,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								}
 								timelineCollection.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties(ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(__item_0, draggingDragItemAnimationHandler)));
 							}
-							visualState.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+							__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}

@@ -223,7 +223,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 				void setter()
 				{
-					var _outer = __p1;
 					var storyboard = new Microsoft.UI.Xaml.Media.Animation.Storyboard();
 
 					storyboard.Children.Add(GlobalStaticResources.__PreserveProperties(
@@ -313,7 +312,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 					// The storyboard is assigned only after every child animation is added. The
 					// state then never shows a partly built storyboard.
-					_outer.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+					__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 				}
 				// The storyboard is built only when the state is first needed, not when the state
 				// object is created. This keeps template construction cheap when the state is
@@ -328,7 +327,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 				void setter()
 				{
-					var _outer = __p1;
 					var storyboard = new Microsoft.UI.Xaml.Media.Animation.Storyboard();
 					storyboard.Children.Add(GlobalStaticResources.__PreserveProperties(
 						ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
@@ -337,7 +335,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(fadeOut, __settings);
 								Microsoft.UI.Xaml.NameScope.SetNameScope(fadeOut, __nameScope);
 							}))));
-					_outer.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+					__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 				}
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, setter);
 			}
@@ -349,7 +347,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 
 				void setter()
 				{
-					var _outer = __p1;
 					var storyboard = new Microsoft.UI.Xaml.Media.Animation.Storyboard();
 					storyboard.Children.Add(GlobalStaticResources.__PreserveProperties(
 						ColorPicker_afac15630a6935f66e650284682cd88eXamlApplyExtensions.ColorPicker_afac15630a6935f66e650284682cd88e_XamlApply(
@@ -358,7 +355,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 								Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(dropTarget, __settings);
 								Microsoft.UI.Xaml.NameScope.SetNameScope(dropTarget, __nameScope);
 							}))));
-					_outer.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
+					__p1.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 				}
 				Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, setter);
 			}

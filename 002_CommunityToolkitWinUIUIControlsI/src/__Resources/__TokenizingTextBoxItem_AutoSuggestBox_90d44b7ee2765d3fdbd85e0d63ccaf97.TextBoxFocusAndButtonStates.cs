@@ -19,7 +19,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				// template is applied, so the key frames and their theme lookups cost nothing for
 				// items that never take focus.
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-					var visualState = __p1;
 #pragma warning disable CS0612
 					var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
@@ -139,7 +138,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 #pragma warning restore CS0612
 					// The storyboard is attached only after all its children are fully set up, so
 					// the state never holds a half-built animation.
-					visualState.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(storyboard);
+					__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(storyboard);
 				});
 			}
 			/// <summary>
@@ -163,7 +162,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				__that.ButtonVisible = __p1;
 				global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "ButtonVisible");
 				global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => {
-					var visualState = __p1;
 #pragma warning disable CS0612
 					var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard()
 					{
@@ -194,7 +192,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 						}
 					};
 #pragma warning restore CS0612
-					visualState.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(storyboard);
+					__p1.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Input.GlobalStaticResources.__PreserveProperties(storyboard);
 				});
 			}
 			/// <summary>
