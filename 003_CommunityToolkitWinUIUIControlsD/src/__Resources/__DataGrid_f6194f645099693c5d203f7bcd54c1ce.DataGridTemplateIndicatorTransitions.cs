@@ -27,10 +27,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// reached. An enum can't be interpolated, so no easing or in-between value
 						// is possible.
 						horizontalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
-						// The apply delegate is cached in mz with ??=, so every later run reuses
+						// The apply delegate is cached with ??=, so every later run reuses
 						// the first delegate. Because of the cache, the delegate must capture only
 						// fields such as __that and __nameScopeOwner, never the locals of one run.
-						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mz ??= (keyFrame) =>
+						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseToNoIndicatorHorizontalKeyFrameHandler ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							// Storing the key frame in a template field keeps it reachable, so its
@@ -44,7 +44,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// transitions together.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(na ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseToNoIndicatorHorizontalAnimationHandler ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							// Both the target name and the resolved subject are set. The name
@@ -64,7 +64,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var verticalKeyFrames = verticalAnimation.KeyFrames;
 						var verticalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						verticalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
-						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nb ??= (keyFrame) =>
+						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseToNoIndicatorVerticalKeyFrameHandler ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							// This uses its own field, separate from the horizontal key frame's.
@@ -74,7 +74,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nc ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseToNoIndicatorVerticalAnimationHandler ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
@@ -88,7 +88,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 				}
 				/// <summary>
 				/// Same as OnMouseIndicatorToNoIndicatorCreated: a second state change that hides both indicators after the shared
-				/// delay. It keeps its own cached delegates (ne to nh) and template fields
+				/// delay. It keeps its own cached delegates (mouseFullToNoIndicator*Handler) and template fields
 				/// (_component_6, _component_7).
 				/// </summary>
 				internal void OnMouseIndicatorFullToNoIndicatorCreated(global::Microsoft.UI.Xaml.VisualTransition __p1)
@@ -103,14 +103,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var horizontalKeyFrames = horizontalAnimation.KeyFrames;
 						var horizontalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						horizontalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
-						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ne ??= (keyFrame) =>
+						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToNoIndicatorHorizontalKeyFrameHandler ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_6 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_6, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nf ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToNoIndicatorHorizontalAnimationHandler ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar");
@@ -121,14 +121,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var verticalKeyFrames = verticalAnimation.KeyFrames;
 						var verticalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						verticalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.None);
-						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ng ??= (keyFrame) =>
+						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToNoIndicatorVerticalKeyFrameHandler ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_7 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_7, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nh ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToNoIndicatorVerticalAnimationHandler ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");
@@ -154,17 +154,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						var horizontalKeyFrames = horizontalAnimation.KeyFrames;
 						var horizontalKeyFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						horizontalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
-						// Every cached delegate (nj to nm) belongs to just one call site. Reusing
+						// Every cached delegate (mouseFullToMouseIndicator*Handler) belongs to just one call site. Reusing
 						// one delegate at two sites would store both key frames in the same
 						// template field.
-						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nj ??= (keyFrame) =>
+						horizontalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToMouseIndicatorHorizontalKeyFrameHandler ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_8 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nk ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(horizontalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToMouseIndicatorHorizontalAnimationHandler ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HorizontalScrollBar");
@@ -177,14 +177,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// The two bars must both get MouseIndicator. If only one is changed, the
 						// bars end up in different indicator modes until the next state change.
 						verticalKeyFrame.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
-						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nl ??= (keyFrame) =>
+						verticalKeyFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalKeyFrame.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToMouseIndicatorVerticalKeyFrameHandler ??= (keyFrame) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_9 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.KeyTimeProperty, "ScrollBarsSeparatorContractDelay", isThemeResourceExtension: true, isHotReloadSupported: false, context: global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());
 						})));
-						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(nm ??= (animation) =>
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(verticalAnimation.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(mouseFullToMouseIndicatorVerticalAnimationHandler ??= (animation) =>
 						{
 							global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "VerticalScrollBar");

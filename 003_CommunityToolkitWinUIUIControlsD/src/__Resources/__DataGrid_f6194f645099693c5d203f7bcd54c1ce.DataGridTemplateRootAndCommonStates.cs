@@ -39,18 +39,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												mv  ??= (__that) => OnNormalCreated(__that) // parent = __Normal
+												normalHandler  ??= (__that) => OnNormalCreated(__that) // parent = __Normal
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												mx  ??= (__that) => OnDisabledCreated(__that) // parent = __Disabled
+												disabledHandler  ??= (__that) => OnDisabledCreated(__that) // parent = __Disabled
 											)
 										)
 									}
 								}, 
-								my  ??= (__that) => OnCommonStatesCreated(__that) // parent = __Root
+								commonStatesHandler  ??= (__that) => OnCommonStatesCreated(__that) // parent = __Root
 								)
 							),
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
@@ -61,25 +61,25 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicator", To = "NoIndicator" }, 
-												nd  ??= (__that) => OnMouseIndicatorToNoIndicatorCreated(__that) // parent = __MouseIndicatorToNoIndicator
+												mouseIndicatorToNoIndicatorHandler  ??= (__that) => OnMouseIndicatorToNoIndicatorCreated(__that) // parent = __MouseIndicatorToNoIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicatorFull", To = "NoIndicator" }, 
-												ni  ??= (__that) => OnMouseIndicatorFullToNoIndicatorCreated(__that) // parent = __MouseIndicatorFullToNoIndicator
+												mouseIndicatorFullToNoIndicatorHandler  ??= (__that) => OnMouseIndicatorFullToNoIndicatorCreated(__that) // parent = __MouseIndicatorFullToNoIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "MouseIndicatorFull", To = "MouseIndicator" }, 
-												nn  ??= (__that) => OnMouseIndicatorFullToMouseIndicatorCreated(__that) // parent = __MouseIndicatorFullToMouseIndicator
+												mouseIndicatorFullToMouseIndicatorHandler  ??= (__that) => OnMouseIndicatorFullToMouseIndicatorCreated(__that) // parent = __MouseIndicatorFullToMouseIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "TouchIndicator", To = "NoIndicator" }, 
-												ns  ??= (__that) => BuildNoIndicatorTransition(__that) // parent = __TouchIndicatorToNoIndicator
+												touchIndicatorToNoIndicatorHandler  ??= (__that) => BuildNoIndicatorTransition(__that) // parent = __TouchIndicatorToNoIndicator
 											)
 										)
 									},
@@ -88,30 +88,30 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												nt  ??= (__that) => RegisterNoIndicatorState(__that) // parent = __NoIndicator
+												noIndicatorHandler  ??= (__that) => RegisterNoIndicatorState(__that) // parent = __NoIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												ny  ??= (__that) => BuildTouchIndicatorState(__that) // parent = __TouchIndicator
+												touchIndicatorHandler  ??= (__that) => BuildTouchIndicatorState(__that) // parent = __TouchIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												od  ??= (__that) => BuildMouseIndicatorState(__that) // parent = __MouseIndicator
+												mouseIndicatorHandler  ??= (__that) => BuildMouseIndicatorState(__that) // parent = __MouseIndicator
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												oi  ??= (__that) => OnMouseIndicatorFullCreated(__that) // parent = __MouseIndicatorFull
+												mouseIndicatorFullHandler  ??= (__that) => OnMouseIndicatorFullCreated(__that) // parent = __MouseIndicatorFull
 											)
 										)
 									}
 								}, 
-								oj  ??= (__that) => OnScrollBarsStatesCreated(__that) // parent = __LayoutStates
+								scrollBarsStatesHandler  ??= (__that) => OnScrollBarsStatesCreated(__that) // parent = __LayoutStates
 								)
 							),
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
@@ -122,7 +122,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualTransition>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualTransition { From = "SeparatorExpanded", To = "SeparatorCollapsed" }, 
-												ol  ??= (__that) => OnSeparatorExpandedToSeparatorCollapsedCreated(__that) // parent = __ExpandedToCollapsed
+												separatorExpandedToSeparatorCollapsedHandler  ??= (__that) => OnSeparatorExpandedToSeparatorCollapsedCreated(__that) // parent = __ExpandedToCollapsed
 											)
 										)
 									},
@@ -131,30 +131,30 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												om  ??= (__that) => OnSeparatorCollapsedCreated(__that) // parent = __SeparatorCollapsed
+												separatorCollapsedHandler  ??= (__that) => OnSeparatorCollapsedCreated(__that) // parent = __SeparatorCollapsed
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												op  ??= (__that) => OnSeparatorExpandedCreated(__that) // parent = __SeparatorNormal
+												separatorExpandedHandler  ??= (__that) => OnSeparatorExpandedCreated(__that) // parent = __SeparatorNormal
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												os  ??= (__that) => OnSeparatorExpandedWithoutAnimationCreated(__that) // parent = __SeparatorMouseOver
+												separatorExpandedWithoutAnimationHandler  ??= (__that) => OnSeparatorExpandedWithoutAnimationCreated(__that) // parent = __SeparatorMouseOver
 											)
 										),
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(
 											global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
 												new global::Microsoft.UI.Xaml.VisualState(), 
-												ou  ??= (__that) => OnSeparatorCollapsedWithoutAnimationCreated(__that) // parent = __SeparatorPressed
+												separatorCollapsedWithoutAnimationHandler  ??= (__that) => OnSeparatorCollapsedWithoutAnimationCreated(__that) // parent = __SeparatorPressed
 											)
 										)
 									}
 								}, 
-								ov  ??= (__that) => OnScrollBarsSeparatorStatesCreated(__that) // parent = __SeparatorStates
+								scrollBarsSeparatorStatesHandler  ??= (__that) => OnScrollBarsSeparatorStatesCreated(__that) // parent = __SeparatorStates
 								)
 							)
 						};
@@ -190,7 +190,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
 										To = 1
 									}, 
-									mw  ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(__p1 =>
+									disabledVisualElementOpacityAnimationHandler  ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(__p1 =>
 									{
 										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
 										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p1, "DisabledVisualElement");

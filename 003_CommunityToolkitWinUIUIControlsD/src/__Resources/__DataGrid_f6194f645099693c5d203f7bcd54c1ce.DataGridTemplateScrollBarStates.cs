@@ -38,10 +38,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// the state is entered; there is no in-between value for an enum.
 							@__owner_KeyFrames.KeyTime = ((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00"));
 							@__owner_KeyFrames.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode>(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
-							// The configuring delegate is cached in oe on first use, so later
+							// The configuring delegate is cached in its field on first use, so later
 							// template instances reuse one delegate instead of allocating a new
 							// one each time.
-							var @__processed_KeyFrames = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames, this.oe ?? (this.oe = 
+							var @__processed_KeyFrames = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames, this.mouseIndicatorFullHorizontalKeyFrameHandler ?? (this.mouseIndicatorFullHorizontalKeyFrameHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -49,7 +49,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection1.Add(@__processed_KeyFrames);
-							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.of ?? (this.of = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.mouseIndicatorFullHorizontalAnimationHandler ?? (this.mouseIndicatorFullHorizontalAnimationHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -73,7 +73,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							@__owner_KeyFrames1 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 							@__owner_KeyFrames1.KeyTime = ((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00"));
 							@__owner_KeyFrames1.Value = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode>(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollingIndicatorMode.MouseIndicator);
-							var @__processed_KeyFrames1 = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames1, this.og ?? (this.og = 
+							var @__processed_KeyFrames1 = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_KeyFrames1, this.mouseIndicatorFullVerticalKeyFrameHandler ?? (this.mouseIndicatorFullVerticalKeyFrameHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -81,7 +81,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								}
 							)));
 							@__rootCollection2.Add(@__processed_KeyFrames1);
-							var @__processed_1 = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_1, this.oh ?? (this.oh = 
+							var @__processed_1 = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_1, this.mouseIndicatorFullVerticalAnimationHandler ?? (this.mouseIndicatorFullVerticalAnimationHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -131,7 +131,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// Only To is set, so the fade always ends fully transparent whatever
 							// opacity the corner has when it starts.
 							@__owner_Children.To = 0d;
-							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ok ?? (this.ok = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.separatorExpandedToCollapsedOpacityAnimationHandler ?? (this.separatorExpandedToCollapsedOpacityAnimationHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -191,7 +191,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							var @__owner_Children = (global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)null;
 							@__owner_Children = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							@__owner_Children.To = 1d;
-							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oo ?? (this.oo = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.separatorExpandedOpacityAnimationHandler ?? (this.separatorExpandedOpacityAnimationHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -241,7 +241,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// this immediate change.
 							@__owner_Children.Duration = new global::Microsoft.UI.Xaml.Duration(((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00")));
 							@__owner_Children.To = 1d;
-							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.oq ?? (this.oq = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.separatorExpandedWithoutAnimationOpacityAnimationHandler ?? (this.separatorExpandedWithoutAnimationOpacityAnimationHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
@@ -289,7 +289,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							// this must not be replaced by the theme's contract duration.
 							@__owner_Children.Duration = new global::Microsoft.UI.Xaml.Duration(((global::System.TimeSpan)global::System.TimeSpan.Parse("00:00:00")));
 							@__owner_Children.To = 0d;
-							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.ot ?? (this.ot = 
+							var @__processed_Children = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@__owner_Children, this.separatorCollapsedWithoutAnimationOpacityAnimationHandler ?? (this.separatorCollapsedWithoutAnimationOpacityAnimationHandler = 
 								(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation instance) => 
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(instance, (__settings));
