@@ -63,10 +63,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// The apply handler is cached in a field and built once. Every later
 						// header built from this template reuses the same delegate, and each call
 						// writes only to the target passed in.
-						var applyHandler = uf;
+						var applyHandler = pointerOverBackgroundRectangleFillAnimationHandler;
 						if(applyHandler is null)
 						{
-							applyHandler = uf = (target) =>
+							applyHandler = pointerOverBackgroundRectangleFillAnimationHandler = (target) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								__that._component_6 = target;
@@ -112,10 +112,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// Same caching as the hover handler but in its own field. Hover and
 						// pressed must keep separate handlers because they differ in the colour
 						// resource and in which component field they record.
-						var applyHandler = uh;
+						var applyHandler = pressedBackgroundRectangleFillAnimationHandler;
 						if(applyHandler is null)
 						{
-							applyHandler = uh = (target) =>
+							applyHandler = pressedBackgroundRectangleFillAnimationHandler = (target) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								__that._component_7 = target;
@@ -175,12 +175,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// Animating Opacity to 1 shows FocusVisual. With a zero duration it
 						// appears at once, and nothing here makes it fade in over time.
 						animation.To = 1D;
-						var applyHandler = ul;
+						var applyHandler = focusedFocusVisualOpacityAnimationHandler;
 						if(applyHandler is null)
 						{
 							// This handler records no component field, unlike the colour handlers.
 							// The animation is reached only through its storyboard.
-							applyHandler = ul = (target) =>
+							applyHandler = focusedFocusVisualOpacityAnimationHandler = (target) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "FocusVisual");
@@ -229,10 +229,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// SortAscending shows SortIcon with whatever glyph it already has; only
 						// SortDescending swaps the glyph.
 						animation.To = 1D;
-						var applyHandler = up;
+						var applyHandler = sortAscendingSortIconOpacityAnimationHandler;
 						if(applyHandler is null)
 						{
-							applyHandler = up = (target) =>
+							applyHandler = sortAscendingSortIconOpacityAnimationHandler = (target) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "SortIcon");
@@ -267,10 +267,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						{
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._SortIconSubject, "Glyph"),
 						}, "SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
-						var setterHandler = ur;
+						var setterHandler = sortDescendingSortIconGlyphSetterHandler;
 						if(setterHandler is null)
 						{
-							setterHandler = ur = (target) =>
+							setterHandler = sortDescendingSortIconGlyphSetterHandler = (target) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								__that._component_8 = target;
@@ -295,10 +295,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// The animation handler uses a different cached field from the setter
 						// handler. One takes a Setter and the other a Timeline, so they cannot
 						// share a delegate.
-						var animationHandler = us;
+						var animationHandler = sortDescendingSortIconOpacityAnimationHandler;
 						if(animationHandler is null)
 						{
-							animationHandler = us = (target) =>
+							animationHandler = sortDescendingSortIconOpacityAnimationHandler = (target) =>
 							{
 								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(target, __settings);
 								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)target, "SortIcon");

@@ -11,10 +11,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                 public global::Uno.UI.TemplateMaterializationSettings __settings;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem __that;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ37_StyΞ0_Set_ValΞ0_StyΞ1_Set_ValΞ0_ConTem __nameScopeOwner;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 lv, lx, ma;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 lw, lz;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 mb;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 ly;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 unsortedStateHandler, sortAscendingStateHandler, sortDescendingStateHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 sortAscendingSortIconOpacityAnimationHandler, sortDescendingSortIconOpacityAnimationHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 sortStatesGroupHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 sortDescendingSortIconGlyphSetterHandler;
                 internal void OnSortIconCreated(global::Microsoft.UI.Xaml.Controls.FontIcon __p1)
                 {
                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
@@ -86,14 +86,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                     global::Microsoft.UI.Xaml.VisualStateGroup[] __visualStateGroupsArray = __visualStateGroupsArray0;
                     global::Microsoft.UI.Xaml.VisualStateGroup __sortStatesGroup = new global::Microsoft.UI.Xaml.VisualStateGroup();
                     // States are added in the order Unsorted, ascending, descending. Each handler
-                    // delegate is cached in its field (lv, lx, ma) on first use, so later template
+                    // delegate is cached in its ...StateHandler field on first use, so later template
                     // builds reuse it.
-                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), lv ?? (lv = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnsortedStateCreated)))));
-                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), lx ?? (lx = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortAscendingStateCreated)))));
-                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), ma ?? (ma = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortDescendingStateCreated)))));
+                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), unsortedStateHandler ?? (unsortedStateHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnUnsortedStateCreated)))));
+                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), sortAscendingStateHandler ?? (sortAscendingStateHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortAscendingStateCreated)))));
+                    __sortStatesGroup.States.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState(), sortDescendingStateHandler ?? (sortDescendingStateHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnSortDescendingStateCreated)))));
                     // The group is passed through its own handler so that it is named SortStates
                     // after its three states have been added.
-                    __visualStateGroupsArray[0] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__sortStatesGroup, mb ?? (mb = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnSortStatesGroupCreated))));
+                    __visualStateGroupsArray[0] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(__sortStatesGroup, sortStatesGroupHandler ?? (sortStatesGroupHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnSortStatesGroupCreated))));
                     // Visual states are attached to the sort-states grid, so state changes are
                     // driven against this element.
                     global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(element, __visualStateGroupsArray);
@@ -126,7 +126,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                                 // state is active.
                                 Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
                                 To = (double?)1d,
-                            }, lw ?? (lw = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
+                            }, sortAscendingSortIconOpacityAnimationHandler ?? (sortAscendingSortIconOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                                 // Both a target name and a direct target are set. The name
@@ -153,8 +153,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                         // the storyboards use. Because of that, it reaches the FontIcon registered
                         // as SortIcon without a name lookup.
                         Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._SortIconSubject, @"Glyph"),
-                    }, @"SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false), ly 
-                    ?? (ly = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1((__p2) =>
+                    }, @"SortIconDescending", GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false), sortDescendingSortIconGlyphSetterHandler 
+                    ?? (sortDescendingSortIconGlyphSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1((__p2) =>
                     {
                         global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                         // The setter receives the template's name scope so that its target
@@ -172,7 +172,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
                             Children = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation() {
                                 Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
                                 To = (double?)1d,
-                            }, lz ?? (lz = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
+                            }, sortDescendingSortIconOpacityAnimationHandler ?? (sortDescendingSortIconOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((__p2) =>
                             {
                                 global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings);
                                 global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(__p2, @"SortIcon");
