@@ -16,29 +16,29 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                 /// These cached handlers stay null until the state-group construction in OnRowRootCreated first
                 /// needs them. After that, the same delegate is reused for every later element.
                 /// </summary>
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 wn;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 wo;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 wp;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 wq;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 normalHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 normalAlternatingRowHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 pointerOverBackgroundRectangleFillAnimationHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 pointerOverHandler;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 wr;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 ws;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 wt;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 normalSelectedHandler;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 wu;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 wv;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ww;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 pointerOverSelectedHandler;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 wx;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 wy;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 wz;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 pointerOverUnfocusedSelectedHandler;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20 xa;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 xb;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 xc;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 xd;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 xe;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 unfocusedSelectedHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 commonStatesHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 validHandler;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler18 xf;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler19 xg;
                 public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 xh;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 xi;
-                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 xj;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 invalidHandler;
+                public global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 validationStatesHandler;
                 /// <summary>
                 /// The three row definitions give rows 0, 1 and 2: cells, details and bottom grid
                 /// line. Elements below use these row indexes, so removing a definition would shift
@@ -207,15 +207,15 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                             // NormalAlternatingRow and PointerOver, then four whose setup methods
                             // are not shown here.
                             States = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wn ??= OnNormalCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wo ??= OnNormalAlternatingRowCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wq ??= OnPointerOverCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wt ??= __p1 => __that.InitializeNormalSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , ww ??= __p1 => __that.InitializePointerOverSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , wz ??= __p1 => __that.InitializePointerOverUnfocusedSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , xc ??= __p1 => __that.InitializeUnfocusedSelected(__p1, __settings, __nameScopeOwner))), }
+                            , normalHandler ??= OnNormalCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , normalAlternatingRowHandler ??= OnNormalAlternatingRowCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , pointerOverHandler ??= OnPointerOverCreated)), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , normalSelectedHandler ??= __p1 => __that.InitializeNormalSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , pointerOverSelectedHandler ??= __p1 => __that.InitializePointerOverSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , pointerOverUnfocusedSelectedHandler ??= __p1 => __that.InitializePointerOverUnfocusedSelected(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , unfocusedSelectedHandler ??= __p1 => __that.InitializeUnfocusedSelected(__p1, __settings, __nameScopeOwner))), }
                         }
-                        , xd ??= __p1 => __that.InitializeCommonStates(__p1, __settings, __nameScopeOwner));
+                        , commonStatesHandler ??= __p1 => __that.InitializeCommonStates(__p1, __settings, __nameScopeOwner));
                         __visualStateGroups__3[0] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(@__visualStateGroups_L1315F15_6);
                     }
 
@@ -223,10 +223,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                         var @__visualStateGroups_L1354F15_6 = global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup()
                         {
                             States = { global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , xe ??= __p1 => __that.InitializeValid(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
-                            , xi ??= OnInvalidCreated)), }
+                            , validHandler ??= __p1 => __that.InitializeValid(__p1, __settings, __nameScopeOwner))), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualState>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
+                            , invalidHandler ??= OnInvalidCreated)), }
                         }
-                        , xj ??= OnValidationStatesCreated);
+                        , validationStatesHandler ??= OnValidationStatesCreated);
                         __visualStateGroups__3[1] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(@__visualStateGroups_L1354F15_6);
                     }
 
@@ -288,7 +288,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources {
                                     // with no visible fade.
                                     Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
                                 }
-                                , wp ??= (global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation __element) =>
+                                , pointerOverBackgroundRectangleFillAnimationHandler ??= (global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation __element) =>
                                 {
                                     global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__element, __settings);
                                     __that._component_3 = __element;
