@@ -36,8 +36,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// The colour and opacity animations go into one storyboard, so the
 						// background takes both the selected colour and the selected opacity when
 						// the state is entered.
-						storyboard.Children.Add(CreateColorAnimation(ref zm, x => __that._component_4 = x, "DataGridRowSelectedBackgroundColor"));
-						storyboard.Children.Add(CreateOpacityAnimation(ref zn, y => __that._component_5 = y, "DataGridRowSelectedBackgroundOpacity"));
+						storyboard.Children.Add(CreateColorAnimation(ref normalCurrentRowSelectedFillAnimationHandler, x => __that._component_4 = x, "DataGridRowSelectedBackgroundColor"));
+						storyboard.Children.Add(CreateOpacityAnimation(ref normalCurrentRowSelectedOpacityAnimationHandler, y => __that._component_5 = y, "DataGridRowSelectedBackgroundOpacity"));
 						state.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					}));
 				}
@@ -50,7 +50,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					MarkupHelper.SetVisualStateLazy(state, new Action(() =>
 					{
 						var storyboard = new Storyboard();
-						storyboard.Children.Add(CreateColorAnimation(ref zp, x => __that._component_6 = x, "SystemListLowColor"));
+						storyboard.Children.Add(CreateColorAnimation(ref pointerOverFillAnimationHandler, x => __that._component_6 = x, "SystemListLowColor"));
 						state.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					}));
 				}
@@ -63,7 +63,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					MarkupHelper.SetVisualStateLazy(state, new Action(() =>
 					{
 						var storyboard = new Storyboard();
-						storyboard.Children.Add(CreateColorAnimation(ref zr, x => __that._component_7 = x, "SystemListLowColor"));
+						storyboard.Children.Add(CreateColorAnimation(ref pointerOverCurrentRowFillAnimationHandler, x => __that._component_7 = x, "SystemListLowColor"));
 						state.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					}));
 				}
@@ -76,7 +76,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					MarkupHelper.SetVisualStateLazy(state, new Action(() =>
 					{
 						var storyboard = new Storyboard();
-						storyboard.Children.Add(CreateColorAnimation(ref zt, x => __that._component_8 = x, "SystemListLowColor"));
+						storyboard.Children.Add(CreateColorAnimation(ref pointerOverUnfocusedEditingRowFillAnimationHandler, x => __that._component_8 = x, "SystemListLowColor"));
 						state.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					}));
 				}
@@ -89,7 +89,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					MarkupHelper.SetVisualStateLazy(state, new Action(() =>
 					{
 						var storyboard = new Storyboard();
-						storyboard.Children.Add(CreateColorAnimation(ref zv, x => __that._component_9 = x, "SystemListLowColor"));
+						storyboard.Children.Add(CreateColorAnimation(ref pointerOverEditingRowFillAnimationHandler, x => __that._component_9 = x, "SystemListLowColor"));
 						state.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					}));
 				}
@@ -102,8 +102,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					MarkupHelper.SetVisualStateLazy(state, new Action(() =>
 					{
 						var storyboard = new Storyboard();
-						storyboard.Children.Add(CreateColorAnimation(ref zx, x => __that._component_10 = x, "DataGridRowSelectedHoveredUnfocusedBackgroundColor"));
-						storyboard.Children.Add(CreateOpacityAnimation(ref zy, y => __that._component_11 = y, "DataGridRowSelectedHoveredUnfocusedBackgroundOpacity"));
+						storyboard.Children.Add(CreateColorAnimation(ref pointerOverUnfocusedSelectedFillAnimationHandler, x => __that._component_10 = x, "DataGridRowSelectedHoveredUnfocusedBackgroundColor"));
+						storyboard.Children.Add(CreateOpacityAnimation(ref pointerOverUnfocusedSelectedOpacityAnimationHandler, y => __that._component_11 = y, "DataGridRowSelectedHoveredUnfocusedBackgroundOpacity"));
 						state.Storyboard = GlobalStaticResources.__PreserveProperties<Storyboard>(storyboard);
 					}));
 				}

@@ -78,7 +78,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// theme value when the state is entered, with no visible fade.
 									// Giving it a length would turn the switch into a transition.
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aaa ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
+								}, pointerOverUnfocusedCurrentRowSelectedFillAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_12 = x;
 							// The animation joins the template's name scope, so the name
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aab ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
+								}, pointerOverUnfocusedCurrentRowSelectedOpacityAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_13 = y;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_13, __nameScopeOwner.__nameScope);
@@ -142,7 +142,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aad ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
+								}, pointerOverCurrentRowSelectedFillAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_14 = x;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_14, __nameScopeOwner.__nameScope);
@@ -155,7 +155,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aae ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
+								}, pointerOverCurrentRowSelectedOpacityAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_15 = y;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_15, __nameScopeOwner.__nameScope);
@@ -192,7 +192,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aag ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
+								}, pointerOverSelectedFillAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_16 = x;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_16, __nameScopeOwner.__nameScope);
@@ -203,7 +203,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aah ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
+								}, pointerOverSelectedOpacityAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_17 = y;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_17, __nameScopeOwner.__nameScope);
@@ -240,7 +240,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aaj ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
+								}, unfocusedEditingRowFillAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_18 = x;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_18, __nameScopeOwner.__nameScope);
@@ -277,7 +277,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aal ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
+								}, unfocusedSelectedFillAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler20((global::Microsoft.UI.Xaml.Media.Animation.ColorAnimation x) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 								__that._component_19 = x;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_19, __nameScopeOwner.__nameScope);
@@ -291,7 +291,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								GlobalStaticResources.__PreserveProperties(DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation()
 								{
 									Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0)),
-								}, aam ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
+								}, unfocusedSelectedOpacityAnimationHandler ??= new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation y) => 						{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(y, __settings);
 								__that._component_20 = y;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_20, __nameScopeOwner.__nameScope);
