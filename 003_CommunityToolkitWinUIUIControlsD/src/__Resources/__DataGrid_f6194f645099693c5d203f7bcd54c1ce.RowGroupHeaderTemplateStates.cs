@@ -41,38 +41,38 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Microsoft.UI.Xaml.VisualStateGroup by = new global::Microsoft.UI.Xaml.VisualStateGroup();
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @do = by.States;
 					global::Microsoft.UI.Xaml.VisualState @if = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 on = __applyHandler0;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 on = normalHandler;
 					// Each apply handler is created once and cached in a field, so building this
 					// template again reuses the same delegate and does not allocate a new one.
 					if(on == null)
 					{
-						__applyHandler0 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnNormalCreated);
-						on = __applyHandler0;
+						normalHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnNormalCreated);
+						on = normalHandler;
 					}
 					@do.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@if, on)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @or = by.States;
 					global::Microsoft.UI.Xaml.VisualState @add = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajd = __applyHandler2;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajd = pointerOverHandler;
 					if(ajd == null)
 					{
-						__applyHandler2 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCreated);
-						ajd = __applyHandler2;
+						pointerOverHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCreated);
+						ajd = pointerOverHandler;
 					}
 					@or.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@add, ajd)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aje = by.States;
 					global::Microsoft.UI.Xaml.VisualState ajf = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aji = __applyHandler4;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aji = pressedHandler;
 					if(aji == null)
 					{
-						__applyHandler4 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPressedCreated);
-						aji = __applyHandler4;
+						pressedHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPressedCreated);
+						aji = pressedHandler;
 					}
 					aje.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajf, aji)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ajl = __applyHandler5;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ajl = commonStatesHandler;
 					if(ajl == null)
 					{
-						__applyHandler5 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated);
-						ajl = __applyHandler5;
+						commonStatesHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated);
+						ajl = commonStatesHandler;
 					}
 					// The pointer state group holds Normal, PointerOver and Pressed, in that
 					// order, and goes in slot 0.
@@ -82,36 +82,36 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Microsoft.UI.Xaml.VisualStateGroup ajo = new global::Microsoft.UI.Xaml.VisualStateGroup();
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajp = ajo.States;
 					global::Microsoft.UI.Xaml.VisualState ajq = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajt = __applyHandler6;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajt = regularHandler;
 					if(ajt == null)
 					{
-						__applyHandler6 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnRegularCreated);
-						ajt = __applyHandler6;
+						regularHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnRegularCreated);
+						ajt = regularHandler;
 					}
 					ajp.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajq, ajt)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aju = ajo.States;
 					global::Microsoft.UI.Xaml.VisualState ajv = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajy = __applyHandler9;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajy = currentHandler;
 					if(ajy == null)
 					{
-						__applyHandler9 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentCreated);
-						ajy = __applyHandler9;
+						currentHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentCreated);
+						ajy = currentHandler;
 					}
 					aju.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajv, ajy)));
 					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajz = ajo.States;
 					global::Microsoft.UI.Xaml.VisualState aka = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 akd = __applyHandler12;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 akd = currentWithFocusHandler;
 					if(akd == null)
 					{
-						__applyHandler12 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentWithFocusCreated);
-						akd = __applyHandler12;
+						currentWithFocusHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentWithFocusCreated);
+						akd = currentWithFocusHandler;
 					}
 					ajz.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(aka, akd)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 akg = __applyHandler13;
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 akg = currentStatesHandler;
 					if(akg == null)
 					{
-						__applyHandler13 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCurrentStatesCreated);
-						akg = __applyHandler13;
+						currentStatesHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCurrentStatesCreated);
+						akg = currentStatesHandler;
 					}
 					// The currency state group holds Regular, Current and CurrentWithFocus, and
 					// goes in slot 1.
@@ -156,10 +156,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// updates it; the setter targets the root through a subject and not
 						// through a direct reference.
 						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderHoveredBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = __applyHandler1;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = pointerOverBackgroundSetterHandler;
 						if(x == null)
 						{
-							x = __applyHandler1 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							x = pointerOverBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_8 = e;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 							// This value is resolved statically once, when the setter is created;
@@ -184,10 +184,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// The pressed background is applied as a theme resource, targeting the
 						// same root element as the hover state.
 						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderPressedBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = __applyHandler3;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = pressedBackgroundSetterHandler;
 						if(x == null)
 						{
-							x = __applyHandler3 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							x = pressedBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_9 = e;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScopeOwner.__nameScope);
 							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderPressedBackgroundBrush", typeof(global::System.Object), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
@@ -242,10 +242,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// A zero-tick duration makes the animation jump straight to its target
 						// value instead of fading, so the state acts like a plain property setter.
 						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = __applyHandler7;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = currentCurrencyVisualOpacityAnimationHandler;
 						if(y == null)
 						{
-							y = __applyHandler7 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							y = currentCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							// The target is set both by name and by subject, so the animation can
 							// find the currency visual whether it is resolved by name or by
 							// reference.
@@ -257,10 +257,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @as = e.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0.0D };
 						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = __applyHandler8;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = currentFocusVisualOpacityAnimationHandler;
 						if(@in == null)
 						{
-							@in = __applyHandler8 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							@in = currentFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							// This targets the focus visual, resolved by name and by subject in
 							// the same way as the currency visual.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
@@ -289,10 +289,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection n = e.Children;
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation o = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
 						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = __applyHandler10;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = currentWithFocusCurrencyVisualOpacityAnimationHandler;
 						if(y == null)
 						{
-							y = __applyHandler10 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							y = currentWithFocusCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, @"CurrencyVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.__nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");});
@@ -304,10 +304,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 						// separating the two states.
 						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
 						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = __applyHandler11;
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = currentWithFocusFocusVisualOpacityAnimationHandler;
 						if(@in == null)
 						{
-							@in = __applyHandler11 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							@in = currentWithFocusFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.__nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "Opacity");});
