@@ -151,22 +151,22 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// lookup for the hover brush is deferred until then.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.SetterBaseCollection d = __p1.Setters;
+						global::Microsoft.UI.Xaml.SetterBaseCollection setters = __p1.Setters;
 						// The hover background is applied as a theme resource, so a theme change
 						// updates it; the setter targets the root through a subject and not
 						// through a direct reference.
-						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderHoveredBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = pointerOverBackgroundSetterHandler;
-						if(x == null)
+						global::Microsoft.UI.Xaml.Setter setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderHoveredBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 handler = pointerOverBackgroundSetterHandler;
+						if(handler == null)
 						{
-							x = pointerOverBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							handler = pointerOverBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_8 = e;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 							// This value is resolved statically once, when the setter is created;
 							// the theme update on the setter handles later theme changes.
 							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderHoveredBackgroundBrush", typeof(global::System.Object), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
 						}
-						d.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
+						setters.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(setter, handler)));
 					}
 					);
 				}
@@ -180,19 +180,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.SetterBaseCollection d = __p1.Setters;
+						global::Microsoft.UI.Xaml.SetterBaseCollection setters = __p1.Setters;
 						// The pressed background is applied as a theme resource, targeting the
 						// same root element as the hover state.
-						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderPressedBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = pressedBackgroundSetterHandler;
-						if(x == null)
+						global::Microsoft.UI.Xaml.Setter setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderPressedBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 handler = pressedBackgroundSetterHandler;
+						if(handler == null)
 						{
-							x = pressedBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							handler = pressedBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_9 = e;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScopeOwner.__nameScope);
 							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderPressedBackgroundBrush", typeof(global::System.Object), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
 						}
-						d.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
+						setters.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(setter, handler)));
 					}
 					);
 				}
@@ -232,20 +232,20 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Current");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState d = __p1;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard e = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection n = e.Children;
+						global::Microsoft.UI.Xaml.VisualState state = __p1;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children = storyboard.Children;
 						// Current shows the currency visual at full opacity and hides the focus
 						// visual; both animations have zero duration, so the state change is
 						// instant.
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation o = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation currencyAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
 						// A zero-tick duration makes the animation jump straight to its target
 						// value instead of fading, so the state acts like a plain property setter.
-						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = currentCurrencyVisualOpacityAnimationHandler;
-						if(y == null)
+						currencyAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 currencyHandler = currentCurrencyVisualOpacityAnimationHandler;
+						if(currencyHandler == null)
 						{
-							y = currentCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							currencyHandler = currentCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							// The target is set both by name and by subject, so the animation can
 							// find the currency visual whether it is resolved by name or by
 							// reference.
@@ -253,24 +253,23 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.__nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");});
 						}
-						n.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @as = e.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0.0D };
-						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = currentFocusVisualOpacityAnimationHandler;
-						if(@in == null)
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currencyAnimation, currencyHandler)));
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation focusAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0.0D };
+						focusAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 focusHandler = currentFocusVisualOpacityAnimationHandler;
+						if(focusHandler == null)
 						{
-							@in = currentFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							focusHandler = currentFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							// This targets the focus visual, resolved by name and by subject in
 							// the same way as the currency visual.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.__nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "Opacity");});
 						}
-						@as.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(focusAnimation, focusHandler)));
 						// The storyboard is assigned only after both animations have been added to
 						// it.
-						d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(e);
+						state.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 					);
 				}
@@ -284,36 +283,35 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"CurrentWithFocus");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState d = __p1;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard e = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection n = e.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation o = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
-						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = currentWithFocusCurrencyVisualOpacityAnimationHandler;
-						if(y == null)
+						global::Microsoft.UI.Xaml.VisualState state = __p1;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation currencyAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
+						currencyAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 currencyHandler = currentWithFocusCurrencyVisualOpacityAnimationHandler;
+						if(currencyHandler == null)
 						{
-							y = currentWithFocusCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							currencyHandler = currentWithFocusCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, @"CurrencyVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.__nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");});
 						}
-						n.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @as = e.Children;
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currencyAnimation, currencyHandler)));
 						// Unlike Current, CurrentWithFocus sets both the currency visual and the
 						// focus visual to full opacity, and that difference is the only thing
 						// separating the two states.
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
-						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = currentWithFocusFocusVisualOpacityAnimationHandler;
-						if(@in == null)
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation focusAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
+						focusAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 focusHandler = currentWithFocusFocusVisualOpacityAnimationHandler;
+						if(focusHandler == null)
 						{
-							@in = currentWithFocusFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							focusHandler = currentWithFocusFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.__nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "Opacity");});
 						}
-						@as.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
-						d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(e);
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(focusAnimation, focusHandler)));
+						state.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 					);
 				}
