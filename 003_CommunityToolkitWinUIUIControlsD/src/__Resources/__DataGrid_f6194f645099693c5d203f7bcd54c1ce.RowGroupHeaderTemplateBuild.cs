@@ -299,17 +299,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			/// <summary>
 			/// Creates the group header's element tree and returns its root, a DataGridFrozenGrid
 			/// named RowGroupHeaderRoot. The arguments are stored before the tree is built so the
-			/// apply handlers on c can reach them while each element is set up. The root gets the
+			/// apply methods on handlers can reach them while each element is set up. The root gets the
 			/// Loading and Unloaded handlers, a name scope, and a reference back to this object.
 			/// </summary>
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				// c carries the handlers passed to each apply call below. It must have __settings
+				// handlers carries the methods passed to each apply call below. It must have __settings
 				// and its references to this object set before any element is created.
-				var c = new TemplateMemberHandlers();
-				c.__settings = __settings;
-				c.__nameScopeOwner = this;
-				c.__that = this;
+				var handlers = new TemplateMemberHandlers();
+				handlers.__settings = __settings;
+				handlers.__nameScopeOwner = this;
+				handlers.__that = this;
 				// This is stored before the tree is built because the apply handlers run during
 				// construction and may read it.
 				this.__ResourceOwner_1 = __ResourceOwner_1;
@@ -335,7 +335,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// the Star column gets 196.
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition0)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.ApplyColumnDefinition0)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -343,7 +343,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition1)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.ApplyColumnDefinition1)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -351,7 +351,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition2)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.ApplyColumnDefinition2)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -359,7 +359,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition3)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.ApplyColumnDefinition3)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -367,7 +367,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Width = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(c.ApplyColumnDefinition4)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler7(handlers.ApplyColumnDefinition4)
 							)),
 						},
 						RowDefinitions = 
@@ -381,7 +381,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									// it.
 									Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Star)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(c.ApplyRowDefinition0)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(handlers.ApplyRowDefinition0)
 							))
 							, GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -389,7 +389,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								{
 									Height = new global::Microsoft.UI.Xaml.GridLength(1, global::Microsoft.UI.Xaml.GridUnitType.Auto)
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(c.ApplyRowDefinition1)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler3(handlers.ApplyRowDefinition1)
 							)),
 						},
 						Children = 
@@ -403,7 +403,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									IsParsing = true,
 									Name = "IndentSpacer",
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyIndentSpacer)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.ApplyIndentSpacer)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -419,7 +419,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									IsTabStop = false,
 									Margin = new global::Microsoft.UI.Xaml.Thickness(12,0,0,0),
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler25(c.ApplyExpanderButton)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler25(handlers.ApplyExpanderButton)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -443,7 +443,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												Name = "PropertyNameElement",
 												Margin = new global::Microsoft.UI.Xaml.Thickness(4,0,0,0),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.ApplyPropertyNameElement)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(handlers.ApplyPropertyNameElement)
 										))
 										,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 										(
@@ -453,7 +453,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												Name = "PropertyValueElement",
 												Margin = new global::Microsoft.UI.Xaml.Thickness(4,0,0,0),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.ApplyPropertyValueElement)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(handlers.ApplyPropertyValueElement)
 										))
 										,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 										(
@@ -463,12 +463,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												Name = "ItemCountElement",
 												Margin = new global::Microsoft.UI.Xaml.Thickness(4,0,0,0),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(c.ApplyItemCountElement)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler26(handlers.ApplyItemCountElement)
 										))
 										,
 									},
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler27(c.ApplyHeaderStackPanel)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler27(handlers.ApplyHeaderStackPanel)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -488,7 +488,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									IsHitTestVisible = false,
 									Opacity = 0,
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyCurrencyVisual)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.ApplyCurrencyVisual)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -516,7 +516,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Stretch,
 												IsHitTestVisible = false,
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyFocusVisualPrimaryRectangle)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.ApplyFocusVisualPrimaryRectangle)
 										))
 										,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 										(
@@ -533,12 +533,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 												IsHitTestVisible = false,
 												Margin = new global::Microsoft.UI.Xaml.Thickness(2),
 											}
-											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyFocusVisualSecondaryRectangle)
+											, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.ApplyFocusVisualSecondaryRectangle)
 										))
 										,
 									},
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(c.ApplyFocusVisual)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler6(handlers.ApplyFocusVisual)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -549,7 +549,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									IsParsing = true,
 									Name = "RowHeader",
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(c.ApplyRowHeader)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler21(handlers.ApplyRowHeader)
 							))
 							,GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply
 							(
@@ -561,11 +561,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 									Name = "BottomGridLine",
 									Height = 1,
 								}
-								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(c.ApplyBottomGridLine)
+								, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler5(handlers.ApplyBottomGridLine)
 							)),
 						},
 					}
-					, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(c.OnRowGroupHeaderRootCreated)
+					, new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler24(handlers.OnRowGroupHeaderRootCreated)
 				));
 				// The pattern checks skip the hookups when the built root is not of the expected
 				// type, instead of throwing.

@@ -99,10 +99,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 			private global::Microsoft.UI.Xaml.UIElement __rootInstance;
 			public global::Microsoft.UI.Xaml.UIElement Build(object __ResourceOwner_1, global::Uno.UI.TemplateMaterializationSettings __settings)
 			{
-				__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.TemplateMemberHandlers c = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.TemplateMemberHandlers();
-				c.__settings = __settings;
-				c.__nameScopeOwner = this;
-				c.__that = this;
+				__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.TemplateMemberHandlers handlers = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem.TemplateMemberHandlers();
+				handlers.__settings = __settings;
+				handlers.__nameScopeOwner = this;
+				handlers.__that = this;
 				this.__ResourceOwner_1 = __ResourceOwner_1;
 				__DataGrid_f6194f645099693c5d203f7bcd54c1ce.__ResDicΞ41_StyΞ5_Set_ValΞ0_ConTem __rootInstance_1 = this;
 				__rootInstance_1.__rootInstance = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.Grid>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(
@@ -116,17 +116,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star),
 							}, 
-							c.OnRowDefinition0Created)), 
+							handlers.OnRowDefinition0Created)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 							{
 								Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star),
 							}, 
-							c.OnRowDefinition1Created)), 
+							handlers.OnRowDefinition1Created)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.RowDefinition>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.RowDefinition()
 							{
 								Height = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto),
 							}, 
-							c.OnRowDefinition2Created))
+							handlers.OnRowDefinition2Created))
 						},
 						ColumnDefinitions = 
 						{
@@ -134,12 +134,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							{
 								Width = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Auto),
 							}, 
-							c.OnColumnDefinition0Created)), 
+							handlers.OnColumnDefinition0Created)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ColumnDefinition>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ColumnDefinition()
 							{
 								Width = new global::Microsoft.UI.Xaml.GridLength(1.0, global::Microsoft.UI.Xaml.GridUnitType.Star),
 							}, 
-							c.OnColumnDefinition1Created))
+							handlers.OnColumnDefinition1Created))
 						},
 						Children = 
 						{
@@ -159,7 +159,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 											Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,
 											Opacity = (double)0.0,
 										}, 
-										c.OnRowInvalidVisualElementCreated)), 
+										handlers.OnRowInvalidVisualElementCreated)), 
 										GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 										{
 											IsParsing = true,
@@ -167,12 +167,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 											Stretch = global::Microsoft.UI.Xaml.Media.Stretch.Fill,
 											Fill = new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent),
 										}, 
-										c.OnBackgroundRectangleCreated))
+										handlers.OnBackgroundRectangleCreated))
 									}
 								}, 
-								c.OnBorderGridCreated))
+								handlers.OnBorderGridCreated))
 							}, 
-							c.OnBorderCreated)), 
+							handlers.OnBorderCreated)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Shapes.Rectangle>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Shapes.Rectangle()
 							{
 								IsParsing = true,
@@ -181,17 +181,17 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								Margin = new global::Microsoft.UI.Xaml.Thickness(1.0, 0.0, 1.0, 0.0),
 								HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Stretch,
 							}, 
-							c.OnHorizontalSeparatorCreated)), 
+							handlers.OnHorizontalSeparatorCreated)), 
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Controls.ContentPresenter>(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.Controls.ContentPresenter()
 							{
 								IsParsing = true,
 								VerticalAlignment = global::Microsoft.UI.Xaml.VerticalAlignment.Center,
 								HorizontalAlignment = global::Microsoft.UI.Xaml.HorizontalAlignment.Center,
 							}, 
-							c.OnContentPresenterCreated))
+							handlers.OnContentPresenterCreated))
 						},
 					}, 
-					c.OnRowHeaderRootCreated));
+					handlers.OnRowHeaderRootCreated));
 				global::Microsoft.UI.Xaml.FrameworkElement rootElement = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
 				if (rootElement != null)
 				{
