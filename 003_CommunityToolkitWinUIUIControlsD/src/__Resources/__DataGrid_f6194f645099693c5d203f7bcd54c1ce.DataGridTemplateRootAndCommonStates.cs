@@ -27,9 +27,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
 					{
-						global::Microsoft.UI.Xaml.Controls.Grid @in = __p1;
-						global::Microsoft.UI.Xaml.VisualStateGroup[] @is;
-						@is = new global::Microsoft.UI.Xaml.VisualStateGroup[] 
+						global::Microsoft.UI.Xaml.VisualStateGroup[] visualStateGroups;
+						visualStateGroups = new global::Microsoft.UI.Xaml.VisualStateGroup[] 
 						{
 							GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.VisualStateGroup>(
 								global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(new global::Microsoft.UI.Xaml.VisualStateGroup
@@ -158,7 +157,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 								)
 							)
 						};
-						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(@in, @is);; global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
+						global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, visualStateGroups);; global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 						__p1.CreationComplete();
 					}
 				}
