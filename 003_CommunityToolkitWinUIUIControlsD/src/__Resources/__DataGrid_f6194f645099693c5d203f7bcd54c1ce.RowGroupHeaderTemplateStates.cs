@@ -31,94 +31,87 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// renders shorter than the host control allows.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="MinHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
 
-					global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid s = __p1;
 					// There are exactly two state groups: index 0 holds the pointer states and
 					// index 1 holds the currency states. The array size must match the number of
 					// groups filled in below.
-					global::Microsoft.UI.Xaml.VisualStateGroup[] x = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
-					global::Microsoft.UI.Xaml.VisualStateGroup[] y = x;
-					var @as = 0;
-					global::Microsoft.UI.Xaml.VisualStateGroup by = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @do = by.States;
-					global::Microsoft.UI.Xaml.VisualState @if = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 on = normalHandler;
+					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
+					var commonStatesSlot = 0;
+					global::Microsoft.UI.Xaml.VisualStateGroup commonStates = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> commonStateList = commonStates.States;
+					global::Microsoft.UI.Xaml.VisualState normal = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 normalApply = normalHandler;
 					// Each apply handler is created once and cached in a field, so building this
 					// template again reuses the same delegate and does not allocate a new one.
-					if(on == null)
+					if(normalApply == null)
 					{
 						normalHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnNormalCreated);
-						on = normalHandler;
+						normalApply = normalHandler;
 					}
-					@do.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@if, on)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @or = by.States;
-					global::Microsoft.UI.Xaml.VisualState @add = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajd = pointerOverHandler;
-					if(ajd == null)
+					commonStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(normal, normalApply)));
+					global::Microsoft.UI.Xaml.VisualState pointerOver = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 pointerOverApply = pointerOverHandler;
+					if(pointerOverApply == null)
 					{
 						pointerOverHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCreated);
-						ajd = pointerOverHandler;
+						pointerOverApply = pointerOverHandler;
 					}
-					@or.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@add, ajd)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aje = by.States;
-					global::Microsoft.UI.Xaml.VisualState ajf = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aji = pressedHandler;
-					if(aji == null)
+					commonStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(pointerOver, pointerOverApply)));
+					global::Microsoft.UI.Xaml.VisualState pressed = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 pressedApply = pressedHandler;
+					if(pressedApply == null)
 					{
 						pressedHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPressedCreated);
-						aji = pressedHandler;
+						pressedApply = pressedHandler;
 					}
-					aje.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajf, aji)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ajl = commonStatesHandler;
-					if(ajl == null)
+					commonStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(pressed, pressedApply)));
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 commonStatesApply = commonStatesHandler;
+					if(commonStatesApply == null)
 					{
 						commonStatesHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated);
-						ajl = commonStatesHandler;
+						commonStatesApply = commonStatesHandler;
 					}
 					// The pointer state group holds Normal, PointerOver and Pressed, in that
 					// order, and goes in slot 0.
-					y[@as] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, ajl));
-					global::Microsoft.UI.Xaml.VisualStateGroup[] ajm = x;
-					var ajn = 1;
-					global::Microsoft.UI.Xaml.VisualStateGroup ajo = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajp = ajo.States;
-					global::Microsoft.UI.Xaml.VisualState ajq = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajt = regularHandler;
-					if(ajt == null)
+					groups[commonStatesSlot] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(commonStates, commonStatesApply));
+					var currentStatesSlot = 1;
+					global::Microsoft.UI.Xaml.VisualStateGroup currentStates = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> currentStateList = currentStates.States;
+					global::Microsoft.UI.Xaml.VisualState regular = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 regularApply = regularHandler;
+					if(regularApply == null)
 					{
 						regularHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnRegularCreated);
-						ajt = regularHandler;
+						regularApply = regularHandler;
 					}
-					ajp.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajq, ajt)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aju = ajo.States;
-					global::Microsoft.UI.Xaml.VisualState ajv = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajy = currentHandler;
-					if(ajy == null)
+					currentStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(regular, regularApply)));
+					global::Microsoft.UI.Xaml.VisualState current = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 currentApply = currentHandler;
+					if(currentApply == null)
 					{
 						currentHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentCreated);
-						ajy = currentHandler;
+						currentApply = currentHandler;
 					}
-					aju.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajv, ajy)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajz = ajo.States;
-					global::Microsoft.UI.Xaml.VisualState aka = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 akd = currentWithFocusHandler;
-					if(akd == null)
+					currentStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(current, currentApply)));
+					global::Microsoft.UI.Xaml.VisualState currentWithFocus = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 currentWithFocusApply = currentWithFocusHandler;
+					if(currentWithFocusApply == null)
 					{
 						currentWithFocusHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentWithFocusCreated);
-						akd = currentWithFocusHandler;
+						currentWithFocusApply = currentWithFocusHandler;
 					}
-					ajz.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(aka, akd)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 akg = currentStatesHandler;
-					if(akg == null)
+					currentStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currentWithFocus, currentWithFocusApply)));
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 currentStatesApply = currentStatesHandler;
+					if(currentStatesApply == null)
 					{
 						currentStatesHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCurrentStatesCreated);
-						akg = currentStatesHandler;
+						currentStatesApply = currentStatesHandler;
 					}
 					// The currency state group holds Regular, Current and CurrentWithFocus, and
 					// goes in slot 1.
-					ajm[ajn] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajo, akg));
+					groups[currentStatesSlot] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currentStates, currentStatesApply));
 					// The groups are attached only after both array slots are filled, so the state
 					// manager never sees a null entry.
-					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, x);
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, groups);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					// CreationComplete runs last, once every property, binding and state group is
 					// in place.

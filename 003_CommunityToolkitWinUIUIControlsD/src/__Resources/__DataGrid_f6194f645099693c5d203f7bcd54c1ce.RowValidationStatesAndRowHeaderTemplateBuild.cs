@@ -62,12 +62,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 										Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L)),
 										To = (double? )0.4,
 									}, 
-									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation @in) =>
+									(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation animation) =>
 									{
-										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(@in, __settings);
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(@in, "InvalidVisualElement");
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(@in, __nameScopeOwner._InvalidVisualElementSubject);
-										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(@in, "Opacity");
+										global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "InvalidVisualElement");
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._InvalidVisualElementSubject);
+										global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Opacity");
 									}))
 								}
 							});
