@@ -31,94 +31,87 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// renders shorter than the host control allows.
 					global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path="MinHeight", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } } );
 
-					global::CommunityToolkit.WinUI.UI.Controls.Primitives.DataGridFrozenGrid s = __p1;
 					// There are exactly two state groups: index 0 holds the pointer states and
 					// index 1 holds the currency states. The array size must match the number of
 					// groups filled in below.
-					global::Microsoft.UI.Xaml.VisualStateGroup[] x = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
-					global::Microsoft.UI.Xaml.VisualStateGroup[] y = x;
-					var @as = 0;
-					global::Microsoft.UI.Xaml.VisualStateGroup by = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @do = by.States;
-					global::Microsoft.UI.Xaml.VisualState @if = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 on = __applyHandler0;
+					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
+					var commonStatesSlot = 0;
+					global::Microsoft.UI.Xaml.VisualStateGroup commonStates = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> commonStateList = commonStates.States;
+					global::Microsoft.UI.Xaml.VisualState normal = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 normalApply = normalHandler;
 					// Each apply handler is created once and cached in a field, so building this
 					// template again reuses the same delegate and does not allocate a new one.
-					if(on == null)
+					if(normalApply == null)
 					{
-						__applyHandler0 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnNormalCreated);
-						on = __applyHandler0;
+						normalHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnNormalCreated);
+						normalApply = normalHandler;
 					}
-					@do.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@if, on)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @or = by.States;
-					global::Microsoft.UI.Xaml.VisualState @add = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajd = __applyHandler2;
-					if(ajd == null)
+					commonStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(normal, normalApply)));
+					global::Microsoft.UI.Xaml.VisualState pointerOver = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 pointerOverApply = pointerOverHandler;
+					if(pointerOverApply == null)
 					{
-						__applyHandler2 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCreated);
-						ajd = __applyHandler2;
+						pointerOverHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPointerOverCreated);
+						pointerOverApply = pointerOverHandler;
 					}
-					@or.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(@add, ajd)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aje = by.States;
-					global::Microsoft.UI.Xaml.VisualState ajf = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 aji = __applyHandler4;
-					if(aji == null)
+					commonStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(pointerOver, pointerOverApply)));
+					global::Microsoft.UI.Xaml.VisualState pressed = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 pressedApply = pressedHandler;
+					if(pressedApply == null)
 					{
-						__applyHandler4 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPressedCreated);
-						aji = __applyHandler4;
+						pressedHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnPressedCreated);
+						pressedApply = pressedHandler;
 					}
-					aje.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajf, aji)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 ajl = __applyHandler5;
-					if(ajl == null)
+					commonStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(pressed, pressedApply)));
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 commonStatesApply = commonStatesHandler;
+					if(commonStatesApply == null)
 					{
-						__applyHandler5 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated);
-						ajl = __applyHandler5;
+						commonStatesHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCommonStatesCreated);
+						commonStatesApply = commonStatesHandler;
 					}
 					// The pointer state group holds Normal, PointerOver and Pressed, in that
 					// order, and goes in slot 0.
-					y[@as] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, ajl));
-					global::Microsoft.UI.Xaml.VisualStateGroup[] ajm = x;
-					var ajn = 1;
-					global::Microsoft.UI.Xaml.VisualStateGroup ajo = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajp = ajo.States;
-					global::Microsoft.UI.Xaml.VisualState ajq = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajt = __applyHandler6;
-					if(ajt == null)
+					groups[commonStatesSlot] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(commonStates, commonStatesApply));
+					var currentStatesSlot = 1;
+					global::Microsoft.UI.Xaml.VisualStateGroup currentStates = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> currentStateList = currentStates.States;
+					global::Microsoft.UI.Xaml.VisualState regular = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 regularApply = regularHandler;
+					if(regularApply == null)
 					{
-						__applyHandler6 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnRegularCreated);
-						ajt = __applyHandler6;
+						regularHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnRegularCreated);
+						regularApply = regularHandler;
 					}
-					ajp.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajq, ajt)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aju = ajo.States;
-					global::Microsoft.UI.Xaml.VisualState ajv = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 ajy = __applyHandler9;
-					if(ajy == null)
+					currentStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(regular, regularApply)));
+					global::Microsoft.UI.Xaml.VisualState current = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 currentApply = currentHandler;
+					if(currentApply == null)
 					{
-						__applyHandler9 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentCreated);
-						ajy = __applyHandler9;
+						currentHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentCreated);
+						currentApply = currentHandler;
 					}
-					aju.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajv, ajy)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ajz = ajo.States;
-					global::Microsoft.UI.Xaml.VisualState aka = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 akd = __applyHandler12;
-					if(akd == null)
+					currentStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(current, currentApply)));
+					global::Microsoft.UI.Xaml.VisualState currentWithFocus = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10 currentWithFocusApply = currentWithFocusHandler;
+					if(currentWithFocusApply == null)
 					{
-						__applyHandler12 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentWithFocusCreated);
-						akd = __applyHandler12;
+						currentWithFocusHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler10(OnCurrentWithFocusCreated);
+						currentWithFocusApply = currentWithFocusHandler;
 					}
-					ajz.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(aka, akd)));
-					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 akg = __applyHandler13;
-					if(akg == null)
+					currentStateList.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currentWithFocus, currentWithFocusApply)));
+					global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12 currentStatesApply = currentStatesHandler;
+					if(currentStatesApply == null)
 					{
-						__applyHandler13 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCurrentStatesCreated);
-						akg = __applyHandler13;
+						currentStatesHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler12(OnCurrentStatesCreated);
+						currentStatesApply = currentStatesHandler;
 					}
 					// The currency state group holds Regular, Current and CurrentWithFocus, and
 					// goes in slot 1.
-					ajm[ajn] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(ajo, akg));
+					groups[currentStatesSlot] = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currentStates, currentStatesApply));
 					// The groups are attached only after both array slots are filled, so the state
 					// manager never sees a null entry.
-					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, x);
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__p1, groups);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_DataGrid_f6194f645099693c5d203f7bcd54c1ce);
 					// CreationComplete runs last, once every property, binding and state group is
 					// in place.
@@ -151,22 +144,22 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					// lookup for the hover brush is deferred until then.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.SetterBaseCollection d = __p1.Setters;
+						global::Microsoft.UI.Xaml.SetterBaseCollection setters = __p1.Setters;
 						// The hover background is applied as a theme resource, so a theme change
 						// updates it; the setter targets the root through a subject and not
 						// through a direct reference.
-						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderHoveredBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = __applyHandler1;
-						if(x == null)
+						global::Microsoft.UI.Xaml.Setter setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderHoveredBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 handler = pointerOverBackgroundSetterHandler;
+						if(handler == null)
 						{
-							x = __applyHandler1 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							handler = pointerOverBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_8 = e;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_8, __nameScopeOwner.__nameScope);
 							// This value is resolved statically once, when the setter is created;
 							// the theme update on the setter handles later theme changes.
 							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderHoveredBackgroundBrush", typeof(global::System.Object), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
 						}
-						d.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
+						setters.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(setter, handler)));
 					}
 					);
 				}
@@ -180,19 +173,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.SetterBaseCollection d = __p1.Setters;
+						global::Microsoft.UI.Xaml.SetterBaseCollection setters = __p1.Setters;
 						// The pressed background is applied as a theme resource, targeting the
 						// same root element as the hover state.
-						global::Microsoft.UI.Xaml.Setter n = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderPressedBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 x = __applyHandler3;
-						if(x == null)
+						global::Microsoft.UI.Xaml.Setter setter = global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__nameScopeOwner._RowGroupHeaderRootSubject, "Background") }, "DataGridRowGroupHeaderPressedBackgroundBrush", global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext(), isTheme: true, isHotReload: false);
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1 handler = pressedBackgroundSetterHandler;
+						if(handler == null)
 						{
-							x = __applyHandler3 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
+							handler = pressedBackgroundSetterHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler1(e => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(e, __settings);
 							__that._component_9 = e;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_9, __nameScopeOwner.__nameScope);
 							e.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"DataGridRowGroupHeaderPressedBackgroundBrush", typeof(global::System.Object), global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.ResourceDictionarySingleton__DataGrid_f6194f645099693c5d203f7bcd54c1ce.GetParseContext());});
 						}
-						d.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(n, x)));
+						setters.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(setter, handler)));
 					}
 					);
 				}
@@ -232,20 +225,20 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"Current");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState d = __p1;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard e = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection n = e.Children;
+						global::Microsoft.UI.Xaml.VisualState state = __p1;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children = storyboard.Children;
 						// Current shows the currency visual at full opacity and hides the focus
 						// visual; both animations have zero duration, so the state change is
 						// instant.
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation o = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation currencyAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
 						// A zero-tick duration makes the animation jump straight to its target
 						// value instead of fading, so the state acts like a plain property setter.
-						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = __applyHandler7;
-						if(y == null)
+						currencyAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 currencyHandler = currentCurrencyVisualOpacityAnimationHandler;
+						if(currencyHandler == null)
 						{
-							y = __applyHandler7 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							currencyHandler = currentCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							// The target is set both by name and by subject, so the animation can
 							// find the currency visual whether it is resolved by name or by
 							// reference.
@@ -253,24 +246,23 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.__nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");});
 						}
-						n.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @as = e.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0.0D };
-						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = __applyHandler8;
-						if(@in == null)
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currencyAnimation, currencyHandler)));
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation focusAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 0.0D };
+						focusAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 focusHandler = currentFocusVisualOpacityAnimationHandler;
+						if(focusHandler == null)
 						{
-							@in = __applyHandler8 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							focusHandler = currentFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							// This targets the focus visual, resolved by name and by subject in
 							// the same way as the currency visual.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.__nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "Opacity");});
 						}
-						@as.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(focusAnimation, focusHandler)));
 						// The storyboard is assigned only after both animations have been added to
 						// it.
-						d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(e);
+						state.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 					);
 				}
@@ -284,36 +276,35 @@ namespace CommunityToolkit.WinUI.UI.Controls.DG.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, @"CurrentWithFocus");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState d = __p1;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard e = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection n = e.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation o = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
-						o.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 y = __applyHandler10;
-						if(y == null)
+						global::Microsoft.UI.Xaml.VisualState state = __p1;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection children = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation currencyAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
+						currencyAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 currencyHandler = currentWithFocusCurrencyVisualOpacityAnimationHandler;
+						if(currencyHandler == null)
 						{
-							y = __applyHandler10 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
+							currencyHandler = currentWithFocusCurrencyVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(s => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(s, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(s, @"CurrencyVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(s, this.__nameScopeOwner._CurrencyVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(s, "Opacity");});
 						}
-						n.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(o, y)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @as = e.Children;
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(currencyAnimation, currencyHandler)));
 						// Unlike Current, CurrentWithFocus sets both the currency visual and the
 						// focus visual to full opacity, and that difference is the only thing
 						// separating the two states.
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation by = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
-						by.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
-						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 @in = __applyHandler11;
-						if(@in == null)
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation focusAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation { To = 1.0D };
+						focusAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(0L));
+						global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11 focusHandler = currentWithFocusFocusVisualOpacityAnimationHandler;
+						if(focusHandler == null)
 						{
-							@in = __applyHandler11 = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
+							focusHandler = currentWithFocusFocusVisualOpacityAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.XamlApplyHandler11(x => { global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(x, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(x, @"FocusVisual");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(x, this.__nameScopeOwner._FocusVisualSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(x, "Opacity");});
 						}
-						@as.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(by, @in)));
-						d.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(e);
+						children.Add(global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.DG.__Resources.DataGrid_f6194f645099693c5d203f7bcd54c1ceXamlApplyExtensions.DataGrid_f6194f645099693c5d203f7bcd54c1ce_XamlApply(focusAnimation, focusHandler)));
+						state.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.DG.GlobalStaticResources.__PreserveProperties(storyboard);
 					}
 					);
 				}
