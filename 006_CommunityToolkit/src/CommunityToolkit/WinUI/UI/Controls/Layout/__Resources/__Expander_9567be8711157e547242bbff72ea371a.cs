@@ -34,192 +34,190 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					});
 					// This grid is the element that receives the state groups at the end of the
 					// method.
-					global::Microsoft.UI.Xaml.Controls.Grid s = __p1;
+					global::Microsoft.UI.Xaml.Controls.Grid grid = __p1;
 					// There are exactly two state groups. The indexes written into this array (0
 					// at the first group, 1 at the second) must stay within this length.
-					global::Microsoft.UI.Xaml.VisualStateGroup[] x = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
-					global::Microsoft.UI.Xaml.VisualStateGroup[] y = x;
-					int @as = 0;
-					global::Microsoft.UI.Xaml.VisualStateGroup by = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @do = by.States;
-					global::Microsoft.UI.Xaml.VisualState dp = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 @is = normalStateHandler;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 a;
+					global::Microsoft.UI.Xaml.VisualStateGroup[] groups = new global::Microsoft.UI.Xaml.VisualStateGroup[2];
+					int commonStatesIndex = 0;
+					global::Microsoft.UI.Xaml.VisualStateGroup commonStatesGroup = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForNormal = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState normalState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 normalHandler = normalStateHandler;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 stateHandler;
 					// Each state handler is created once, stored in its field, and reused on later
 					// builds of the template. This keeps repeated template builds from allocating
 					// new delegates. The same null-check pattern repeats for every state below.
-					if(@is == null)
+					if(normalHandler == null)
 					{
-						normalStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildNormalState);
-						@is = a;
+						normalStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildNormalState);
+						normalHandler = stateHandler;
 					}
 					// The order of Add calls sets the order of States in the group. The first
 					// group ends up with twelve states and the second with four.
-					@do.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(dp, @is)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> on = by.States;
-					global::Microsoft.UI.Xaml.VisualState @or = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 ams = pointerOverStateHandler;
-					if(ams == null)
+					statesForNormal.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(normalState, normalHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForPointerOver = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState pointerOverState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 pointerOverHandler = pointerOverStateHandler;
+					if(pointerOverHandler == null)
 					{
-						pointerOverStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildPointerOverState);
-						ams = a;
+						pointerOverStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildPointerOverState);
+						pointerOverHandler = stateHandler;
 					}
-					on.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(@or, ams)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> amt = by.States;
-					global::Microsoft.UI.Xaml.VisualState amu = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 amx = pressedStateHandler;
-					if(amx == null)
+					statesForPointerOver.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerOverState, pointerOverHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForPressed = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState pressedState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 pressedHandler = pressedStateHandler;
+					if(pressedHandler == null)
 					{
-						pressedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildPressedState);
-						amx = a;
+						pressedStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildPressedState);
+						pressedHandler = stateHandler;
 					}
-					amt.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(amu, amx)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> amy = by.States;
-					global::Microsoft.UI.Xaml.VisualState amz = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anc = disabledStateHandler;
-					if(anc == null)
+					statesForPressed.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(pressedState, pressedHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForDisabled = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState disabledState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 disabledHandler = disabledStateHandler;
+					if(disabledHandler == null)
 					{
-						disabledStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildDisabledState);
-						anc = a;
+						disabledStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildDisabledState);
+						disabledHandler = stateHandler;
 					}
-					amy.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(amz, anc)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> @and = by.States;
-					global::Microsoft.UI.Xaml.VisualState ane = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anh = checkedStateHandler;
-					if(anh == null)
+					statesForDisabled.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(disabledState, disabledHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForChecked = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState checkedState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 checkedHandler = checkedStateHandler;
+					if(checkedHandler == null)
 					{
-						checkedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedState);
-						anh = a;
+						checkedStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedState);
+						checkedHandler = stateHandler;
 					}
-					@and.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(ane, anh)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ani = by.States;
-					global::Microsoft.UI.Xaml.VisualState anj = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anm = checkedPointerOverStateHandler;
-					if(anm == null)
+					statesForChecked.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(checkedState, checkedHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForCheckedPointerOver = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState checkedPointerOverState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 checkedPointerOverHandler = checkedPointerOverStateHandler;
+					if(checkedPointerOverHandler == null)
 					{
-						checkedPointerOverStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedPointerOverState);
-						anm = a;
+						checkedPointerOverStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedPointerOverState);
+						checkedPointerOverHandler = stateHandler;
 					}
-					ani.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(anj, anm)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ann = by.States;
-					global::Microsoft.UI.Xaml.VisualState ano = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anr = checkedPressedStateHandler;
-					if(anr == null)
+					statesForCheckedPointerOver.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(checkedPointerOverState, checkedPointerOverHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForCheckedPressed = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState checkedPressedState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 checkedPressedHandler = checkedPressedStateHandler;
+					if(checkedPressedHandler == null)
 					{
-						checkedPressedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedPressedState);
-						anr = a;
+						checkedPressedStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedPressedState);
+						checkedPressedHandler = stateHandler;
 					}
-					ann.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(ano, anr)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> ans = by.States;
-					global::Microsoft.UI.Xaml.VisualState ant = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 anw = checkedDisabledStateHandler;
-					if(anw == null)
+					statesForCheckedPressed.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(checkedPressedState, checkedPressedHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForCheckedDisabled = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState checkedDisabledState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 checkedDisabledHandler = checkedDisabledStateHandler;
+					if(checkedDisabledHandler == null)
 					{
-						checkedDisabledStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedDisabledState);
-						anw = a;
+						checkedDisabledStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildCheckedDisabledState);
+						checkedDisabledHandler = stateHandler;
 					}
-					ans.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(ant, anw)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> anx = by.States;
-					global::Microsoft.UI.Xaml.VisualState any = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aob = indeterminateStateHandler;
-					if(aob == null)
+					statesForCheckedDisabled.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(checkedDisabledState, checkedDisabledHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForIndeterminate = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState indeterminateState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 indeterminateHandler = indeterminateStateHandler;
+					if(indeterminateHandler == null)
 					{
-						indeterminateStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminateState);
-						aob = a;
+						indeterminateStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminateState);
+						indeterminateHandler = stateHandler;
 					}
-					anx.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(any, aob)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aoc = by.States;
-					global::Microsoft.UI.Xaml.VisualState aod = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aog = indeterminatePointerOverStateHandler;
-					if(aog == null)
+					statesForIndeterminate.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(indeterminateState, indeterminateHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForIndeterminatePointerOver = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState indeterminatePointerOverState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 indeterminatePointerOverHandler = indeterminatePointerOverStateHandler;
+					if(indeterminatePointerOverHandler == null)
 					{
-						indeterminatePointerOverStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminatePointerOverState);
-						aog = a;
+						indeterminatePointerOverStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminatePointerOverState);
+						indeterminatePointerOverHandler = stateHandler;
 					}
-					aoc.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aod, aog)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aoh = by.States;
-					global::Microsoft.UI.Xaml.VisualState aoi = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aol = indeterminatePressedStateHandler;
-					if(aol == null)
+					statesForIndeterminatePointerOver.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(indeterminatePointerOverState, indeterminatePointerOverHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForIndeterminatePressed = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState indeterminatePressedState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 indeterminatePressedHandler = indeterminatePressedStateHandler;
+					if(indeterminatePressedHandler == null)
 					{
-						indeterminatePressedStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminatePressedState);
-						aol = a;
+						indeterminatePressedStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminatePressedState);
+						indeterminatePressedHandler = stateHandler;
 					}
-					aoh.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aoi, aol)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aom = by.States;
-					global::Microsoft.UI.Xaml.VisualState aon = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 aoq = indeterminateDisabledStateHandler;
-					if(aoq == null)
+					statesForIndeterminatePressed.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(indeterminatePressedState, indeterminatePressedHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForIndeterminateDisabled = commonStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState indeterminateDisabledState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 indeterminateDisabledHandler = indeterminateDisabledStateHandler;
+					if(indeterminateDisabledHandler == null)
 					{
-						indeterminateDisabledStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminateDisabledState);
-						aoq = a;
+						indeterminateDisabledStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildIndeterminateDisabledState);
+						indeterminateDisabledHandler = stateHandler;
 					}
-					aom.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aon, aoq)));
+					statesForIndeterminateDisabled.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(indeterminateDisabledState, indeterminateDisabledHandler)));
 					// The group handler has a different handler type from the state handlers, so
 					// it is cached in its own field and local.
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 aot = commonStatesGroupHandler;
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 b;
-					if(aot == null)
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 commonStatesHandler = commonStatesGroupHandler;
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 groupHandler;
+					if(commonStatesHandler == null)
 					{
-						commonStatesGroupHandler = b = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(BuildCommonStatesGroup);
-						aot = b;
+						commonStatesGroupHandler = groupHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(BuildCommonStatesGroup);
+						commonStatesHandler = groupHandler;
 					}
 					// The first group is stored only after all twelve of its states have been
 					// added, so the array slot never holds a partly filled group.
-					y[@as] = GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(by, aot));
-					global::Microsoft.UI.Xaml.VisualStateGroup[] aou = x;
-					int aov = 1;
+					groups[commonStatesIndex] = GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(commonStatesGroup, commonStatesHandler));
+					int expandDirectionStatesIndex = 1;
 					// The second group is built the same way as the first, from cached handlers,
 					// and its states are added in a fixed order.
-					global::Microsoft.UI.Xaml.VisualStateGroup aow = new global::Microsoft.UI.Xaml.VisualStateGroup();
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aox = aow.States;
-					global::Microsoft.UI.Xaml.VisualState aoy = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apb = rightDirectionStateHandler;
-					if(apb == null)
+					global::Microsoft.UI.Xaml.VisualStateGroup expandDirectionStatesGroup = new global::Microsoft.UI.Xaml.VisualStateGroup();
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForRight = expandDirectionStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState rightState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 rightHandler = rightDirectionStateHandler;
+					if(rightHandler == null)
 					{
-						rightDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildRightDirectionState);
-						apb = a;
+						rightDirectionStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildRightDirectionState);
+						rightHandler = stateHandler;
 					}
-					aox.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aoy, apb)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> apc = aow.States;
-					global::Microsoft.UI.Xaml.VisualState apd = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apg = downDirectionStateHandler;
-					if(apg == null)
+					statesForRight.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(rightState, rightHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForDown = expandDirectionStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState downState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 downHandler = downDirectionStateHandler;
+					if(downHandler == null)
 					{
-						downDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildDownDirectionState);
-						apg = a;
+						downDirectionStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildDownDirectionState);
+						downHandler = stateHandler;
 					}
-					apc.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(apd, apg)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> aph = aow.States;
-					global::Microsoft.UI.Xaml.VisualState api = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apl = leftDirectionStateHandler;
-					if(apl == null)
+					statesForDown.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(downState, downHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForLeft = expandDirectionStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState leftState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 leftHandler = leftDirectionStateHandler;
+					if(leftHandler == null)
 					{
-						leftDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildLeftDirectionState);
-						apl = a;
+						leftDirectionStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildLeftDirectionState);
+						leftHandler = stateHandler;
 					}
-					aph.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(api, apl)));
-					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> apm = aow.States;
-					global::Microsoft.UI.Xaml.VisualState apn = new global::Microsoft.UI.Xaml.VisualState();
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 apq = upDirectionStateHandler;
-					if(apq == null)
+					statesForLeft.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(leftState, leftHandler)));
+					global::System.Collections.Generic.IList<global::Microsoft.UI.Xaml.VisualState> statesForUp = expandDirectionStatesGroup.States;
+					global::Microsoft.UI.Xaml.VisualState upState = new global::Microsoft.UI.Xaml.VisualState();
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9 upHandler = upDirectionStateHandler;
+					if(upHandler == null)
 					{
-						upDirectionStateHandler = a = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildUpDirectionState);
-						apq = a;
+						upDirectionStateHandler = stateHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler9(BuildUpDirectionState);
+						upHandler = stateHandler;
 					}
-					apm.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(apn, apq)));
-					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 apt = expandDirectionStatesGroupHandler;
-					if(apt == null)
+					statesForUp.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(upState, upHandler)));
+					global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15 expandDirectionStatesHandler = expandDirectionStatesGroupHandler;
+					if(expandDirectionStatesHandler == null)
 					{
-						expandDirectionStatesGroupHandler = b = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(BuildExpandDirectionStatesGroup);
-						apt = b;
+						expandDirectionStatesGroupHandler = groupHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler15(BuildExpandDirectionStatesGroup);
+						expandDirectionStatesHandler = groupHandler;
 					}
 					// The second group goes into slot 1 once its four states are in place. Slot 0
 					// was filled earlier.
-					aou[aov] = GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(aow, apt));
+					groups[expandDirectionStatesIndex] = GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(expandDirectionStatesGroup, expandDirectionStatesHandler));
 					// Both slots of the array are filled before this call, so the groups are
 					// attached as one complete set, with group 0 before group 1.
-					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(s, x);
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(grid, groups);
 					// The base URI is set before CreationComplete so it is already present when
 					// creation finishes.
 					Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, __baseUri_Expander_9567be8711157e547242bbff72ea371a);
@@ -242,16 +240,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						target: __p1,
 						() =>
 						{
-							global::Microsoft.UI.Xaml.VisualState o = __p1;
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard s = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection x = s.Children;
+							global::Microsoft.UI.Xaml.VisualState state = __p1;
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForPointerUp = storyboard.Children;
 							// The pointer-up theme animation targets the root grid, so leaving the
 							// pressed look returns the whole panel to rest.
-							global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation y = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 @as = normalRootGridPointerUpHandler;
-							if(@as == null)
+							global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation pointerUp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 pointerUpHandler = normalRootGridPointerUpHandler;
+							if(pointerUpHandler == null)
 							{
-								@as = normalRootGridPointerUpHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
+								pointerUpHandler = normalRootGridPointerUpHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
 									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -263,24 +261,24 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								}
 								);
 							}
-							x.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(y, @as)));
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection by = s.Children;
-							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation @do = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+							childrenForPointerUp.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerUp, pointerUpHandler)));
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForArrow = storyboard.Children;
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 							// BeginTime 0 makes the arrow reset start at the same moment as the
 							// other animations in this storyboard.
-							@do.BeginTime = global::System.TimeSpan.FromTicks(0);
+							arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
 							// With no From value, the rotation starts from whatever angle the
 							// arrow currently has, so it animates smoothly back from either
 							// direction.
-							@do.To = 0.0000000000000000e+000;
+							arrowAnimation.To = 0.0000000000000000e+000;
 							// A duration of 1,000,000 ticks is 100 ms, since one tick is 100 ns.
 							// Together with BeginTime 0 and To 0, the arrow turns back to angle 0
 							// over a tenth of a second, starting right away.
-							@do.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 @in = normalArrowAngleAnimationHandler;
-							if(@in == null)
+							arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 arrowAnimationHandler = normalArrowAngleAnimationHandler;
+							if(arrowAnimationHandler == null)
 							{
-								@in = normalArrowAngleAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
+								arrowAnimationHandler = normalArrowAngleAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
 									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -294,9 +292,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								}
 								);
 							}
-							by.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(@do, @in)));
+							childrenForArrow.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, arrowAnimationHandler)));
 							// The storyboard is assigned only after all of its children are added.
-							o.Storyboard = GlobalStaticResources.__PreserveProperties(s);
+							state.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}
@@ -314,19 +312,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						target: __p1,
 						() =>
 						{
-							global::Microsoft.UI.Xaml.VisualState o = __p1;
-							global::Microsoft.UI.Xaml.Media.Animation.Storyboard s = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection x = s.Children;
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames y = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection @as = y.KeyFrames;
+							global::Microsoft.UI.Xaml.VisualState state = __p1;
+							global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForFill = storyboard.Children;
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fillAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+							global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection fillFrames = fillAnimation.KeyFrames;
 							// A discrete key frame at time 0 swaps the hover fill in instantly,
 							// with no fade.
-							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame by = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-							by.KeyTime = global::System.TimeSpan.FromTicks(0);
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 @if = pointerOverHoverPanelFillFrameHandler;
-							if(@if == null)
+							global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame fillFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+							fillFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 fillFrameHandler = pointerOverHoverPanelFillFrameHandler;
+							if(fillFrameHandler == null)
 							{
-								@if = pointerOverHoverPanelFillFrameHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12((
+								fillFrameHandler = pointerOverHoverPanelFillFrameHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12((
 									global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -342,11 +340,11 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								}
 								);
 							}
-							@as.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(by, @if)));
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 on = pointerOverHoverPanelFillAnimationHandler;
-							if(on == null)
+							fillFrames.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillFrame, fillFrameHandler)));
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 fillAnimationHandler = pointerOverHoverPanelFillAnimationHandler;
+							if(fillAnimationHandler == null)
 							{
-								on = pointerOverHoverPanelFillAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13((
+								fillAnimationHandler = pointerOverHoverPanelFillAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13((
 									global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -359,16 +357,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								}
 								);
 							}
-							x.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(y, on)));
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection @or = s.Children;
+							childrenForFill.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillAnimation, fillAnimationHandler)));
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForPointerUp = storyboard.Children;
 							// Pointer-over also plays the pointer-up animation on the root grid,
 							// which clears any pressed tilt left over when the pointer moves from
 							// pressed to hover.
-							global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation @add = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 amt = pointerOverRootGridPointerUpHandler;
-							if(amt == null)
+							global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation pointerUp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 pointerUpHandler = pointerOverRootGridPointerUpHandler;
+							if(pointerUpHandler == null)
 							{
-								amt = pointerOverRootGridPointerUpHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
+								pointerUpHandler = pointerOverRootGridPointerUpHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10((
 									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -377,19 +375,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								}
 								);
 							}
-							@or.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(@add, amt)));
-							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection amu = s.Children;
-							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation amv = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-							amv.BeginTime = global::System.TimeSpan.FromTicks(0);
-							amv.To = 0.0000000000000000e+000;
+							childrenForPointerUp.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerUp, pointerUpHandler)));
+							global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForArrow = storyboard.Children;
+							global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+							arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
+							arrowAnimation.To = 0.0000000000000000e+000;
 							// This uses the same 100 ms (1,000,000 ticks) return of the arrow to
 							// angle 0 as in Normal, so hovering never leaves the arrow partly
 							// rotated.
-							amv.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 amy = pointerOverArrowAngleAnimationHandler;
-							if(amy == null)
+							arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+							global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 arrowAnimationHandler = pointerOverArrowAngleAnimationHandler;
+							if(arrowAnimationHandler == null)
 							{
-								amy = pointerOverArrowAngleAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
+								arrowAnimationHandler = pointerOverArrowAngleAnimationHandler = new global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11((
 									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation __p2) =>
 								{
 									global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p2, __settings );
@@ -401,10 +399,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								}
 								);
 							}
-							amu.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(amv, amy)));
+							childrenForArrow.Add(GlobalStaticResources.__PreserveProperties(global::CommunityToolkit.WinUI.UI.Controls.Layout.Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.@Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, arrowAnimationHandler)));
 							// The storyboard holds three children, in this order: the hover fill,
 							// the pointer-up animation, and the arrow reset.
-							o.Storyboard = GlobalStaticResources.__PreserveProperties(s);
+							state.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 						}
 					);
 				}
