@@ -27,92 +27,92 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Pressed");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState o = __p1;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard s = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection x = s.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames y = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection z = y.KeyFrames;
-						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame aa = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						aa.KeyTime = global::System.TimeSpan.FromTicks(0);
+						global::Microsoft.UI.Xaml.VisualState state = __p1;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForFill = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fillAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection fillFrames = fillAnimation.KeyFrames;
+						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame fillFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+						fillFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
 						// The apply handler is cached in a field, so the lambda is created at most
 						// once and reused each time this template is expanded. The same caching
 						// pattern is used for every handler below.
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 ab = pressedHoverPanelFillFrameHandler;
-						if (ab == null)
-						pressedHoverPanelFillFrameHandler = ab = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
-							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame ac) =>
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 fillFrameHandler = pressedHoverPanelFillFrameHandler;
+						if (fillFrameHandler == null)
+						pressedHoverPanelFillFrameHandler = fillFrameHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ac, __settings);
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 								// The key frame is stored on the owner and given the template's
 								// name scope. This lets the resource lookup and any later binding
 								// resolve names inside this template.
-								__that._component_2 = ac;
+								__that._component_2 = keyFrame;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_2, __nameScopeOwner.__nameScope);
 								// The brush is applied as a theme resource, not copied once. If
 								// the theme changes, the key frame follows the current
 								// SystemControlBackgroundListMediumBrush.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ac, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundListMediumBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundListMediumBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							}
 						);
 						// The key frame must be configured before it is added, because the apply
 						// handler runs inside this call.
-						z.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(aa, ab)));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ad = pressedHoverPanelFillAnimationHandler;
-						if (ad == null)
-						pressedHoverPanelFillAnimationHandler = ad = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
-							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames ae) =>
+						fillFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillFrame, fillFrameHandler)));
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 fillAnimationHandler = pressedHoverPanelFillAnimationHandler;
+						if (fillAnimationHandler == null)
+						pressedHoverPanelFillAnimationHandler = fillAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ae, __settings);
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								// Both the target name and the subject are set. The name
 								// "HoverPanel" must stay the same as the element name registered
 								// in the template, or name lookup finds nothing.
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(ae, "HoverPanel");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(ae, __nameScopeOwner._HoverPanelSubject);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(ae, "Fill");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HoverPanel");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HoverPanelSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 							}
 						);
-						x.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(y, ad)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection af = s.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation ag = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+						childrenForFill.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillAnimation, fillAnimationHandler)));
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForArrow = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
 						// A discrete key frame at time zero swaps the fill at once. The arrow
 						// rotation below eases over 1,000,000 ticks, which is 0.1 seconds, because
 						// one tick is 100 ns.
-						ag.BeginTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)(ag)).To = 0D;
-						ag.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 ah = pressedArrowAngleAnimationHandler;
-						if (ah == null)
-						pressedArrowAngleAnimationHandler = ah = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
-							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation ai) =>
+						arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)(arrowAnimation)).To = 0D;
+						arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 arrowAnimationHandler = pressedArrowAngleAnimationHandler;
+						if (arrowAnimationHandler == null)
+						pressedArrowAngleAnimationHandler = arrowAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ai, __settings);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(ai, "Arrow");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(ai, __nameScopeOwner._ArrowSubject);
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ArrowSubject);
 								// This attached-property path only animates if the Arrow element's
 								// RenderTransform is a RotateTransform. If it is some other
 								// transform, the path does not resolve.
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(ai, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
 							}
 						);
-						af.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(ag, ah)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection ak = s.Children;
+						childrenForArrow.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, arrowAnimationHandler)));
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForPointerDown = storyboard.Children;
 						// The press effect targets RootGrid. It plays alongside the fill and arrow
 						// animations in the same storyboard.
-						global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation al = new global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation();
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14 am = pressedRootGridPointerDownHandler;
-						if (am == null)
-						pressedRootGridPointerDownHandler = am = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14(
-							(global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation an) =>
+						global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation pointerDown = new global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation();
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14 pointerDownHandler = pressedRootGridPointerDownHandler;
+						if (pointerDownHandler == null)
+						pressedRootGridPointerDownHandler = pointerDownHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14(
+							(global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(an, __settings);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(an, "RootGrid");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(an, __nameScopeOwner._RootGridSubject);
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "RootGrid");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._RootGridSubject);
 							}
 						);
-						ak.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(al, am)));
+						childrenForPointerDown.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerDown, pointerDownHandler)));
 						// The storyboard is assigned last, after all of its children have been
 						// added. This way the state never holds a half-built storyboard.
-						o.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(s);
+						state.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 				/// <summary>
@@ -128,59 +128,59 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Disabled");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState aq = __p1;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard ar = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection as_ = ar.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames at = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection au = at.KeyFrames;
-						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame av = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						av.KeyTime = global::System.TimeSpan.FromTicks(0);
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 aw = disabledHoverPanelFillFrameHandler;
-						if (aw == null)
-						disabledHoverPanelFillFrameHandler = aw = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
-							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame ax) =>
+						global::Microsoft.UI.Xaml.VisualState state = __p1;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForFill = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fillAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection fillFrames = fillAnimation.KeyFrames;
+						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame fillFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+						fillFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 fillFrameHandler = disabledHoverPanelFillFrameHandler;
+						if (fillFrameHandler == null)
+						disabledHoverPanelFillFrameHandler = fillFrameHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(ax, __settings);
-								__that._component_3 = ax;
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
+								__that._component_3 = keyFrame;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_3, __nameScopeOwner.__nameScope);
 								// The hover panel takes SystemControlBackgroundBaseLowBrush as a
 								// theme resource, so it tracks theme changes.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(ax, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundBaseLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundBaseLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							}
 						);
-						au.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(av, aw)));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ay = disabledHoverPanelFillAnimationHandler;
-						if (ay == null)
-						disabledHoverPanelFillAnimationHandler = ay = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
-							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames az) =>
+						fillFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillFrame, fillFrameHandler)));
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 fillAnimationHandler = disabledHoverPanelFillAnimationHandler;
+						if (fillAnimationHandler == null)
+						disabledHoverPanelFillAnimationHandler = fillAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(az, __settings);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(az, "HoverPanel");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(az, __nameScopeOwner._HoverPanelSubject);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(az, "Fill");
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HoverPanel");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HoverPanelSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 							}
 						);
-						as_.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(at, ay)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection ba = ar.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bb = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-						bb.BeginTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)(bb)).To = 0D;
-						bb.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 bc = disabledArrowAngleAnimationHandler;
-						if (bc == null)
-						disabledArrowAngleAnimationHandler = bc = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
-							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bd) =>
+						childrenForFill.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillAnimation, fillAnimationHandler)));
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForArrow = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+						arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
+						((global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation)(arrowAnimation)).To = 0D;
+						arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 arrowAnimationHandler = disabledArrowAngleAnimationHandler;
+						if (arrowAnimationHandler == null)
+						disabledArrowAngleAnimationHandler = arrowAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bd, __settings);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(bd, "Arrow");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bd, __nameScopeOwner._ArrowSubject);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(bd, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ArrowSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
 							}
 						);
-						ba.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bb, bc)));
+						childrenForArrow.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, arrowAnimationHandler)));
 						// The storyboard is attached only after its two children, the fill and the
 						// arrow animation, have been added.
-						aq.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(ar);
+						state.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 				/// <summary>
@@ -196,86 +196,86 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources {
 					global::Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Checked");
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						global::Microsoft.UI.Xaml.VisualState be = __p1;
-						global::Microsoft.UI.Xaml.Media.Animation.Storyboard bf = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection bg = bf.Children;
-						global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames bh = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection bi = bh.KeyFrames;
-						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame bj = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						bj.KeyTime = global::System.TimeSpan.FromTicks(0);
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 bk = checkedHoverPanelFillFrameHandler;
-						if (bk == null)
-						checkedHoverPanelFillFrameHandler = bk = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
-							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame bl) =>
+						global::Microsoft.UI.Xaml.VisualState state = __p1;
+						global::Microsoft.UI.Xaml.Media.Animation.Storyboard storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForFill = storyboard.Children;
+						global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fillAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection fillFrames = fillAnimation.KeyFrames;
+						global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame fillFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+						fillFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 fillFrameHandler = checkedHoverPanelFillFrameHandler;
+						if (fillFrameHandler == null)
+						checkedHoverPanelFillFrameHandler = fillFrameHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+							(global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame keyFrame) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bl, __settings);
-								__that._component_4 = bl;
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
+								__that._component_4 = keyFrame;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_4, __nameScopeOwner.__nameScope);
 								// The hover fill uses the accent brush
 								// SystemControlHighlightListAccentLowBrush, looked up as a theme
 								// resource.
-								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(bl, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
+								global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentLowBrush", true, false, global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 							}
 						);
-						bi.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bj, bk)));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 bm = checkedHoverPanelFillAnimationHandler;
-						if (bm == null)
-						checkedHoverPanelFillAnimationHandler = bm = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
-							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames bn) =>
+						fillFrames.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillFrame, fillFrameHandler)));
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 fillAnimationHandler = checkedHoverPanelFillAnimationHandler;
+						if (fillAnimationHandler == null)
+						checkedHoverPanelFillAnimationHandler = fillAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+							(global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bn, __settings);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(bn, "HoverPanel");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bn, __nameScopeOwner._HoverPanelSubject);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(bn, "Fill");
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HoverPanel");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HoverPanelSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 							}
 						);
-						bg.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bh, bm)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection bo = bf.Children;
+						childrenForFill.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillAnimation, fillAnimationHandler)));
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForPointerUp = storyboard.Children;
 						// The release effect on RootGrid pairs with the press effect in the
 						// Pressed state.
-						global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation bp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 bq = checkedRootGridPointerUpHandler;
-						if (bq == null)
-						checkedRootGridPointerUpHandler = bq = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10(
-							(global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation br) =>
+						global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation pointerUp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 pointerUpHandler = checkedRootGridPointerUpHandler;
+						if (pointerUpHandler == null)
+						checkedRootGridPointerUpHandler = pointerUpHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10(
+							(global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(br, __settings);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(br, "RootGrid");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(br, __nameScopeOwner._RootGridSubject);
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "RootGrid");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._RootGridSubject);
 							}
 						);
-						bo.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bp, bq)));
-						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection bs = bf.Children;
+						childrenForPointerUp.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerUp, pointerUpHandler)));
+						global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForArrow = storyboard.Children;
 						// To is not set here. The target angle comes only from the binding applied
 						// in the handler below.
-						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bt = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-						bt.BeginTime = global::System.TimeSpan.FromTicks(0);
-						bt.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 bu = checkedArrowAngleAnimationHandler;
-						if (bu == null)
-						checkedArrowAngleAnimationHandler = bu = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
-							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation bv) =>
+						global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+						arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
+						arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 arrowAnimationHandler = checkedArrowAngleAnimationHandler;
+						if (arrowAnimationHandler == null)
+						checkedArrowAngleAnimationHandler = arrowAnimationHandler = new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+							(global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation animation) =>
 							{
-								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(bv, __settings);
+								global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 								// The animation is stored and placed in the name scope before the
 								// binding is set. The ElementName binding to ArrowRotation
 								// resolves through this scope.
-								__that._component_5 = bv;
+								__that._component_5 = animation;
 								global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_5, __nameScopeOwner.__nameScope);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(bv, "Arrow");
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(bv, __nameScopeOwner._ArrowSubject);
-								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(bv, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ArrowSubject);
+								global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "(Microsoft.UI.Xaml:UIElement.RenderTransform).(Microsoft.UI.Xaml.Media:RotateTransform.Angle)");
 								// To follows ArrowRotation.Value, so the checked angle can change
 								// without rebuilding the storyboard. If the binding does not
 								// resolve, To stays unset. A DoubleAnimation then animates toward
 								// the property's base value instead.
-								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(bv, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { ElementName = "ArrowRotation", ElementNameSubject = __nameScopeOwner._ArrowRotationSubject, Path = "Value" });
+								global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding() { ElementName = "ArrowRotation", ElementNameSubject = __nameScopeOwner._ArrowRotationSubject, Path = "Value" });
 							}
 						);
-						bs.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(bt, bu)));
+						childrenForArrow.Add(global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, arrowAnimationHandler)));
 						// The storyboard is attached after the fill, release and arrow timelines
 						// have all been added.
-						be.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(bf);
+						state.Storyboard = global::CommunityToolkit.WinUI.UI.Controls.Layout.GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 			}
