@@ -18,21 +18,21 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 			internal sealed partial class TemplateBuilder
 			{
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 ks;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 checkedPointerOverHoverPanelFillFrameHandler;
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 kt;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 checkedPointerOverHoverPanelFillAnimationHandler;
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 ku;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10 checkedPointerOverRootGridPointerUpHandler;
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 kv;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 checkedPointerOverArrowAngleAnimationHandler;
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 kx;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12 checkedPressedHoverPanelFillFrameHandler;
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 ky;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13 checkedPressedHoverPanelFillAnimationHandler;
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 kz;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11 checkedPressedArrowAngleAnimationHandler;
 
-				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14 la;
+				public Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14 checkedPressedRootGridPointerDownHandler;
 
 				internal void BuildCheckedPointerOverState( global::Microsoft.UI.Xaml.VisualState  __p1)
 				{
@@ -47,12 +47,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								{
 									global::Microsoft.UI.Xaml.VisualState __resource_owner = (global::Microsoft.UI.Xaml.VisualState)__p1;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard __resource_setter = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection a = __resource_setter.Children;
-									global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames b = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-									global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection c = b.KeyFrames;
-									global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame d = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-									d.KeyTime = global::System.TimeSpan.FromTicks(0);
-									ks = ks ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForFill = __resource_setter.Children;
+									global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fillAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+									global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection fillFrames = fillAnimation.KeyFrames;
+									global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame fillFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+									fillFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+									checkedPointerOverHoverPanelFillFrameHandler = checkedPointerOverHoverPanelFillFrameHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
 										__keyFrame =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__keyFrame, __settings);
@@ -61,21 +61,21 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentMediumBrush",isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 										}
 									);
-									c.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(d, ks)));
+									fillFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillFrame, checkedPointerOverHoverPanelFillFrameHandler)));
 
-									kt = kt ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
-										dp =>
+									checkedPointerOverHoverPanelFillAnimationHandler = checkedPointerOverHoverPanelFillAnimationHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+										__animation =>
 										{
-											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(dp, __settings);
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "HoverPanel");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, __nameScopeOwner._HoverPanelSubject);
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "Fill");
+											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__animation, __settings);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "HoverPanel");
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, __nameScopeOwner._HoverPanelSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "Fill");
 										}
 									);
-									a.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(b, kt)));
-									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection e = __resource_setter.Children;
-									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation f = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-									ku = ku ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10(
+									childrenForFill.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillAnimation, checkedPointerOverHoverPanelFillAnimationHandler)));
+									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForPointerUp = __resource_setter.Children;
+									global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation pointerUp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
+									checkedPointerOverRootGridPointerUpHandler = checkedPointerOverRootGridPointerUpHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler10(
 										__instance =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
@@ -83,12 +83,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, __nameScopeOwner._RootGridSubject);
 										}
 									);
-									e.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(f, ku)));
-									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection g = __resource_setter.Children;
-									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation h = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-									h.BeginTime = global::System.TimeSpan.FromTicks(0);
-									h.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-									kv = kv ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+									childrenForPointerUp.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerUp, checkedPointerOverRootGridPointerUpHandler)));
+									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForArrow = __resource_setter.Children;
+									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+									arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
+									arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+									checkedPointerOverArrowAngleAnimationHandler = checkedPointerOverArrowAngleAnimationHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
 										__animation =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__animation, __settings);
@@ -100,7 +100,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding{ElementName = "ArrowRotation",ElementNameSubject=__nameScopeOwner._ArrowRotationSubject,Path = "Value"});
 										}
 									);
-									g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(h, kv)));
+									childrenForArrow.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, checkedPointerOverArrowAngleAnimationHandler)));
 									__resource_owner.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(__resource_setter);
 								}
 							);
@@ -119,12 +119,12 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 								{
 									global::Microsoft.UI.Xaml.VisualState __resource_owner = (global::Microsoft.UI.Xaml.VisualState)__p1;
 									global::Microsoft.UI.Xaml.Media.Animation.Storyboard __resource_setter = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection a = __resource_setter.Children;
-									global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames b = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-									global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection c = b.KeyFrames;
-									global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame d = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-									d.KeyTime = global::System.TimeSpan.FromTicks(0);
-									kx = kx ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
+									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForFill = __resource_setter.Children;
+									global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames fillAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+									global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrameCollection fillFrames = fillAnimation.KeyFrames;
+									global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame fillFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+									fillFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+									checkedPressedHoverPanelFillFrameHandler = checkedPressedHoverPanelFillFrameHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler12(
 										__keyFrame =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__keyFrame, __settings);
@@ -133,23 +133,23 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 											global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlHighlightListAccentHighBrush",isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 										}
 									);
-									c.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(d, kx)));
+									fillFrames.Add((global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillFrame, checkedPressedHoverPanelFillFrameHandler)));
 
-									ky = ky ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
-										dp =>
+									checkedPressedHoverPanelFillAnimationHandler = checkedPressedHoverPanelFillAnimationHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler13(
+										__animation =>
 										{
-											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(dp, __settings);
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "HoverPanel");
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, __nameScopeOwner._HoverPanelSubject);
-											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)dp, "Fill");
+											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__animation, __settings);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "HoverPanel");
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, __nameScopeOwner._HoverPanelSubject);
+											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__animation, "Fill");
 										}
 									);
-									a.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(b, ky)));
-									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection e = __resource_setter.Children;
-									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation f = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-									f.BeginTime = global::System.TimeSpan.FromTicks(0);
-									f.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-									kz = kz ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
+									childrenForFill.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillAnimation, checkedPressedHoverPanelFillAnimationHandler)));
+									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForArrow = __resource_setter.Children;
+									global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+									arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
+									arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+									checkedPressedArrowAngleAnimationHandler = checkedPressedArrowAngleAnimationHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler11(
 										__animation =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__animation, __settings);
@@ -161,10 +161,10 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 											global::Microsoft.UI.Xaml.Data.BindingOperations.SetBinding(__animation, global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation.ToProperty, new global::Microsoft.UI.Xaml.Data.Binding{ElementName = "ArrowRotation",ElementNameSubject=__nameScopeOwner._ArrowRotationSubject,Path = "Value"});
 										}
 									);
-									e.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(f, kz)));
-									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection g = __resource_setter.Children;
-									global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation h = new global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation();
-									la = la ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14(
+									childrenForArrow.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, checkedPressedArrowAngleAnimationHandler)));
+									global::Microsoft.UI.Xaml.Media.Animation.TimelineCollection childrenForPointerDown = __resource_setter.Children;
+									global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation pointerDown = new global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation();
+									checkedPressedRootGridPointerDownHandler = checkedPressedRootGridPointerDownHandler ?? new Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.XamlApplyHandler14(
 										__instance =>
 										{
 											global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__instance, __settings);
@@ -172,7 +172,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 											global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget((global::Microsoft.UI.Xaml.Media.Animation.Timeline)__instance, __nameScopeOwner._RootGridSubject);
 										}
 									);
-									g.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(h, la)));
+									childrenForPointerDown.Add((global::Microsoft.UI.Xaml.Media.Animation.Timeline)GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.PointerDownThemeAnimation>(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerDown, checkedPressedRootGridPointerDownHandler)));
 									__resource_owner.Storyboard = GlobalStaticResources.__PreserveProperties<global::Microsoft.UI.Xaml.Media.Animation.Storyboard>(__resource_setter);
 								}
 							);
