@@ -72,18 +72,18 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					)
 				);
 
-				// Every child block reads the same panel into its own local, so all four children
+				// Every child block adds to this same panel, so all four children
 				// go into RootGrid. The order they are added is their z-order: later children draw
 				// over earlier ones. The hover area therefore sits beneath the arrow and the
 				// content.
-				global::Microsoft.UI.Xaml.Controls.Panel __owner_RootGrid_Panel70_1 = __owner_RootGrid_Panel70 = RootGrid;
+				__owner_RootGrid_Panel70 = RootGrid;
 				var HoverPanel = new global::Microsoft.UI.Xaml.Shapes.Rectangle() { IsParsing = true, Name = @"HoverPanel" };
 
 				// The brush is transparent rather than left null. A shape with no Fill takes no
 				// pointer input, so without a brush the hover area could not react to the pointer.
 				HoverPanel.Fill = (global::Microsoft.UI.Xaml.Media.Brush)new global::Microsoft.UI.Xaml.Media.SolidColorBrush(global::Microsoft.UI.Colors.Transparent);
 
-				__owner_RootGrid_Panel70_1.Children.Add(
+				__owner_RootGrid_Panel70.Children.Add(
 					(global::Microsoft.UI.Xaml.UIElement)GlobalStaticResources.__PreserveProperties(
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(
 							HoverPanel,
@@ -92,7 +92,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					)
 				);
 
-				global::Microsoft.UI.Xaml.Controls.Panel __owner_RootGrid_Panel70_2 = __owner_RootGrid_Panel70;
 				var ArrowRotation = new global::Microsoft.UI.Xaml.Controls.Slider() { IsParsing = true, Name = @"ArrowRotation" };
 
 				// Maximum is assigned before Value, and Minimum is widened to -180 before any
@@ -109,7 +108,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				// 90 lies inside -180..180, so this value is kept as given and is not clamped.
 				ArrowRotation.Value = 90d;
 
-				__owner_RootGrid_Panel70_2.Children.Add(
+				__owner_RootGrid_Panel70.Children.Add(
 					(global::Microsoft.UI.Xaml.UIElement)GlobalStaticResources.__PreserveProperties(
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(
 							ArrowRotation,
@@ -118,7 +117,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					)
 				);
 
-				global::Microsoft.UI.Xaml.Controls.Panel __owner_RootGrid_Panel70_3 = __owner_RootGrid_Panel70;
 				var Arrow = new global::Microsoft.UI.Xaml.Controls.FontIcon() { IsParsing = true, Name = @"Arrow" };
 
 				// The 12px margin on all sides adds 24px to each dimension of the 12px glyph. That
@@ -140,7 +138,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				// transform of this type to rotate, even before its angle is changed.
 				Arrow.RenderTransform = (global::Microsoft.UI.Xaml.Media.Transform)GlobalStaticResources.__PreserveProperties(new global::Microsoft.UI.Xaml.Media.RotateTransform());
 
-				__owner_RootGrid_Panel70_3.Children.Add(
+				__owner_RootGrid_Panel70.Children.Add(
 					(global::Microsoft.UI.Xaml.UIElement)GlobalStaticResources.__PreserveProperties(
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(
 							Arrow,
@@ -149,7 +147,6 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					)
 				);
 
-				global::Microsoft.UI.Xaml.Controls.Panel __owner_RootGrid_Panel70_4 = __owner_RootGrid_Panel70;
 				var ContentPresenter = new global::Microsoft.UI.Xaml.Controls.ContentPresenter() { IsParsing = true, Name = @"ContentPresenter" };
 
 				// Only the right side gets a margin. This keeps 12px between the content and the
@@ -160,7 +157,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				// applied to the content pivots around its middle.
 				ContentPresenter.RenderTransformOrigin = new global::Windows.Foundation.Point(0.5, 0.5);
 
-				__owner_RootGrid_Panel70_4.Children.Add(
+				__owner_RootGrid_Panel70.Children.Add(
 					(global::Microsoft.UI.Xaml.UIElement)GlobalStaticResources.__PreserveProperties(
 						Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(
 							ContentPresenter,
@@ -180,30 +177,30 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 
 				// The load and unload handlers are attached only when the root is a
 				// FrameworkElement. Otherwise the tree is returned without them.
-				var d_2 = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
-				if (d_2 != null)
+				var rootElement = __rootInstance as global::Microsoft.UI.Xaml.FrameworkElement;
+				if (rootElement != null)
 				{
 					// Loading runs each time the root starts to load, not just once. Resource
 					// bindings are therefore recomputed whenever the header re-enters the tree,
 					// including after it has been unloaded and reused.
-					d_2.Loading += __UpdateBindingsAndResources;
-					d_2.Unloaded += __StopTracking;
+					rootElement.Loading += __UpdateBindingsAndResources;
+					rootElement.Unloaded += __StopTracking;
 				}
-				var d_ = __rootInstance;
-				if (d_ != null)
+				var root = __rootInstance;
+				if (root != null)
 				{
 					// A name scope is set only when the root has none, so one that is already
 					// attached is never replaced. When one is set, its Owner is pointed at the
 					// root, so that name lookups resolve against this tree.
-					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(d_) == null)
+					if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(root) == null)
 					{
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(d_, this.__nameScope);
-						this.__nameScope.Owner = d_;
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(root, this.__nameScope);
+						this.__nameScope.Owner = root;
 					}
 					// This attaches this builder instance to the root. The named-element and
 					// component properties below, and the Loading handler, stay reachable for as
 					// long as the root lives.
-					global::Uno.UI.FrameworkElementHelper.AddObjectReference(d_, this);
+					global::Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
 				}
 				// The result may be null if the apply step returned a non-UIElement. Both guarded
 				// blocks above then did nothing, and null is returned.
