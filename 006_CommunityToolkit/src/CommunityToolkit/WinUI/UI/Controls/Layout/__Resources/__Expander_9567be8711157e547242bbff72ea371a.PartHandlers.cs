@@ -27,68 +27,68 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				__nameScope.RegisterName(name, part);
 			}
 
-			private void RowOne_Set(RowDefinition p) { Register("RowOne", p); RowOne = p; }
+			private void RowOne_Set(RowDefinition part) { Register("RowOne", part); RowOne = part; }
 
-			private void RowTwo_Set(RowDefinition p) { Register("RowTwo", p); RowTwo = p; }
+			private void RowTwo_Set(RowDefinition part) { Register("RowTwo", part); RowTwo = part; }
 
-			private void ColumnOne_Set(ColumnDefinition p) { Register("ColumnOne", p); ColumnOne = p; }
+			private void ColumnOne_Set(ColumnDefinition part) { Register("ColumnOne", part); ColumnOne = part; }
 
-			private void ColumnTwo_Set(ColumnDefinition p) { Register("ColumnTwo", p); ColumnTwo = p; }
+			private void ColumnTwo_Set(ColumnDefinition part) { Register("ColumnTwo", part); ColumnTwo = part; }
 
-			private void RotateLayoutTransform_Set(RotateTransform p) { Register("RotateLayoutTransform", p); RotateLayoutTransform = p; }
+			private void RotateLayoutTransform_Set(RotateTransform part) { Register("RotateLayoutTransform", part); RotateLayoutTransform = part; }
 
-			private void TranslateLayoutTransform_Set(TranslateTransform p) => Register("TranslateLayoutTransform", p);
+			private void TranslateLayoutTransform_Set(TranslateTransform part) => Register("TranslateLayoutTransform", part);
 
-			private void PART_ExpanderToggleButton_Set(ToggleButton p)
+			private void PART_ExpanderToggleButton_Set(ToggleButton part)
 			{
-				Register("PART_ExpanderToggleButton", p);
-				PART_ExpanderToggleButton = p;
-				Parts.BindHeader(p);
-				p.CreationComplete();
+				Register("PART_ExpanderToggleButton", part);
+				PART_ExpanderToggleButton = part;
+				Parts.BindHeader(part);
+				part.CreationComplete();
 			}
 
-			private void PART_LayoutTransformer_Set(LayoutTransformControl p)
+			private void PART_LayoutTransformer_Set(LayoutTransformControl part)
 			{
-				Register("PART_LayoutTransformer", p);
-				PART_LayoutTransformer = p;
-				Grid.SetColumnSpan(p, 2);
-				p.CreationComplete();
+				Register("PART_LayoutTransformer", part);
+				PART_LayoutTransformer = part;
+				Grid.SetColumnSpan(part, 2);
+				part.CreationComplete();
 			}
 
 			/// <summary>
 			/// The overlay's content control.
 			/// </summary>
-			private void ContentPresenter_Set(ContentControl p)
+			private void ContentPresenter_Set(ContentControl part)
 			{
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __builder.__settings);
-				Parts.BindOverlayContent(p);
-				p.CreationComplete();
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(part, __builder.__settings);
+				Parts.BindOverlayContent(part);
+				part.CreationComplete();
 			}
 
-			private void PART_ContentOverlay_Set(Grid p)
+			private void PART_ContentOverlay_Set(Grid part)
 			{
-				Register("PART_ContentOverlay", p);
-				PART_ContentOverlay = p;
-				Parts.BindOverlay(p);
-				p.CreationComplete();
+				Register("PART_ContentOverlay", part);
+				PART_ContentOverlay = part;
+				Parts.BindOverlay(part);
+				part.CreationComplete();
 			}
 
-			private void UpdateContentPresenterContentBindingOn_AfterXamlApply(ContentPresenter p)
+			private void UpdateContentPresenterContentBindingOn_AfterXamlApply(ContentPresenter part)
 			{
-				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __builder.__settings);
+				global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(part, __builder.__settings);
 				foreach (var (property, path) in new[] { (ContentPresenter.ContentProperty, "Content"), (ContentPresenter.ContentTemplateProperty, "ContentTemplate"), (ContentPresenter.ContentTemplateSelectorProperty, "ContentTemplateSelector") })
 				{
-					p.SetBinding(property, new Binding { Path = path, RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) });
+					part.SetBinding(property, new Binding { Path = path, RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent) });
 				}
 
-				__builder.OnContentPresenterCreated(p);
+				__builder.OnContentPresenterCreated(part);
 			}
 
-			private void PART_MainContent_Set(Grid p) => __builder.OnMainContentCreated(p);
+			private void PART_MainContent_Set(Grid part) => __builder.OnMainContentCreated(part);
 
-			private void PART_RootGrid_Set(Grid p) => __builder.OnRootGridCreated(p);
+			private void PART_RootGrid_Set(Grid part) => __builder.OnRootGridCreated(part);
 
-			private void RootBorder_Set(Border p) => __builder.BuildRootBorder(p);
+			private void RootBorder_Set(Border part) => __builder.BuildRootBorder(part);
 
 			internal sealed partial class TemplateBuilder
 			{
@@ -149,19 +149,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				public XamlApply.XamlApplyHandler9 collapsedRightStateHandler;
 				public XamlApply.XamlApplyHandler15 displayModeAndDirectionStatesGroupHandler;
 
-				internal void BuildVisibleDownState(VisualState p) => __nameScopeOwner.BuildVisibleDownState(p, __settings);
+				internal void BuildVisibleDownState(VisualState visualState) => __nameScopeOwner.BuildVisibleDownState(visualState, __settings);
 
-				internal void BuildCollapsedDownState(VisualState p)
+				internal void BuildCollapsedDownState(VisualState visualState)
 				{
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
-					__nameScopeOwner.__nameScope.RegisterName("CollapsedDown", p);
-					__that.CollapsedDown = p;
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(p, "CollapsedDown");
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(p, () =>
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(visualState, __settings);
+					__nameScopeOwner.__nameScope.RegisterName("CollapsedDown", visualState);
+					__that.CollapsedDown = visualState;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "CollapsedDown");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 					{
 						var setter = new Setter { Target = new TargetPropertyPath(__nameScopeOwner._PART_ExpanderToggleButtonSubject, new PropertyPath("Background")) };
 						global::Uno.UI.Xaml.BindingHelper.SetBinding(setter, "Value", new Binding { ElementName = "PART_MainContent", ElementNameSubject = __nameScopeOwner._PART_MainContentSubject, Path = "Background" });
-						p.Setters.Add(setter);
+						visualState.Setters.Add(setter);
 						var duration = new Duration(global::System.TimeSpan.FromTicks(1500000L));
 						var storyboard = new Storyboard();
 						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(new DoubleAnimation { From = 1D, To = 0D, Duration = duration }, (DoubleAnimation animation) => Target(animation, "ContentPresenter", __nameScopeOwner._ContentPresenterSubject, "(Microsoft.UI.Xaml:UIElement.Opacity)")));
@@ -170,28 +170,28 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						var hide = new ObjectAnimationUsingKeyFrames();
 						hide.KeyFrames.Add(new DiscreteObjectKeyFrame { KeyTime = global::System.TimeSpan.FromTicks(1500000L), Value = "Collapsed" });
 						storyboard.Children.Add(XamlApply.Expander_9567be8711157e547242bbff72ea371a_XamlApply(hide, (ObjectAnimationUsingKeyFrames animation) => Target(animation, "PART_MainContent", __nameScopeOwner._PART_MainContentSubject, "(Microsoft.UI.Xaml:UIElement.Visibility)")));
-						p.Storyboard = storyboard;
+						visualState.Storyboard = storyboard;
 					});
 				}
 
-				internal void BuildCollapsedUpState(VisualState p)
+				internal void BuildCollapsedUpState(VisualState visualState)
 				{
-					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(p, __settings);
-					__nameScopeOwner.__nameScope.RegisterName("CollapsedUp", p);
-					__that.CollapsedUp = p;
-					global::Uno.UI.Helpers.MarkupHelper.SetXName(p, "CollapsedUp");
-					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(p, () =>
+					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(visualState, __settings);
+					__nameScopeOwner.__nameScope.RegisterName("CollapsedUp", visualState);
+					__that.CollapsedUp = visualState;
+					global::Uno.UI.Helpers.MarkupHelper.SetXName(visualState, "CollapsedUp");
+					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(visualState, () =>
 					{
 						var state = ExpanderTemplateStates.CreateCollapsedUpState(__nameScopeOwner._PART_LayoutTransformerSubject, __that.PART_MainContent, __nameScopeOwner._PART_ContentOverlaySubject, __nameScopeOwner._RowOneSubject, __nameScopeOwner._RowTwoSubject, __nameScopeOwner._RotateLayoutTransformSubject, __nameScopeOwner._PART_ExpanderToggleButtonSubject, __that.ContentPresenter);
 						foreach (var setter in new global::System.Collections.Generic.List<SetterBase>(state.Setters))
 						{
 							state.Setters.Remove(setter);
-							p.Setters.Add(setter);
+							visualState.Setters.Add(setter);
 						}
 
 						var storyboard = state.Storyboard;
 						state.Storyboard = null;
-						p.Storyboard = storyboard;
+						visualState.Storyboard = storyboard;
 					});
 				}
 
@@ -217,19 +217,19 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 		{
 			private TemplateBuilder __builder;
 
-			private void __ApplyValues3(ColumnDefinition p) => __builder.OnFirstColumnCreated(p);
+			private void __ApplyValues3(ColumnDefinition part) => __builder.OnFirstColumnCreated(part);
 
-			private void __ApplyValues4(ColumnDefinition p) => __builder.OnSecondColumnCreated(p);
+			private void __ApplyValues4(ColumnDefinition part) => __builder.OnSecondColumnCreated(part);
 
-			private void __ApplyValues5(global::Microsoft.UI.Xaml.Shapes.Rectangle p) => __builder.OnHoverPanelCreated(p);
+			private void __ApplyValues5(global::Microsoft.UI.Xaml.Shapes.Rectangle part) => __builder.OnHoverPanelCreated(part);
 
-			private void __ApplyValues6(Slider p) => __builder.OnArrowRotationCreated(p);
+			private void __ApplyValues6(Slider part) => __builder.OnArrowRotationCreated(part);
 
-			private void __ApplyValues7(FontIcon p) => __builder.OnArrowCreated(p);
+			private void __ApplyValues7(FontIcon part) => __builder.OnArrowCreated(part);
 
-			private void __ApplyValues8(ContentPresenter p) => __builder.OnContentPresenterCreated(p);
+			private void __ApplyValues8(ContentPresenter part) => __builder.OnContentPresenterCreated(part);
 
-			private void __ApplyValues9(Grid p) => __builder.BuildRootGrid(p);
+			private void __ApplyValues9(Grid part) => __builder.BuildRootGrid(part);
 
 			internal sealed partial class TemplateBuilder
 			{
@@ -286,9 +286,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				public XamlApply.XamlApplyHandler9 upDirectionStateHandler;
 				public XamlApply.XamlApplyHandler15 expandDirectionStatesGroupHandler;
 
-				internal void BuildIndeterminatePointerOverState(VisualState p) => __that.ApplyIndeterminatePointerOver(p, __settings);
+				internal void BuildIndeterminatePointerOverState(VisualState part) => __that.ApplyIndeterminatePointerOver(part, __settings);
 
-				internal void BuildIndeterminatePressedState(VisualState p) => __that.ApplyIndeterminatePressed(p, __settings);
+				internal void BuildIndeterminatePressedState(VisualState part) => __that.ApplyIndeterminatePressed(part, __settings);
 			}
 		}
 	}
