@@ -236,24 +236,24 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 				}));
 				// Both event handlers are attached only when the root is a FrameworkElement, which
 				// the Grid built above always is.
-				if(__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement fe)
+				if(__rootInstance is global::Microsoft.UI.Xaml.FrameworkElement rootElement)
 				{
-					fe.Loading += __UpdateBindingsAndResources;
-					fe.Unloaded += __StopTracking;
+					rootElement.Loading += __UpdateBindingsAndResources;
+					rootElement.Unloaded += __StopTracking;
 				}
-				if (__rootInstance is global::Microsoft.UI.Xaml.DependencyObject dp)
+				if (__rootInstance is global::Microsoft.UI.Xaml.DependencyObject root)
 				{
 					// The name scope is attached only if the root has none yet, so an existing
 					// scope is never replaced; only in that case does this builder become its
 					// owner.
-					if(global::Microsoft.UI.Xaml.NameScope.GetNameScope(dp) is null)
+					if(global::Microsoft.UI.Xaml.NameScope.GetNameScope(root) is null)
 					{
-						global::Microsoft.UI.Xaml.NameScope.SetNameScope(dp, __nameScope);
-						__nameScope.Owner = dp;
+						global::Microsoft.UI.Xaml.NameScope.SetNameScope(root, __nameScope);
+						__nameScope.Owner = root;
 					}
 					// Ties this builder's lifetime to the root element, keeping the name subjects
 					// and setter holders alive as long as the template instance is.
-					Uno.UI.FrameworkElementHelper.AddObjectReference(dp, this);
+					Uno.UI.FrameworkElementHelper.AddObjectReference(root, this);
 				}
 				return __rootInstance;
 			}
