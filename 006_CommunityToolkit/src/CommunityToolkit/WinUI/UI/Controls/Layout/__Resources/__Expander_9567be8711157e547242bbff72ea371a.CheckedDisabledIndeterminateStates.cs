@@ -38,16 +38,16 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					// is resolved when the state is first used, not when the template is created.
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualstate0 = __p1;
-						var storyboard1 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						var timelinecollection2 = storyboard1.Children;
-						var objectanimationusingkeyframes3 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						var objectkeyframecollection4 = objectanimationusingkeyframes3.KeyFrames;
-						var discreteobjectkeyframe5 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+						var state = __p1;
+						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						var childrenForFill = storyboard.Children;
+						var fillAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						var fillFrames = fillAnimation.KeyFrames;
+						var fillFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
 						// A zero key time with a discrete key frame swaps the brush at the instant
 						// the state starts, without interpolating.
-						discreteobjectkeyframe5.KeyTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection4).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe5, checkedDisabledHoverPanelFillFrameHandler ??= (keyFrame =>
+						fillFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)fillFrames).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillFrame, checkedDisabledHoverPanelFillFrameHandler ??= (keyFrame =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_10 = keyFrame;
@@ -58,7 +58,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// share the disabled brush.
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlBackgroundBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
-						timelinecollection2.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes3, checkedDisabledHoverPanelFillAnimationHandler ??= (animation =>
+						childrenForFill.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(fillAnimation, checkedDisabledHoverPanelFillAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "HoverPanel");
@@ -68,56 +68,56 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._HoverPanelSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Fill");
 						}))));
-						// Each animation is appended to the same Children collection of
-						// storyboard1. The variable is only another reference to it, so all four
+						// Each animation is appended to the same Children collection of the storyboard;
+						// every childrenFor… variable is only another reference to it, so all four
 						// animations play together within one storyboard.
-						var timeline8 = storyboard1.Children;
-						var objectanimationusingkeyframes6 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						var objectkeyframecollection9 = objectanimationusingkeyframes6.KeyFrames;
-						var discreteobjectkeyframe10 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						discreteobjectkeyframe10.KeyTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection9).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe10, checkedDisabledArrowForegroundFrameHandler ??= (keyFrame =>
+						var childrenForArrowForeground = storyboard.Children;
+						var arrowForegroundAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						var arrowForegroundFrames = arrowForegroundAnimation.KeyFrames;
+						var arrowForegroundFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+						arrowForegroundFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)arrowForegroundFrames).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowForegroundFrame, checkedDisabledArrowForegroundFrameHandler ??= (keyFrame =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_11 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_11, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
-						timeline8.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes6, checkedDisabledArrowForegroundAnimationHandler ??= (animation =>
+						childrenForArrowForeground.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowForegroundAnimation, checkedDisabledArrowForegroundAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "Arrow");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ArrowSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						}))));
-						var timeline13 = storyboard1.Children;
-						var objectanimationusingkeyframes14 = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
-						var objectkeyframecollection15 = objectanimationusingkeyframes14.KeyFrames;
-						var discreteobjectkeyframe16 = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
-						discreteobjectkeyframe16.KeyTime = global::System.TimeSpan.FromTicks(0);
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)objectkeyframecollection15).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(discreteobjectkeyframe16, checkedDisabledContentPresenterForegroundFrameHandler ??= (keyFrame =>
+						var childrenForContentForeground = storyboard.Children;
+						var contentForegroundAnimation = new global::Microsoft.UI.Xaml.Media.Animation.ObjectAnimationUsingKeyFrames();
+						var contentForegroundFrames = contentForegroundAnimation.KeyFrames;
+						var contentForegroundFrame = new global::Microsoft.UI.Xaml.Media.Animation.DiscreteObjectKeyFrame();
+						contentForegroundFrame.KeyTime = global::System.TimeSpan.FromTicks(0);
+						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame>)contentForegroundFrames).Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(contentForegroundFrame, checkedDisabledContentPresenterForegroundFrameHandler ??= (keyFrame =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(keyFrame, __settings);
 							__that._component_12 = keyFrame;
 							global::Microsoft.UI.Xaml.NameScope.SetNameScope(__that._component_12, __nameScopeOwner.__nameScope);
 							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(keyFrame, global::Microsoft.UI.Xaml.Media.Animation.ObjectKeyFrame.ValueProperty, "SystemControlDisabledBaseLowBrush", true, false, GlobalStaticResources.ResourceDictionarySingleton__Expander_9567be8711157e547242bbff72ea371a.GetParseContext());
 						}))));
-						timeline13.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(objectanimationusingkeyframes14, checkedDisabledContentPresenterForegroundAnimationHandler ??= (animation =>
+						childrenForContentForeground.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(contentForegroundAnimation, checkedDisabledContentPresenterForegroundAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "ContentPresenter");
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._ContentPresenterSubject);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetProperty(animation, "Foreground");
 						}))));
-						var timeline19 = storyboard1.Children;
+						var childrenForArrow = storyboard.Children;
 						// Despite the variable name this is a plain DoubleAnimation, not a
 						// key-frame animation. It eases the arrow's angle rather than snapping it.
-						var doubleanimationusingkeyframes20 = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
-						doubleanimationusingkeyframes20.BeginTime = global::System.TimeSpan.FromTicks(0);
+						var arrowAnimation = new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation();
+						arrowAnimation.BeginTime = global::System.TimeSpan.FromTicks(0);
 						// 1,000,000 ticks at 100 ns per tick gives a duration of 0.1 s for the
 						// rotation.
-						doubleanimationusingkeyframes20.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
-						timeline19.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(doubleanimationusingkeyframes20, checkedDisabledArrowAngleAnimationHandler ??= (animation =>
+						arrowAnimation.Duration = new global::Microsoft.UI.Xaml.Duration(global::System.TimeSpan.FromTicks(1000000));
+						childrenForArrow.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(arrowAnimation, checkedDisabledArrowAngleAnimationHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							__that._component_13 = animation;
@@ -140,7 +140,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 						}))));
 						// The storyboard is attached only after all children are added, so the
 						// state never holds a partly built storyboard.
-						visualstate0.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard1);
+						state.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 
@@ -156,14 +156,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 					Uno.UI.Helpers.MarkupHelper.SetXName(__p1, "Indeterminate");
 					Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						var visualstate21 = __p1;
-						var storyboard22 = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
-						var timelinecollection23 = storyboard22.Children;
+						var state = __p1;
+						var storyboard = new global::Microsoft.UI.Xaml.Media.Animation.Storyboard();
+						var childrenForPointerUp = storyboard.Children;
 						// This is a theme animation, so its motion and timing come from the
 						// platform, not from values in this template. It has no target property,
 						// only a target element.
-						var pointerupthemeanimation24 = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
-						timelinecollection23.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerupthemeanimation24, indeterminateRootGridPointerUpHandler ??= (animation =>
+						var pointerUp = new global::Microsoft.UI.Xaml.Media.Animation.PointerUpThemeAnimation();
+						childrenForPointerUp.Add(GlobalStaticResources.__PreserveProperties(Expander_9567be8711157e547242bbff72ea371aXamlApplyExtensions.Expander_9567be8711157e547242bbff72ea371a_XamlApply(pointerUp, indeterminateRootGridPointerUpHandler ??= (animation =>
 						{
 							Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(animation, __settings);
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTargetName(animation, "RootGrid");
@@ -171,7 +171,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Layout.__Resources
 							// animated, not a single part.
 							global::Microsoft.UI.Xaml.Media.Animation.Storyboard.SetTarget(animation, __nameScopeOwner._RootGridSubject);
 						}))));
-						visualstate21.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard22);
+						state.Storyboard = GlobalStaticResources.__PreserveProperties(storyboard);
 					});
 				}
 			}
