@@ -202,6 +202,12 @@ public class Part006Tests
 		Assert.True(Shown(Part<ListView>(view, "MainList")));
 		Assert.Equal(500, Part<ListView>(view, "MainList").ActualWidth);
 		Assert.False(Shown(Part<ContentPresenter>(view, "DetailsPresenter")));
+		view.CompactModeThresholdWidth = view.Width = 600;
+		view.SelectedItem = "Venus";
+		HeadlessHost.Pump();
+		Assert.True(Shown(Part<ContentPresenter>(view, "DetailsPresenter")));
+		Assert.Equal(600, Part<ContentPresenter>(view, "DetailsPresenter").ActualWidth);
+		Assert.Equal(Visibility.Visible, back.Visibility);
 	}
 
 	[Fact]

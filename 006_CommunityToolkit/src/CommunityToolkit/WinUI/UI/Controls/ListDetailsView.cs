@@ -5,7 +5,7 @@ using Microsoft.UI.Xaml.Media;
 namespace CommunityToolkit.WinUI.UI.Controls
 {
     /// <summary>
-    /// A list of items beside (wide) or before (narrow, below CompactModeThresholdWidth) the details of the
+    /// A list of items beside (wide) or before (narrow, up to CompactModeThresholdWidth) the details of the
     /// selected item, shown through DetailsTemplate.
     /// </summary>
     [TemplatePart(Name = "MainList", Type = typeof(ListView))]
@@ -165,7 +165,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
             set => SetValue(DetailsHeaderTemplateProperty, value);
         }
 
-        private bool IsNarrow => ActualWidth < CompactModeThresholdWidth;
+        private bool IsNarrow => ActualWidth <= CompactModeThresholdWidth;
 
         protected override void OnApplyTemplate()
         {
