@@ -169,8 +169,11 @@ public class Part006Tests
 	[Fact]
 	public void ListDetailsView_shows_the_selected_item_through_DetailsTemplate_and_no_selection_content_without_one()
 	{
-		var view = new ListDetailsView { Width = 800, Height = 200, ItemsSource = new[] { "Mercury", "Venus" }, NoSelectionContent = "none" };
+		var view = new ListDetailsView { Width = 800, Height = 200, ItemsSource = new[] { "Mercury", "Venus" }, NoSelectionContent = "none", ListHeader = "Planets" };
 		HeadlessHost.Show(view);
+		var header = Assert.Single(Find<TextBlock>(view), t => t.Text == "Planets");
+		Assert.True(Shown(header) && header.ActualHeight > 0);
+		Assert.True(header.TransformToVisual(view).TransformPoint(default).Y < Part<ListView>(view, "MainList").TransformToVisual(view).TransformPoint(default).Y);
 		Assert.Equal("NoSelectionWide", State(view, "SelectionStates"));
 		Assert.Equal("HasItemsState", State(view, "HasItemsStates"));
 		Part<ListView>(view, "MainList").SelectedIndex = 1;

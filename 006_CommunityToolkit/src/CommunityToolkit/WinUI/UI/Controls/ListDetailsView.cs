@@ -172,6 +172,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
             base.OnApplyTemplate();
             _detailsPresenter = GetTemplateChild("DetailsPresenter") as ContentPresenter;
             _rootPanel = GetTemplateChild("RootPanel") as TwoPaneView;
+            if ((ListHeader != null || ListHeaderTemplate != null) && (GetTemplateChild("ListPanel") as FrameworkElement)?.FindName("HeaderContentPresenter") is UIElement header)
+            {
+                header.Visibility = Visibility.Visible;
+            }
+
             if (_backButton != null)
             {
                 _backButton.Click -= BackButton_Click;
