@@ -164,6 +164,13 @@ public class Part006Tests
 		scale.ScaleY = 2;
 		HeadlessHost.Pump();
 		Assert.Equal((80d, 40d), (control.ActualWidth, control.ActualHeight));
+		var stretched = new Border { Height = 20 };
+		var panel = new StackPanel { Width = 300, Children = { new LayoutTransformControl { Child = stretched, Transform = scale = new ScaleTransform() } } };
+		HeadlessHost.Show(panel);
+		Assert.Equal((300d, 20d), (stretched.ActualWidth, stretched.ActualHeight));
+		(scale.ScaleX, scale.ScaleY) = (2, 0.5);
+		HeadlessHost.Pump();
+		Assert.Equal(new Windows.Foundation.Rect(0, 0, 300, 10), stretched.TransformToVisual(panel).TransformBounds(new Windows.Foundation.Rect(0, 0, stretched.ActualWidth, stretched.ActualHeight)));
 	}
 
 	[Fact]

@@ -143,6 +143,11 @@ namespace CommunityToolkit.WinUI.UI.Controls
             return new Rect(minX, minY, maxX - minX, maxY - minY);
         }
 
+        /// <summary>
+        /// 0 for a scale (a half turn included), 1 for a turn by 90 or 270 degrees, -1 for other angles.
+        /// </summary>
+        private int QuarterTurns() => _matrix.M12 == 0 && _matrix.M21 == 0 ? 0 : _matrix.M11 == 0 && _matrix.M22 == 0 ? 1 : -1;
+
         protected override Size MeasureOverride(Size availableSize)
         {
             _matrix = GetMatrix();
@@ -152,7 +157,7 @@ namespace CommunityToolkit.WinUI.UI.Controls
             }
 
             // A child rotated by other than a multiple of 90 degrees is measured unconstrained.
-            var quarterTurns = _matrix.M12 == 0 && _matrix.M21 == 0 ? 0 : _matrix.M11 == 0 && _matrix.M22 == 0 ? 1 : -1;
+            var quarterTurns = QuarterTurns();
             var childAvailable = quarterTurns == 0 ? availableSize
                 : quarterTurns == 1 ? new Size(availableSize.Height, availableSize.Width)
                 : new Size(double.PositiveInfinity, double.PositiveInfinity);
@@ -169,6 +174,15 @@ namespace CommunityToolkit.WinUI.UI.Controls
             }
 
             var childSize = _layoutRoot.DesiredSize;
+            var quarterTurns = QuarterTurns();
+            if (quarterTurns >= 0 && _matrix.M11 * _matrix.M22 - _matrix.M12 * _matrix.M21 != 0)
+            {
+                // A scaled or quarter-turned child takes the control's size, mapped back through the transform's inverse.
+                var mapped = quarterTurns == 0 ? new Size(finalSize.Width / Math.Abs(_matrix.M11), finalSize.Height / Math.Abs(_matrix.M22)) : new Size(finalSize.Height / Math.Abs(_matrix.M12), finalSize.Width / Math.Abs(_matrix.M21));
+                childSize = new Size(Math.Max(childSize.Width, mapped.Width), Math.Max(childSize.Height, mapped.Height));
+                _layoutRoot.Measure(childSize);
+            }
+
             var bounds = TransformBounds(childSize);
             _layoutRoot.Arrange(new Rect(0, 0, childSize.Width, childSize.Height));
             if (_matrixTransform != null)
