@@ -111,9 +111,20 @@ public class Part006Tests
 		var expander = new Expander { Header = "h", Content = "c", ExpandDirection = direction, IsExpanded = true };
 		HeadlessHost.Show(expander);
 		Assert.Equal("Visible" + direction, State(expander, "DisplayModeAndDirectionStates"));
+		var toggle = Part<ToggleButton>(expander, "PART_ExpanderToggleButton");
+		Assert.Equal(direction + "Direction", State(toggle, "ExpandDirectionStates"));
 		expander.IsExpanded = false;
 		HeadlessHost.Pump();
 		Assert.Equal("Collapsed" + direction, State(expander, "DisplayModeAndDirectionStates"));
+		// Turned Down<->Left, Up<->Right on the shown expander: the expanded arrow points -90 for Left/Up, 90 else.
+		var turned = (ExpandDirection)((int)direction ^ 2);
+		var angle = turned is ExpandDirection.Left or ExpandDirection.Up ? -90 : 90;
+		var arrow = (RotateTransform)Part<FontIcon>(toggle, "Arrow").RenderTransform;
+		expander.ExpandDirection = turned;
+		expander.IsExpanded = true;
+		PumpUntil(() => arrow.Angle == angle);
+		Assert.Equal(turned + "Direction", State(toggle, "ExpandDirectionStates"));
+		Assert.Equal(angle, arrow.Angle);
 	}
 
 	[Theory]

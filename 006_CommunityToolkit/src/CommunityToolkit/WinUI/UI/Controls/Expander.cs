@@ -88,13 +88,15 @@ namespace CommunityToolkit.WinUI.UI.Controls
         protected override void OnApplyTemplate()
         {
             base.OnApplyTemplate();
+            (GetTemplateChild(ExpanderToggleButtonPartName) as Control)?.ApplyTemplate();
             UpdateDisplayState(false);
         }
 
         private static void OnStatePropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => ((Expander)d).UpdateDisplayState(true);
 
         /// <summary>
-        /// Moves the template to one of its DisplayModeAndDirectionStates, e.g. VisibleDown or CollapsedLeft.
+        /// Moves the template to one of its DisplayModeAndDirectionStates, e.g. VisibleDown or CollapsedLeft,
+        /// and the header toggle to one of its ExpandDirectionStates, e.g. LeftDirection.
         /// </summary>
         protected virtual void UpdateDisplayState(bool useTransitions)
         {
@@ -106,6 +108,10 @@ namespace CommunityToolkit.WinUI.UI.Controls
                 _ => "Down",
             };
             VisualStateManager.GoToState(this, (IsExpanded ? "Visible" : "Collapsed") + direction, useTransitions);
+            if (GetTemplateChild(ExpanderToggleButtonPartName) is Control toggle)
+            {
+                VisualStateManager.GoToState(toggle, direction + "Direction", useTransitions);
+            }
         }
 
         /// <inheritdoc/>
