@@ -146,6 +146,11 @@ public class Part002Tests
 		HeadlessHost.Pump();
 		Assert.Equal(new[] { "0", "0", "255" }, new[] { "Channel1TextBox", "Channel2TextBox", "Channel3TextBox" }.Select(n => Part<TextBox>(picker, n).Text));
 		Assert.Equal("0000FF", Part<TextBox>(picker, "HexInputTextBox").Text);
+		foreach (var box in new[] { Part<TextBox>(picker, "Channel1TextBox"), Part<TextBox>(picker, "HexInputTextBox") })
+		{
+			Assert.Equal(new CornerRadius(0, 2, 2, 0), box.CornerRadius); // InputTextBoxStyle rounds only the right corners
+			Assert.Equal(box.CornerRadius, Part<Border>(box, "BorderElement").CornerRadius);
+		}
 		foreach (var channel in new[] { "Channel1", "Channel2", "Channel3" })
 		{
 			var label = Part<TextBlock>(picker, channel + "TextBlock");

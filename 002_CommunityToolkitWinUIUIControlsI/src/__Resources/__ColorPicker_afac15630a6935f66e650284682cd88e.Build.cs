@@ -115,6 +115,9 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				var states = new StateBuilders { __settings = __settings, __that = this, owner = this };
 				var b = new TemplateMemberHandlers { __settings = __settings, __that = this, owner = this, states = states };
 				var t = new TemplateScope { __settings = __settings, __that = this, Owner = this };
+				// Created first: while the root parses, the boxes built below resolve their static InputTextBoxStyle from its resources
+				// at once (resolved only on loading, the style loses its corner radius to the implicit TextBox style's).
+				var root = new Grid { IsParsing = true, Resources = { ["InputTextBoxStyle"] = new global::Uno.UI.Xaml.WeakResourceInitializer(__ResourceOwner_1, t.CreateTextBoxStyle) } };
 
 				var selector = Apply(new ListBox
 				{
@@ -224,18 +227,14 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				preview.Children.Add(Middle(Apply(new Border { IsParsing = true, Name = "CheckeredBackground3Border", Margin = new Thickness(2), CornerRadius = new CornerRadius(4) }, b.OnCheckeredBackground3BorderCreated)));
 				preview.Children.Add(Middle(Shade("PreviewBorder", b.OnPreviewBrushCreated, b.OnPreviewBorderCreated, new CornerRadius(4), new Thickness(2))));
 
-				var root = new Grid
+				foreach (var row in new[] { Row(GridLength.Auto, t.OnRowDefinition1Created), Row(new GridLength(1, GridUnitType.Star), t.OnRowDefinition2Created), Row(GridLength.Auto, t.OnRowDefinition3Created) })
 				{
-					IsParsing = true,
-					RowDefinitions = { Row(GridLength.Auto, t.OnRowDefinition1Created), Row(new GridLength(1, GridUnitType.Star), t.OnRowDefinition2Created), Row(GridLength.Auto, t.OnRowDefinition3Created) },
-					Children =
-					{
-						Apply(new Border { IsParsing = true }, t.OnBackgroundBorderCreated),
-						selector,
-						content,
-						preview,
-					},
-				};
+					root.RowDefinitions.Add(row);
+				}
+				foreach (var child in new UIElement[] { Apply(new Border { IsParsing = true }, t.OnBackgroundBorderCreated), selector, content, preview })
+				{
+					root.Children.Add(child);
+				}
 				var __rootInstance = b.Root(root);
 
 				if (global::Microsoft.UI.Xaml.NameScope.GetNameScope(__rootInstance) == null)
