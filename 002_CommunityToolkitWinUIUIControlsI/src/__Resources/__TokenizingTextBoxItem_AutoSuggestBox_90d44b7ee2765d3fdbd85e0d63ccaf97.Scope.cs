@@ -65,6 +65,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public void ApplyElementStub(ElementStub stub)
 				{
 					Created(stub);
+					__that._component_1 = stub;
 					Grid.SetColumnSpan(stub, 3);
 					stub.Visibility = Visibility.Collapsed;
 				}
@@ -73,6 +74,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				{
 					var header = new ContentPresenter { IsParsing = true, Name = "HeaderContentPresenter", Margin = new Thickness(0, 0, 0, 8), FontWeight = Microsoft.UI.Text.FontWeights.Normal, TextWrapping = TextWrapping.Wrap };
 					Name(header, "HeaderContentPresenter");
+					__that._component_0 = header;
 					__that.HeaderContentPresenter = header;
 					Grid.SetColumnSpan(header, 3);
 					Bind(header, ContentPresenter.ContentProperty, "Header");
@@ -104,6 +106,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				public void ApplyPlaceholderTextContentPresenter(ContentControl placeholder)
 				{
 					Name(placeholder, "PlaceholderTextContentPresenter");
+					__that._component_2 = placeholder;
 					__that.PlaceholderTextContentPresenter = placeholder;
 					Grid.SetRow(placeholder, 1);
 					Grid.SetColumnSpan(placeholder, 2);

@@ -66,6 +66,7 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 				internal void OnRootGridCreated(Grid __p1)
 				{
 					global::Uno.UI.Helpers.MarkupHelper.OnTemplateMemberCreated(__p1, __settings);
+					__that._component_6 = __p1;
 					// The size must match the two groups built below, and group order is kept as
 					// indexed.
 					var groups = new VisualStateGroup[2];
