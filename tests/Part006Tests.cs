@@ -112,19 +112,20 @@ public class Part006Tests
 		HeadlessHost.Show(expander);
 		Assert.Equal("Visible" + direction, State(expander, "DisplayModeAndDirectionStates"));
 		var toggle = Part<ToggleButton>(expander, "PART_ExpanderToggleButton");
-		Assert.Equal(direction + "Direction", State(toggle, "ExpandDirectionStates"));
+		var arrow = (RotateTransform)Part<FontIcon>(toggle, "Arrow").RenderTransform;
+		// Shown open, then turned Down<->Left, Up<->Right while open: the arrow points -90 for Left/Up, 90 else.
+		var turned = (ExpandDirection)((int)direction ^ 2);
+		foreach (var shown in new[] { direction, turned })
+		{
+			expander.ExpandDirection = shown;
+			var angle = shown is ExpandDirection.Left or ExpandDirection.Up ? -90 : 90;
+			PumpUntil(() => arrow.Angle == angle);
+			Assert.Equal(shown + "Direction", State(toggle, "ExpandDirectionStates"));
+			Assert.Equal(angle, arrow.Angle);
+		}
 		expander.IsExpanded = false;
 		HeadlessHost.Pump();
-		Assert.Equal("Collapsed" + direction, State(expander, "DisplayModeAndDirectionStates"));
-		// Turned Down<->Left, Up<->Right on the shown expander: the expanded arrow points -90 for Left/Up, 90 else.
-		var turned = (ExpandDirection)((int)direction ^ 2);
-		var angle = turned is ExpandDirection.Left or ExpandDirection.Up ? -90 : 90;
-		var arrow = (RotateTransform)Part<FontIcon>(toggle, "Arrow").RenderTransform;
-		expander.ExpandDirection = turned;
-		expander.IsExpanded = true;
-		PumpUntil(() => arrow.Angle == angle);
-		Assert.Equal(turned + "Direction", State(toggle, "ExpandDirectionStates"));
-		Assert.Equal(angle, arrow.Angle);
+		Assert.Equal("Collapsed" + turned, State(expander, "DisplayModeAndDirectionStates"));
 	}
 
 	[Theory]

@@ -111,6 +111,15 @@ namespace CommunityToolkit.WinUI.UI.Controls
             if (GetTemplateChild(ExpanderToggleButtonPartName) is Control toggle)
             {
                 VisualStateManager.GoToState(toggle, direction + "Direction", useTransitions);
+
+                // The toggle's checked states turn the arrow to the direction's rotation as they begin: begin the current one again.
+                foreach (var group in VisualStateManager.GetVisualStateGroups((FrameworkElement)VisualTreeHelper.GetChild(toggle, 0)))
+                {
+                    if (group.Name == "CommonStates")
+                    {
+                        group.CurrentState?.Storyboard?.Begin();
+                    }
+                }
             }
         }
 
