@@ -275,10 +275,8 @@ namespace CommunityToolkit.WinUI.UI.Controls.Input.__Resources
 			{
 				Grid.SetRow(slider, row);
 				Grid.SetColumn(slider, 2);
-				// The slider is registered under the same automation name as the text box in its
-				// row, so each name reaches the scope twice, once from the text box and once from
-				// the slider.
-				nameScope.RegisterName(automationName, slider);
+				// The automation name stays registered to the text box in its row; the slider is
+				// found by its own name.
 				AutomationProperties.SetName(slider, automationName);
 				ApplyResource(slider, ColorPickerSlider.DefaultForegroundProperty, "TextControlForeground", true);
 			}
